@@ -1,0 +1,8 @@
+using System.Drawing.Design;
+using System.Windows.Forms;
+
+
+namespace OBSOLETE
+{
+	//Place holder
+}
