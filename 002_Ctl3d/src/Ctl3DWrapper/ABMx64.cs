@@ -33,7 +33,7 @@ namespace Ctl3DWrapper
 	    /// The descriptor is a class passed by pointer with [In,Out]. Whatever the native side
 	    /// writes is copied back into the same managed object after the call returns.
 	    /// </summary>
-	    [DllImport("Btn3Dmms64.dll")] internal static extern void  abmAllocCompressedFile ( [MarshalAs (UnmanagedType.LPWStr) ]string pstrFilename, [In,Out,MarshalAs (UnmanagedType.LPStruct) ] BOXEDFILE_DESC lpbfd ) ;
+	    [DllImport("Btn3Dmms64.dll")] internal static extern void  abmAllocCompressedFile ( [MarshalAs (UnmanagedType.LPWStr) ]string pstrFilename, ref BOXEDFILE_DESC lpbfd ) ;
 
         [DllImport("Btn3Dmms64.dll")] internal static extern void  abmFreeCompressedFile (  ) ;
 
@@ -41,7 +41,7 @@ namespace Ctl3DWrapper
 	    /// Same in/out contract as the compressed-file descriptor. The caller's object receives the
 	    /// native results.
 	    /// </summary>
-	    [DllImport("Btn3Dmms64.dll")] internal static extern void  abmAllocUncompressBoxed ( [MarshalAs (UnmanagedType.LPWStr) ]string pstrFilename, [In,Out,MarshalAs (UnmanagedType.LPStruct) ] UNCOMPRESS_DESC lpbfd ) ;
+	    [DllImport("Btn3Dmms64.dll")] internal static extern void  abmAllocUncompressBoxed ( [MarshalAs (UnmanagedType.LPWStr) ]string pstrFilename, ref UNCOMPRESS_DESC lpbfd ) ;
 
         [DllImport("Btn3Dmms64.dll")] internal static extern void  abmFreeUncompressBoxed (  ) ;
  
@@ -54,12 +54,11 @@ namespace Ctl3DWrapper
 	    [DllImport("Btn3Dmms64.dll")] internal static extern short  abmButtonUnlink ( IntPtr hWnd ) ;
 
 	    /// <summary>
-	    /// The device context is declared as a 32-bit int here, so callers must supply it in that
-	    /// width.
+	    /// The device context is a pointer-sized handle here, as it is on 64-bit Windows.
 	    /// </summary>
-	    [DllImport("Btn3Dmms64.dll")] internal static extern int  abmButtonRender ( IntPtr hWnd, int hdc, int lStatus ) ;
+	    [DllImport("Btn3Dmms64.dll")] internal static extern int  abmButtonRender ( IntPtr hWnd, IntPtr hdc, int lStatus ) ;
 
-	    [DllImport("Btn3Dmms64.dll")] internal static extern int  abmFormShaperRender ( int hdc ) ;
+	    [DllImport("Btn3Dmms64.dll")] internal static extern int  abmFormShaperRender ( IntPtr hdc ) ;
 
 	    [DllImport("Btn3Dmms64.dll")] internal static extern void  abmSetShape ( IntPtr hWnd, short nShape ) ;
 
@@ -441,18 +440,18 @@ namespace Ctl3DWrapper
 
         [DllImport("Btn3Dmms64.dll")] internal static extern short  abmCellsCheckMouse ( IntPtr NamelessParameter1, int NamelessParameter2, int NamelessParameter3, int NamelessParameter4 ) ;
 
-        [DllImport("Btn3Dmms64.dll")] internal static extern void  abmPrepareControlSettings ( IntPtr NamelessParameter1, [In,Out,MarshalAs (UnmanagedType.LPStruct) ] BOXEDFILE_DESC lpbfd ) ;
+        [DllImport("Btn3Dmms64.dll")] internal static extern void  abmPrepareControlSettings ( IntPtr NamelessParameter1, ref BOXEDFILE_DESC lpbfd ) ;
 
         [DllImport("Btn3Dmms64.dll")] internal static extern void  abmFreeControlSettings ( IntPtr NamelessParameter ) ;
 
         /// <summary>
         /// Unlike most calls here, the second argument is an int and not a window handle.
         /// </summary>
-        [DllImport("Btn3Dmms64.dll")] internal static extern void  abmReloadControlSettings ( UpdatePropDelegate pCallBack, int NamelessParameter2, [In,Out,MarshalAs (UnmanagedType.LPStruct) ] BOXEDFILE_DESC lpbfd ) ;
+        [DllImport("Btn3Dmms64.dll")] internal static extern void  abmReloadControlSettings ( UpdatePropDelegate pCallBack, int NamelessParameter2, ref BOXEDFILE_DESC lpbfd ) ;
 
-        [DllImport("Btn3Dmms64.dll")] internal static extern void  abmAllocControlBoxedSettings ( IntPtr hWnd, [In,MarshalAs (UnmanagedType.LPStruct) ] BOXEDFILE_DESC lpbfd ) ;
+        [DllImport("Btn3Dmms64.dll")] internal static extern void  abmAllocControlBoxedSettings ( IntPtr hWnd, ref BOXEDFILE_DESC lpbfd ) ;
 
-        [DllImport("Btn3Dmms64.dll")] internal static extern void  abmCopyControlBoxedSettings ( IntPtr hWnd, [In,Out,MarshalAs (UnmanagedType.LPStruct) ] CONTROL_SETTINGS Settings ) ;
+        [DllImport("Btn3Dmms64.dll")] internal static extern void  abmCopyControlBoxedSettings ( IntPtr hWnd, ref CONTROL_SETTINGS Settings ) ;
 
         [DllImport("Btn3Dmms64.dll")] internal static extern void  abmFreeControlBoxedSettings ( IntPtr hWnd ) ;
 
@@ -665,7 +664,7 @@ namespace Ctl3DWrapper
 
         {
 
-            abmAllocCompressedFile ( pstrFilename, lpbfd ) ;
+            abmAllocCompressedFile ( pstrFilename, ref lpbfd ) ;
 
         }
 
@@ -685,7 +684,7 @@ namespace Ctl3DWrapper
 
         {
             
-            abmAllocUncompressBoxed ( pstrFilename, lpbfd ) ;
+            abmAllocUncompressBoxed ( pstrFilename, ref lpbfd ) ;
         }
 
 
@@ -730,7 +729,7 @@ namespace Ctl3DWrapper
 
         //***------------------------------------------------------////
 
-        public int ButtonRender ( IntPtr hWnd, int hdc, int lStatus ) 
+        public int ButtonRender ( IntPtr hWnd, IntPtr hdc, int lStatus ) 
 
         {
 
@@ -744,7 +743,7 @@ namespace Ctl3DWrapper
         //
         //***------------------------------------------------------////
 
-        public int FormShaperRender ( int hdc ) 
+        public int FormShaperRender ( IntPtr hdc ) 
 
         {
 
@@ -2750,7 +2749,7 @@ namespace Ctl3DWrapper
         {
             
             // Native results land in the object lpbfd refers to through [In,Out].
-            abmPrepareControlSettings(NamelessParameter1,lpbfd);
+            abmPrepareControlSettings(NamelessParameter1, ref lpbfd);
             
             
         }
@@ -2767,21 +2766,21 @@ namespace Ctl3DWrapper
 
 	        // The callback delegate must stay alive while the native side reloads settings and may
 	        // call it.
-	        abmReloadControlSettings ( pCallBack, NamelessParameter2,lpbfd ) ;
+	        abmReloadControlSettings ( pCallBack, NamelessParameter2, ref lpbfd ) ;
 
         }
 
         public void AllocControlBoxedSettings(IntPtr hWnd,BOXEDFILE_DESC lpbfd)
         {         
 
-	        abmAllocControlBoxedSettings ( hWnd , lpbfd ) ;
+	        abmAllocControlBoxedSettings ( hWnd, ref lpbfd ) ;
 
         }
 
         public void CopyControlBoxedSettings(IntPtr hWnd,ref CONTROL_SETTINGS Settings)
         {
 	        // The CONTROL_SETTINGS object is filled in place through [In,Out].
-	        abmCopyControlBoxedSettings ( hWnd, Settings );
+	        abmCopyControlBoxedSettings ( hWnd, ref Settings );
         }
 
         public void FreeControlBoxedSettings(IntPtr hWnd)

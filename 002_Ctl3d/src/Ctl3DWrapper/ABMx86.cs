@@ -24,13 +24,13 @@ namespace Ctl3DWrapper {
 		/// the same object after the call.
 		/// </summary>
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmAllocCompressedFile")]
-		internal extern static void abmAllocCompressedFile([MarshalAs(UnmanagedType.LPWStr)] String pstrFilename, [In, Out, MarshalAs(UnmanagedType.LPStruct)] BOXEDFILE_DESC lpbfd);
+		internal extern static void abmAllocCompressedFile([MarshalAs(UnmanagedType.LPWStr)] String pstrFilename, ref BOXEDFILE_DESC lpbfd);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmFreeCompressedFile")]
 		internal extern static void abmFreeCompressedFile();
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmAllocUncompressBoxed")]
-		internal extern static void abmAllocUncompressBoxed([MarshalAs(UnmanagedType.LPWStr)] String pstrFilename, [In, Out, MarshalAs(UnmanagedType.LPStruct)] UNCOMPRESS_DESC lpbfd);
+		internal extern static void abmAllocUncompressBoxed([MarshalAs(UnmanagedType.LPWStr)] String pstrFilename, ref UNCOMPRESS_DESC lpbfd);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmFreeUncompressBoxed")]
 		internal extern static void abmFreeUncompressBoxed();		
@@ -42,14 +42,13 @@ namespace Ctl3DWrapper {
 		internal extern static Int16 abmButtonUnlink(IntPtr hWnd);	
 
 		/// <summary>
-		/// hdc is a 32-bit integer here, in line with the 32-bit process this class targets.
-		/// Handles wider than 32 bits cannot be carried by this signature.
+		/// hdc is a pointer-sized handle, 32 bits wide in the 32-bit process this class targets.
 		/// </summary>
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmButtonRender")]
-		internal extern static Int32 abmButtonRender(IntPtr hWnd, Int32 hdc, Int32 lStatus);	
+		internal extern static Int32 abmButtonRender(IntPtr hWnd, IntPtr hdc, Int32 lStatus);	
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmFormShaperRender")]
-		internal extern static Int32 abmFormShaperRender(Int32 hdc);		
+		internal extern static Int32 abmFormShaperRender(IntPtr hdc);		
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmSetShape")]       
 		internal extern static void abmSetShape  (IntPtr hWnd, Int16 nShape); 
@@ -590,7 +589,7 @@ namespace Ctl3DWrapper {
 		internal extern static Int16 abmCellsCheckMouse(IntPtr NamelessParameter1, Int32 NamelessParameter2, Int32 NamelessParameter3, Int32 NamelessParameter4);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmPrepareControlSettings")]
-		internal extern static void abmPrepareControlSettings(IntPtr NamelessParameter1, [In, Out, MarshalAs(UnmanagedType.LPStruct)] BOXEDFILE_DESC lpbfd);
+		internal extern static void abmPrepareControlSettings(IntPtr NamelessParameter1, ref BOXEDFILE_DESC lpbfd);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmFreeControlSettings")]
 		internal extern static void abmFreeControlSettings(IntPtr NamelessParameter);
@@ -600,13 +599,13 @@ namespace Ctl3DWrapper {
 		/// abmStartEditor.
 		/// </summary>
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmReloadControlSettings")]
-		internal extern static void abmReloadControlSettings(UpdatePropDelegate pCallBack,Int32 NamelessParameter2,[In, Out, MarshalAs(UnmanagedType.LPStruct)] BOXEDFILE_DESC lpbfd);
+		internal extern static void abmReloadControlSettings(UpdatePropDelegate pCallBack,Int32 NamelessParameter2,ref BOXEDFILE_DESC lpbfd);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmAllocControlBoxedSettings")]
-		internal extern static void abmAllocControlBoxedSettings(IntPtr hWnd, [In, MarshalAs(UnmanagedType.LPStruct)] BOXEDFILE_DESC lpbfd);
+		internal extern static void abmAllocControlBoxedSettings(IntPtr hWnd, ref BOXEDFILE_DESC lpbfd);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmCopyControlBoxedSettings")]
-		internal extern static void abmCopyControlBoxedSettings(IntPtr hWnd, [In, Out, MarshalAs(UnmanagedType.LPStruct)] CONTROL_SETTINGS Settings);
+		internal extern static void abmCopyControlBoxedSettings(IntPtr hWnd, ref CONTROL_SETTINGS Settings);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmFreeControlBoxedSettings")]
 		internal extern static void abmFreeControlBoxedSettings(IntPtr hWnd);
@@ -875,7 +874,7 @@ namespace Ctl3DWrapper {
 		public void AllocCompressedFile(String pstrFilename, ref BOXEDFILE_DESC lpbfd) {
 			// Pair with FreeCompressedFile. The native call takes no handle, so there is one
 			// shared allocation rather than one per caller.
-			abmAllocCompressedFile(pstrFilename, lpbfd);
+			abmAllocCompressedFile(pstrFilename, ref lpbfd);
 		}	
 
 		/// <summary>
@@ -890,7 +889,7 @@ namespace Ctl3DWrapper {
 		/// after the call.
 		/// </summary>
 		public void AllocUncompressBoxed(String pstrFilename, ref UNCOMPRESS_DESC lpbfd) {
-			abmAllocUncompressBoxed(pstrFilename, lpbfd);
+			abmAllocUncompressBoxed(pstrFilename, ref lpbfd);
 		}
 	
 		/// <summary>
@@ -923,12 +922,12 @@ namespace Ctl3DWrapper {
 		}
 
 		// renders the ABM control to a device context.
-		public Int32 ButtonRender(IntPtr hWnd, Int32 hdc, Int32 lStatus) {
+		public Int32 ButtonRender(IntPtr hWnd, IntPtr hdc, Int32 lStatus) {
 			return abmButtonRender(hWnd, hdc, lStatus);
 		}
 
 		// renders a form using the Form Shaper.
-		public Int32 FormShaperRender(Int32 hdc) {
+		public Int32 FormShaperRender(IntPtr hdc) {
 			return abmFormShaperRender(hdc);
 		}
 
@@ -1888,7 +1887,7 @@ namespace Ctl3DWrapper {
 			ref BOXEDFILE_DESC lpbfd) {
 
 			// The descriptor is In/Out. Results come back by changes to lpbfd itself.
-			abmPrepareControlSettings(NamelessParameter1, lpbfd);
+			abmPrepareControlSettings(NamelessParameter1, ref lpbfd);
 		}
 
 		// frees the control settings.
@@ -1903,20 +1902,20 @@ namespace Ctl3DWrapper {
 
 			// The descriptor is In/Out. The callback must stay reachable while the native side may
 			// invoke it.
-			abmReloadControlSettings(pCallBack, NamelessParameter2, lpbfd);
+			abmReloadControlSettings(pCallBack, NamelessParameter2, ref lpbfd);
 		}
 
 		// allocates the boxed settings for the control.
 		public void AllocControlBoxedSettings(IntPtr hWnd, BOXEDFILE_DESC lpbfd) {
 			// The descriptor is In only, so nothing written by the native side returns to lpbfd.
 			// Pair with FreeControlBoxedSettings on the same hWnd.
-			abmAllocControlBoxedSettings(hWnd, lpbfd);
+			abmAllocControlBoxedSettings(hWnd, ref lpbfd);
 		}
 
 		// copies the control boxed settings.
 		public void CopyControlBoxedSettings(IntPtr hWnd, ref CONTROL_SETTINGS Settings) {
 			// Settings is In/Out and is filled by the native side.
-			abmCopyControlBoxedSettings(hWnd, Settings);
+			abmCopyControlBoxedSettings(hWnd, ref Settings);
 		}
 
 		// frees the control boxed settings.

@@ -37,11 +37,11 @@ namespace Ctl3DWrapper
         short ButtonLink(IntPtr hWnd, bool bDesignTime);
         short ButtonUnlink(IntPtr hWnd);
         /// <summary>
-        /// The device context travels as an int while window handles use IntPtr, so a device
-        /// context wider than 32 bits would not fit this parameter.
+        /// The device context travels as an IntPtr, like the window handles, so it keeps its full
+        /// width in a 64-bit process.
         /// </summary>
-        int ButtonRender(IntPtr hWnd, int hdc, int lStatus);
-        int FormShaperRender(int hdc);
+        int ButtonRender(IntPtr hWnd, IntPtr hdc, int lStatus);
+        int FormShaperRender(IntPtr hdc);
         void SetShape(IntPtr hWnd, short nShape);
         void SetSlant(IntPtr hWnd, short nSlant);
         void SetSurface(IntPtr hWnd, short nSurface);

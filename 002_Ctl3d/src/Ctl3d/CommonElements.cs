@@ -503,21 +503,21 @@ namespace Ctl3d
             m_nOffice2007OuterBorderWidth = 2;
             m_nOffice2007InnerBorderWidth = 2;
             m_nOffice2003BorderWidth = 2;
-            m_colorSurfaceNormal = new SurfaceColor(this, OldSurfaceColorElem.SURFACECOLORELEM_BACK, Color.Empty, ColorGradientType.GRADIENTTYPE_DO_NOT_USE, 4, ColorRenderType.RENDERTYPE_PICTURE, Color.Empty);
-            m_colorSurfaceMO = new SurfaceColor(this, OldSurfaceColorElem.SURFACECOLORELEM_MO, Color.Empty, ColorGradientType.GRADIENTTYPE_DO_NOT_USE, 4, ColorRenderType.RENDERTYPE_PICTURE, Color.Empty);
-            m_colorSurfaceInternal = new SurfaceColor(this, OldSurfaceColorElem.SURFACECOLORELEM_INTERNAL, Color.Empty, ColorGradientType.GRADIENTTYPE_DO_NOT_USE, 4, ColorRenderType.RENDERTYPE_PICTURE, Color.Empty);
-            m_colorSurfaceFocus = new SurfaceColor(this, OldSurfaceColorElem.SURFACECOLORELEM_FOCUS, Color.Empty, ColorGradientType.GRADIENTTYPE_DO_NOT_USE, 4, ColorRenderType.RENDERTYPE_PICTURE, Color.Empty);
-            m_colorSurfaceDisabled = new SurfaceColor(this, OldSurfaceColorElem.SURFACECOLORELEM_DISABLED, Color.Empty, ColorGradientType.GRADIENTTYPE_DO_NOT_USE, 4, ColorRenderType.RENDERTYPE_PICTURE, Color.Empty);
-            m_colorSurfacePressed = new SurfaceColor(this, OldSurfaceColorElem.SURFACECOLORELEM_PRESSED, Color.Empty, ColorGradientType.GRADIENTTYPE_DO_NOT_USE, 4, ColorRenderType.RENDERTYPE_PICTURE, Color.Empty);
-            m_tdescCaption = new TextDescriptor(this, OldTextPosition.TEXTPOSITION_CAPTION, "", Color.Black);
-            m_tdescLT = new TextDescriptor(this, OldTextPosition.TEXTPOSITION_LT, "", Color.Black);
-            m_tdescCT = new TextDescriptor(this, OldTextPosition.TEXTPOSITION_CT, "", Color.Black);
-            m_tdescRT = new TextDescriptor(this, OldTextPosition.TEXTPOSITION_RT, "", Color.Black);
-            m_tdescLM = new TextDescriptor(this, OldTextPosition.TEXTPOSITION_LM, "", Color.Black);
-            m_tdescRM = new TextDescriptor(this, OldTextPosition.TEXTPOSITION_RM, "", Color.Black);
-            m_tdescLB = new TextDescriptor(this, OldTextPosition.TEXTPOSITION_LB, "", Color.Black);
-            m_tdescCB = new TextDescriptor(this, OldTextPosition.TEXTPOSITION_CB, "", Color.Black);
-            m_tdescRB = new TextDescriptor(this, OldTextPosition.TEXTPOSITION_RB, "", Color.Black);
+            m_colorSurfaceNormal = new SurfaceColor(this, OldSurfaceColorElem.SURFACE_BACK, Color.Empty, ColorGradientType.Classic, 4, ColorRenderType.BestMatch, Color.Empty);
+            m_colorSurfaceMO = new SurfaceColor(this, OldSurfaceColorElem.SURFACE_MO, Color.Empty, ColorGradientType.Classic, 4, ColorRenderType.BestMatch, Color.Empty);
+            m_colorSurfaceInternal = new SurfaceColor(this, OldSurfaceColorElem.SURFACE_INTERIOR, Color.Empty, ColorGradientType.Classic, 4, ColorRenderType.BestMatch, Color.Empty);
+            m_colorSurfaceFocus = new SurfaceColor(this, OldSurfaceColorElem.SURFACE_FOCUS, Color.Empty, ColorGradientType.Classic, 4, ColorRenderType.BestMatch, Color.Empty);
+            m_colorSurfaceDisabled = new SurfaceColor(this, OldSurfaceColorElem.SURFACE_DISABLED, Color.Empty, ColorGradientType.Classic, 4, ColorRenderType.BestMatch, Color.Empty);
+            m_colorSurfacePressed = new SurfaceColor(this, OldSurfaceColorElem.SURFACE_PRESSED, Color.Empty, ColorGradientType.Classic, 4, ColorRenderType.BestMatch, Color.Empty);
+            m_tdescCaption = new TextDescriptor(this, OldTextPosition.TEXTPOS_CAPTION, "", Color.Black);
+            m_tdescLT = new TextDescriptor(this, OldTextPosition.TEXTPOS_LT, "", Color.Black);
+            m_tdescCT = new TextDescriptor(this, OldTextPosition.TEXTPOS_CT, "", Color.Black);
+            m_tdescRT = new TextDescriptor(this, OldTextPosition.TEXTPOS_RT, "", Color.Black);
+            m_tdescLM = new TextDescriptor(this, OldTextPosition.TEXTPOS_LM, "", Color.Black);
+            m_tdescRM = new TextDescriptor(this, OldTextPosition.TEXTPOS_RM, "", Color.Black);
+            m_tdescLB = new TextDescriptor(this, OldTextPosition.TEXTPOS_LB, "", Color.Black);
+            m_tdescCB = new TextDescriptor(this, OldTextPosition.TEXTPOS_CB, "", Color.Black);
+            m_tdescRB = new TextDescriptor(this, OldTextPosition.TEXTPOS_RB, "", Color.Black);
             m_texture = new TextureDesc(this);
             m_nSpecialEffect = SpecialEffects.None;
             m_strPicture = "";
@@ -2067,6 +2067,206 @@ namespace Ctl3d
                 m_nStatus |= 8;
             }
             m_Owner.Invalidate(invalidateChildren: true);
+        }
+
+        /// <summary>
+        /// Links the new window to the engine and hands it every setting held so far: until now
+        /// the setters only stored them in the m_ fields. A Boxed_Settings string set before the
+        /// window existed (as designer code does) is applied last.
+        /// </summary>
+        internal void OnHandleCreated(EventArgs e)
+        {
+            IntPtr hwndButton = m_Owner.Handle;
+            ABM.ButtonLink(hwndButton, IsControlDesignerHosted(m_Owner));
+            ABM.SetStyle(hwndButton, m_nStyle);
+            ABM.SetSize(hwndButton, m_Owner.Width, m_Owner.Height);
+            ABM.SetShape(hwndButton, (short)m_nShape);
+            ABM.SetSlant(hwndButton, (short)m_nSlant);
+            ABM.SetSurface(hwndButton, (short)m_nSurface);
+            ABM.SetSpecialEffect(hwndButton, (short)m_nSpecialEffect);
+            ABM.SetSpecialEffectFactor(hwndButton, (short)m_nSpecialEffectFactor);
+            ABM.SetFlatPillowFactor(hwndButton, (short)m_nFlatPillowFactor);
+            ABM.SetPictureTranspColor(hwndButton, ColorToInt(m_colorPictureTransp));
+            ABM.SetPicturePosition(hwndButton, (short)m_nPicturePosition);
+            ABM.SetPictureXOffset(hwndButton, m_nPictureXOffset);
+            ABM.SetPictureYOffset(hwndButton, m_nPictureYOffset);
+            ABM.SetPictureTranspMode(hwndButton, (short)m_nPictureTranspMode);
+            ABM.SetButtonCustomRaised(hwndButton, m_bButtonCustomRaised ? 1 : 0);
+            ABM.SetMovePictureOnPress(hwndButton, m_bMovePictureOnPress ? 1 : 0);
+            ABM.SetButtonRaiseFactor(hwndButton, m_nButtonRaiseFactor);
+            ABM.SetForeColorDisabled(hwndButton, ColorToInt(m_colorForeDisabled));
+            ABM.SetHighlightColor(hwndButton, ColorToInt(m_colorHighlight));
+            ABM.SetShadowColor(hwndButton, ColorToInt(m_colorShadow));
+            ABM.SetHyperlink(hwndButton, m_strHyperlink);
+            ABM.SetSmoothEdges(hwndButton, (short)m_nSmoothEdges);
+            ABM.SetPictureKeepRatio(hwndButton, m_bPictureKeepRatio ? 1 : 0);
+            ABM.SetFocusMode(hwndButton, (short)m_nFocusMode);
+            ABM.SetCaptionWordWrapPerc(hwndButton, m_nCaptionWordWrapPerc);
+            ABM.SetShadowMode(hwndButton, (short)m_nShadowMode);
+            ABM.SetOrientation(hwndButton, (short)m_nOrientation);
+            ABM.SetTextCaptionAlignment(hwndButton, (short)m_nTextCaptionAlignment);
+            ABM.SetPictureVisible(hwndButton, m_bPictureVisible ? 1 : 0);
+            ABM.SetSpotlightOffsetX(hwndButton, m_nSpotlightOffsetX);
+            ABM.SetSpotlightOffsetY(hwndButton, m_nSpotlightOffsetY);
+            ABM.SetSpotlightResizeWidth(hwndButton, m_nSpotlightResizeWidth);
+            ABM.SetSpotlightResizeHeight(hwndButton, m_nSpotlightResizeHeight);
+            ABM.SetRoundness(hwndButton, m_nCornerFactor);
+            ABM.SetUseAntialiasing(hwndButton, (short)(m_bUseAntialiasing ? 1 : 0));
+            ABM.SetClickable(hwndButton, m_bClickable ? 1 : 0);
+            ABM.SetLightDirection(hwndButton, (short)m_nLightDirection);
+            ABM.SetSpotlightVisible(hwndButton, m_bSpotlightVisible);
+            ABM.SetSpotlightColor(hwndButton, ColorToInt(m_colorLight));
+            ABM.SetSpotlightType(hwndButton, (short)m_nSpotlightType);
+            ABM.SetPictureTranspFactor(hwndButton, m_nPictureTranspFactor);
+            ABM.SetShapeHeadFactor(hwndButton, m_nShapeHeadFactor);
+            ABM.SetShapeLineFactor(hwndButton, m_nShapeLineFactor);
+            ABM.SetSurfaceTransparentFactor(hwndButton, m_nSurfaceTransparentFactor);
+            ABM.SetRectHardEdges(hwndButton, m_bRectHardEdges);
+            ABM.SetSwapEffectsColors(hwndButton, m_bSwapEffectsColors);
+            ABM.SetSurfaceTransparentZone(hwndButton, (short)m_nSurfaceTransparentZone);
+            ABM.SetPictureReflectivityEnabled(hwndButton, m_bPictureReflectivityEnabled);
+            ABM.SetPictureReflectivityPerc(hwndButton, m_nPictureReflectivityPerc);
+            ABM.SetPictureReflectHeightPerc(hwndButton, m_nPictureReflectHeightPerc);
+            ABM.SetVistaColorGlossyEffectUpper(hwndButton, ColorToInt(m_colorVistaGlossyEffectUpper));
+            ABM.SetVistaOpacityGlossyEffectUpper(hwndButton, m_nVistaOpacityGlossyEffectUpper);
+            ABM.SetVistaColorGlossyEffectLower(hwndButton, ColorToInt(m_colorVistaGlossyEffectLower));
+            ABM.SetVistaOpacityGlossyEffectLower(hwndButton, m_nVistaOpacityGlossyEffectLower);
+            ABM.SetVistaColorOuterBorder(hwndButton, ColorToInt(m_colorVistaOuterBorder));
+            ABM.SetVistaColorInnerBorder(hwndButton, ColorToInt(m_colorVistaInnerBorder));
+            ABM.SetVistaColorInnerBorderPressed(hwndButton, ColorToInt(m_colorVistaInnerBorderPressed));
+            ABM.SetVistaColorMiddleBorder(hwndButton, ColorToInt(m_colorVistaMiddleBorder));
+            ABM.SetVistaColorGlossyEmphUpper(hwndButton, ColorToInt(m_colorVistaGlossyEmphUpper));
+            ABM.SetVistaOpacityGlossyEmphUpper(hwndButton, m_nVistaOpacityGlossyEmphUpper);
+            ABM.SetVistaColorGlossyEmphLower(hwndButton, ColorToInt(m_colorVistaGlossyEmphLower));
+            ABM.SetVistaOpacityGlossyEmphLower(hwndButton, m_nVistaOpacityGlossyEmphLower);
+            ABM.SetVistaColorGlossyEmphUpperPressed(hwndButton, ColorToInt(m_colorVistaGlossyEmphUpperPressed));
+            ABM.SetVistaOpacityGlossyEmphUpperPressed(hwndButton, m_nVistaOpacityGlossyEmphUpperPressed);
+            ABM.SetVistaColorGlossyEmphLowerPressed(hwndButton, ColorToInt(m_colorVistaGlossyEmphLowerPressed));
+            ABM.SetVistaOpacityGlossyEmphLowerPressed(hwndButton, m_nVistaOpacityGlossyEmphLowerPressed);
+            ABM.SetVistaColorGlowBack(hwndButton, ColorToInt(m_colorVistaGlowBack));
+            ABM.SetVistaColorGlow(hwndButton, ColorToInt(m_colorVistaGlow));
+            ABM.SetVistaColorGlowChecked(hwndButton, ColorToInt(m_colorVistaGlowChecked));
+            ABM.SetVistaColorGlowCheckedMouseOver(hwndButton, ColorToInt(m_colorVistaGlowCheckedMouseOver));
+            ABM.SetVistaColorBackgroundChecked(hwndButton, ColorToInt(m_colorVistaGlossyChecked));
+            ABM.SetVistaColorBackgroundCheckedMouseOver(hwndButton, ColorToInt(m_colorVistaGlossyCheckedMouseOver));
+            ABM.SetVistaColorGlowBottom(hwndButton, ColorToInt(m_colorVistaGlowBottom));
+            ABM.SetVistaLook(hwndButton, (short)m_nVistaLook);
+            ABM.SetVistaGlossyShape(hwndButton, (short)m_nVistaGlossyShape);
+            ABM.SetVistaGlossySmoothFactor(hwndButton, m_nVistaGlossySmoothFactor);
+            ABM.SetVistaOuterBorderWidth(hwndButton, m_nVistaOuterBorderWidth);
+            ABM.SetVistaMiddleBorderWidth(hwndButton, m_nVistaMiddleBorderWidth);
+            ABM.SetVistaInnerBorderWidth(hwndButton, m_nVistaInnerBorderWidth);
+            ABM.SetOffice2007ColorInnerBorder(hwndButton, ColorToInt(m_colorOffice2007InnerBorder));
+            ABM.SetOffice2007ColorOuterBorder(hwndButton, ColorToInt(m_colorOffice2007OuterBorder));
+            ABM.SetOffice2007ColorNorthTop(hwndButton, ColorToInt(m_colorOffice2007NorthTop));
+            ABM.SetOffice2007ColorNorthBottom(hwndButton, ColorToInt(m_colorOffice2007NorthBottom));
+            ABM.SetOffice2007ColorSouthTop(hwndButton, ColorToInt(m_colorOffice2007SouthTop));
+            ABM.SetOffice2007ColorSouthBottom(hwndButton, ColorToInt(m_colorOffice2007SouthBottom));
+            ABM.SetOffice2007ColorInnerBorderMouseOver(hwndButton, ColorToInt(m_colorOffice2007InnerBorderMouseOver));
+            ABM.SetOffice2007ColorOuterBorderMouseOver(hwndButton, ColorToInt(m_colorOffice2007OuterBorderMouseOver));
+            ABM.SetOffice2007ColorNorthTopMouseOver(hwndButton, ColorToInt(m_colorOffice2007NorthTopMouseOver));
+            ABM.SetOffice2007ColorNorthBottomMouseOver(hwndButton, ColorToInt(m_colorOffice2007NorthBottomMouseOver));
+            ABM.SetOffice2007ColorSouthTopMouseOver(hwndButton, ColorToInt(m_colorOffice2007SouthTopMouseOver));
+            ABM.SetOffice2007ColorSouthBottomMouseOver(hwndButton, ColorToInt(m_colorOffice2007SouthBottomMouseOver));
+            ABM.SetOffice2007ColorInnerBorderPressed(hwndButton, ColorToInt(m_colorOffice2007InnerBorderPressed));
+            ABM.SetOffice2007ColorOuterBorderPressed(hwndButton, ColorToInt(m_colorOffice2007OuterBorderPressed));
+            ABM.SetOffice2007ColorNorthTopPressed(hwndButton, ColorToInt(m_colorOffice2007NorthTopPressed));
+            ABM.SetOffice2007ColorNorthBottomPressed(hwndButton, ColorToInt(m_colorOffice2007NorthBottomPressed));
+            ABM.SetOffice2007ColorSouthTopPressed(hwndButton, ColorToInt(m_colorOffice2007SouthTopPressed));
+            ABM.SetOffice2007ColorSouthBottomPressed(hwndButton, ColorToInt(m_colorOffice2007SouthBottomPressed));
+            ABM.SetOffice2007OuterBorderWidth(hwndButton, m_nOffice2007OuterBorderWidth);
+            ABM.SetOffice2007InnerBorderWidth(hwndButton, m_nOffice2007InnerBorderWidth);
+            ABM.SetOffice2003ColorNorth(hwndButton, ColorToInt(m_colorOffice2003North));
+            ABM.SetOffice2003ColorSouth(hwndButton, ColorToInt(m_colorOffice2003South));
+            ABM.SetOffice2003ColorBorder(hwndButton, ColorToInt(m_colorOffice2003Border));
+            ABM.SetOffice2003ColorNorthMouseOver(hwndButton, ColorToInt(m_colorOffice2003NorthMouseOver));
+            ABM.SetOffice2003ColorSouthMouseOver(hwndButton, ColorToInt(m_colorOffice2003SouthMouseOver));
+            ABM.SetOffice2003ColorBorderMouseOver(hwndButton, ColorToInt(m_colorOffice2003BorderMouseOver));
+            ABM.SetOffice2003ColorNorthPressed(hwndButton, ColorToInt(m_colorOffice2003NorthPressed));
+            ABM.SetOffice2003ColorSouthPressed(hwndButton, ColorToInt(m_colorOffice2003SouthPressed));
+            ABM.SetOffice2003ColorBorderPressed(hwndButton, ColorToInt(m_colorOffice2003BorderPressed));
+            ABM.SetOffice2003BorderWidth(hwndButton, m_nOffice2003BorderWidth);
+            if (!m_colorContainer.IsEmpty)
+            {
+                ABM.SetBackColorContainer(hwndButton, ColorToInt(m_colorContainer));
+            }
+            else if (m_Owner.Parent != null)
+            {
+                ABM.SetBackColorContainer(hwndButton, ColorToInt(m_Owner.Parent.BackColor));
+            }
+            m_colorSurfaceNormal.ApplyColor(m_Owner);
+            m_colorSurfaceMO.ApplyColor(m_Owner);
+            m_colorSurfaceInternal.ApplyColor(m_Owner);
+            m_colorSurfaceFocus.ApplyColor(m_Owner);
+            m_colorSurfaceDisabled.ApplyColor(m_Owner);
+            m_colorSurfacePressed.ApplyColor(m_Owner);
+            m_tdescCaption.ApplyTextDesc(m_Owner);
+            m_tdescLT.ApplyTextDesc(m_Owner);
+            m_tdescCT.ApplyTextDesc(m_Owner);
+            m_tdescRT.ApplyTextDesc(m_Owner);
+            m_tdescLM.ApplyTextDesc(m_Owner);
+            m_tdescRM.ApplyTextDesc(m_Owner);
+            m_tdescLB.ApplyTextDesc(m_Owner);
+            m_tdescCB.ApplyTextDesc(m_Owner);
+            m_tdescRB.ApplyTextDesc(m_Owner);
+            SetButtonFont(TextPositions.Caption, ref m_fontCaption);
+            SetButtonFont(TextPositions.LeftTop, ref m_fontLeftTop);
+            SetButtonFont(TextPositions.CenterTop, ref m_fontCenterTop);
+            SetButtonFont(TextPositions.RightTop, ref m_fontRightTop);
+            SetButtonFont(TextPositions.LeftMiddle, ref m_fontLeftMiddle);
+            SetButtonFont(TextPositions.RightMiddle, ref m_fontRightMiddle);
+            SetButtonFont(TextPositions.LeftBottom, ref m_fontLeftBottom);
+            SetButtonFont(TextPositions.CenterBottom, ref m_fontCenterBottom);
+            SetButtonFont(TextPositions.RightBottom, ref m_fontRightBottom);
+            m_texture.ApplyTexture(m_Owner, m_nStyle);
+            // A boxed copy (from designer code) wins over the file name it was made from.
+            ApplyPictureOnLink(OldPictures.PICTURE_NORMAL, m_strPicture, m_bbsPicture);
+            ApplyPictureOnLink(OldPictures.PICTURE_MOUSEOVER, m_strPictureMouseOver, m_bbsPictureMouseOver);
+            ApplyPictureOnLink(OldPictures.PICTURE_PRESSED, m_strPicturePressed, m_bbsPicturePressed);
+            ApplyPictureOnLink(OldPictures.PICTURE_CUSTOM, m_strPictureCustom, m_bbsPictureCustom);
+            ApplyPictureOnLink(OldPictures.PICTURE_TEXTURE, m_strPictureTexture, m_bbsPictureTexture);
+            ApplyPictureOnLink(OldPictures.PICTURE_DISABLED, m_strPictureDisabled, m_bbsPictureDisabled);
+            ApplySoundOnLink(OldSounds.SOUND_DOWN, m_strSoundMouseDown, m_bbsSoundMouseDown);
+            ApplySoundOnLink(OldSounds.SOUND_UP, m_strSoundMouseUp, m_bbsSoundMouseUp);
+            ApplySoundOnLink(OldSounds.SOUND_MOUSEOVER, m_strSoundMouseOver, m_bbsSoundMouseOver);
+            ApplySoundOnLink(OldSounds.SOUND_MOUSEOUT, m_strSoundMouseOut, m_bbsSoundMouseOut);
+            string strBoxedCursor = m_bbsCursor.m_strBoxed;
+            if (!strBoxedCursor.Equals(""))
+            {
+                ApplyBoxedCursor(ref strBoxedCursor);
+            }
+            else if (!m_strCursor.Equals(""))
+            {
+                string strCursor = m_strCursor;
+                SetCursorFile(ref strCursor);
+            }
+            ApplyBoxedPicturesSpecificForCtrl();
+            ReloadSettingsToAbm();
+            m_Owner.Invalidate(invalidateChildren: true);
+        }
+
+        private void ApplyPictureOnLink(OldPictures nWhichPicture, string strFile, BoxedBinary bbs)
+        {
+            if (!bbs.m_strBoxed.Equals(""))
+            {
+                ApplyBoxedPicture(nWhichPicture, bbs.m_strBoxed);
+            }
+            else if (!strFile.Equals(""))
+            {
+                SetPictureFile(nWhichPicture, strFile);
+            }
+        }
+
+        private void ApplySoundOnLink(OldSounds nWhichSound, string strFile, BoxedBinary bbs)
+        {
+            if (!bbs.m_strBoxed.Equals(""))
+            {
+                ApplyBoxedSound(nWhichSound, bbs.m_strBoxed);
+            }
+            else if (!strFile.Equals(""))
+            {
+                SetSoundFile(nWhichSound, strFile);
+            }
         }
 
         /// <summary>

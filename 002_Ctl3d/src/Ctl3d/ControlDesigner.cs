@@ -1,5 +1,4 @@
 using System;
-using Ctl3dLib;
 using System.Drawing;
 using System.Drawing.Design;
 using System.Windows.Forms;

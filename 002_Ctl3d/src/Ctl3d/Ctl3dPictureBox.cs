@@ -117,12 +117,12 @@ namespace Ctl3d
 		/* ApplyEditorChanges is an internal member which is called by the Ctrl in order to
 		 * retrieve magic informations produced by the editor
 		 */
-		internal void ApplyEditorChanges(Ctl3d.Ctl3DWrapper.CONTROL_SETTINGS pSettings)
+		internal void ApplyEditorChanges(Ctl3DWrapper.CONTROL_SETTINGS pSettings)
 		{
 			CE.ApplyEditorChanges(pSettings);
 		}
 
-		internal void ApplyEditorChangesSpecificForCtl(Ctl3d.Ctl3DWrapper.CONTROL_SETTINGS pSettings)
+		internal void ApplyEditorChangesSpecificForCtl(Ctl3DWrapper.CONTROL_SETTINGS pSettings)
 		{
 			// no magics to apply
 		}

@@ -186,6 +186,13 @@ namespace Ctl3d
 		{
 			base.OnHandleCreated(e);
 			CE.OnHandleCreated(e);
+			// The bar's own settings made before the window existed reach the engine now.
+			CE.ABM.SetProgressBarType(this.Handle, (short)m_nProgressBarType);
+			CE.ABM.SetProgressBarMin(this.Handle, m_nProgressBarMin);
+			CE.ABM.SetProgressBarMax(this.Handle, m_nProgressBarMax);
+			CE.ABM.SetProgressBarValue(this.Handle, m_nProgressBarValue);
+			CE.ABM.SetProgressBarColor(this.Handle, CE.ColorToInt(m_colorProgressBar));
+			CE.ABM.SetProgressBarFill(this.Handle, (short)m_nProgressBarFill);
 		}
 
 		/// <summary>
@@ -280,7 +287,7 @@ namespace Ctl3d
 			CE.m_nStatus |= (STATUS_ENTER);
 
 			CE.StartAnim(OldPictures.PICTURE_MOUSEOVER);
-			CE.ABM.PlayButtonSound(this.Handle, (short)(Sounds.SOUND_MOUSEOVER));
+			CE.ABM.PlayButtonSound(this.Handle, (short)(Sounds.MouseOver));
 			
 			this.Invalidate(true);
 			base.OnMouseEnter(e);
@@ -291,7 +298,7 @@ namespace Ctl3d
 			// Only the enter bit is cleared. A press in progress keeps its STATUS_DOWN bit.
 			CE.m_nStatus &=	~(STATUS_ENTER);
 			CE.StartAnim(OldPictures.PICTURE_NORMAL);
-			CE.ABM.PlayButtonSound(this.Handle, (short)(Sounds.SOUND_MOUSEOUT));
+			CE.ABM.PlayButtonSound(this.Handle, (short)(Sounds.MouseOut));
 			this.Invalidate(true);
 			base.OnMouseLeave(e);
 		}
@@ -309,9 +316,9 @@ namespace Ctl3d
 			{
 				CE.m_nStatus |= (STATUS_DOWN);
 				CE.StartAnim(OldPictures.PICTURE_PRESSED);
-				CE.ABM.PlayButtonSound(this.Handle, (short)(Sounds.SOUND_MOUSEDOWN));
+				CE.ABM.PlayButtonSound(this.Handle, (short)(Sounds.MouseDown));
 				this.Invalidate(true);
-				CE.ABM.CellsCheckMouse(this.Handle, e.X, e.Y, (short)(CellMouseEvent.CELL_MOUSE_DOWN));
+				CE.ABM.CellsCheckMouse(this.Handle, e.X, e.Y, 1);
 			}
 			base.OnMouseDown (e);
 		}
@@ -329,14 +336,14 @@ namespace Ctl3d
 					CE.StartAnim(OldPictures.PICTURE_MOUSEOVER);
 				else
 					CE.StartAnim(OldPictures.PICTURE_NORMAL);
-				CE.ABM.PlayButtonSound(this.Handle, (short)(Sounds.SOUND_MOUSEUP));
+				CE.ABM.PlayButtonSound(this.Handle, (short)(Sounds.MouseUp));
 				// The hyperlink is activated only when one is set.
 				if( !CE.m_strHyperlink.Equals("") ) CE.ABM.ActivateLink(this.Handle);
 
 				this.Invalidate(true);
 
 				// A result of -1 means no cell was hit, and no CellClick is raised.
-				nCellID = CE.ABM.CellsCheckMouse(this.Handle, e.X, e.Y, (short)(CellMouseEvent.CELL_MOUSE_UP));
+				nCellID = CE.ABM.CellsCheckMouse(this.Handle, e.X, e.Y, 0);
 				if( nCellID != -1 && CellClick != null ) CellClick(nCellID);
 			}
 

@@ -274,7 +274,7 @@ namespace Ctl3d
 			// The mnemonic flag is pushed before every render, so a change to UseMnemonic shows up
 			// on the next paint without further calls.
 			CE.ABM.UseMnemonic(Handle, (short)(UseMnemonic ? 1 : 0));
-			CE.ABM.ButtonRender(hWnd, (int)hDC, CE.m_nStatus);
+			CE.ABM.ButtonRender(hWnd, hDC, CE.m_nStatus);
 			// Released before the region is fetched, because the remaining steps do not use the
 			// device context.
 			g.ReleaseHdc(hDC);

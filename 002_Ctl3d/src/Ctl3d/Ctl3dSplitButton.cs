@@ -384,6 +384,17 @@ public class Ctl3dSplitButton : Button
         // CE gets the new handle only after the base has created it. Anything CE sends to the
         // renderer needs a valid window.
         CE.OnHandleCreated(e);
+        // The split part's own settings made before the window existed reach the engine now.
+        CE.ABM.SetSplitButtonType(this.Handle, (short)m_nSplitButtonType);
+        CE.ABM.SetSplitButtonArrowOffsetX(this.Handle, m_nSplitButtonArrowOffsetX);
+        CE.ABM.SetSplitButtonArrowOffsetY(this.Handle, m_nSplitButtonArrowOffsetY);
+        CE.ABM.SetSplitButtonArrowColor(this.Handle, CE.ColorToInt(m_colorSplitButtonArrow));
+        CE.ABM.SetSplitButtonHighlightColor(this.Handle, CE.ColorToInt(m_colorSplitButtonHighlight));
+        CE.ABM.SetSplitButtonShadowColor(this.Handle, CE.ColorToInt(m_colorSplitButtonShadow));
+        CE.ABM.SetSplitButtonSizePerc(this.Handle, m_nSplitButtonSizePerc);
+        if (!m_bbsSplitButtonPicture.m_strBoxed.Equals("") || m_strSplitButtonPicture.Equals(""))
+            return;
+        SetPictureFile(m_strSplitButtonPicture);
     }
 
     /// <summary>

@@ -7,7 +7,7 @@ using System.Windows.Forms.Design;
 using System.Windows.Forms.VisualStyles;
 using ContentAlignment = System.Drawing.ContentAlignment;
 
-namespace Welnetor
+namespace Ctl3d
 {
 	/// <summary>
 	/// The toolbox bitmap is loaded from this absolute path, so the icon only appears on a machine
@@ -15,8 +15,8 @@ namespace Welnetor
 	/// </summary>
 	[ToolboxBitmap("C:\\Developments_3dbtns_2009\\WelnetorMagic_3.1\\WelnetorRadioButtonStandard.bmp")]
 	[Designer(typeof(ButtonDesigner))]
-	[Editor(typeof(WelnetorControlEditor), typeof(System.ComponentModel.ComponentEditor))]
-	public class WelnetorRadioButtonStandard : System.Windows.Forms.RadioButton
+	[Editor(typeof(Ctl3dControlEditor), typeof(System.ComponentModel.ComponentEditor))]
+	public class Ctl3dRadioButtonStandard : System.Windows.Forms.RadioButton
 	{
 		/// <summary>
 		/// Required designer variable.
@@ -28,7 +28,7 @@ namespace Welnetor
 		internal System.Drawing.Bitmap	m_dummyImage;
 		internal System.Windows.Forms.ImageList	m_dummyList;
 
-		public WelnetorRadioButtonStandard ()
+		public Ctl3dRadioButtonStandard ()
 		{
 			// CE is created and bound to this control before anything else, because every
 			// property, event override and WndProc below forwards to it.
@@ -76,7 +76,7 @@ namespace Welnetor
 		/// <summary>
 		/// Editor settings are applied by CE. This control adds nothing specific to them.
 		/// </summary>
-		internal void ApplyEditorChanges(WelneTorWrapper.CONTROL_SETTINGS pSettings)
+		internal void ApplyEditorChanges(Ctl3DWrapper.CONTROL_SETTINGS pSettings)
 		{
 			CE.ApplyEditorChanges(pSettings);
 		}
@@ -84,7 +84,7 @@ namespace Welnetor
 		/// <summary>
 		/// This control has no extra editor settings, so the body is empty.
 		/// </summary>
-		internal void ApplyEditorChangesSpecificForCtl(WelneTorWrapper.CONTROL_SETTINGS pSettings)
+		internal void ApplyEditorChangesSpecificForCtl(Ctl3DWrapper.CONTROL_SETTINGS pSettings)
 		{
 		}
 
@@ -118,7 +118,7 @@ namespace Welnetor
 		public event __Delegate_DoubleClickEx DoubleClickEx;
 
 
-		//# CLASS WelnetorRadioButtonStandard
+		//# CLASS Ctl3dRadioButtonStandard
 		//#####################################################################
 		/// <summary>
 		/// disposing
@@ -134,7 +134,7 @@ namespace Welnetor
 			base.Dispose(disposing);
 		}  
 
-		//# CLASS WelnetorRadioButtonStandard
+		//# CLASS Ctl3dRadioButtonStandard
 		//#####################################################################
 		/// <summary>
 		/// OnCheckedChanged
@@ -343,7 +343,7 @@ namespace Welnetor
 				CE.m_nStatus |= 1;
 				CE.m_nStatus |= 16;
 
-				CE.StartAnim(Welnetor.OldPictures.PICTURE_PRESSED);
+				CE.StartAnim(OldPictures.PICTURE_PRESSED);
 			}
 			else
 			{
@@ -354,11 +354,11 @@ namespace Welnetor
 
 				if ((CE.m_nStatus & 4) != 0)
 				{
-					CE.StartAnim(Welnetor.OldPictures.PICTURE_MOUSEOVER);
+					CE.StartAnim(OldPictures.PICTURE_MOUSEOVER);
 				}
 				else
 				{
-					CE.StartAnim(Welnetor.OldPictures.PICTURE_NORMAL);
+					CE.StartAnim(OldPictures.PICTURE_NORMAL);
 				}
 			}
 			// UseMnemonic is passed to the engine before each render, so a change takes effect on
@@ -402,7 +402,7 @@ namespace Welnetor
 			// to the mouse-over picture.
 			if (!this.Checked || !CE.ABM.AnimExists(Handle, 1))
 			{
-				CE.StartAnim(Welnetor.OldPictures.PICTURE_MOUSEOVER);
+				CE.StartAnim(OldPictures.PICTURE_MOUSEOVER);
 			}
 			// Sound 2 is the mouse-over sound. The index must match the one the engine expects.
 			CE.ABM.PlayButtonSound(this.Handle, 2); // mouse over sound
@@ -422,7 +422,7 @@ namespace Welnetor
 			CE.m_nStatus &= ~4;
 			if (!this.Checked || !CE.ABM.AnimExists(Handle, 1))
 			{
-				CE.StartAnim(Welnetor.OldPictures.PICTURE_NORMAL);
+				CE.StartAnim(OldPictures.PICTURE_NORMAL);
 			}
 			// Sound 3 is the mouse-out sound.
 			CE.ABM.PlayButtonSound(this.Handle, 3); // mouse over out sound
@@ -450,7 +450,7 @@ namespace Welnetor
 			if(e.Button == System.Windows.Forms.MouseButtons.Left)
 			{
 				CE.m_nStatus |= 1;
-				CE.StartAnim(Welnetor.OldPictures.PICTURE_PRESSED);
+				CE.StartAnim(OldPictures.PICTURE_PRESSED);
 				CE.ABM.PlayButtonSound(this.Handle, 0); // mouse down sound
 				this.Invalidate(true);
 				// The last argument 1 marks a button-down hit test. The result is ignored here,
@@ -478,11 +478,11 @@ namespace Welnetor
 					// Otherwise the normal picture is used.
 					if (CE.ABM.AnimExists(Handle, 2))
 					{
-						CE.StartAnim(Welnetor.OldPictures.PICTURE_MOUSEOVER);
+						CE.StartAnim(OldPictures.PICTURE_MOUSEOVER);
 					}
 					else
 					{
-						CE.StartAnim(Welnetor.OldPictures.PICTURE_NORMAL);
+						CE.StartAnim(OldPictures.PICTURE_NORMAL);
 					}
 				}
 				CE.ABM.PlayButtonSound(this.Handle, 1); // mouse up sound
@@ -594,9 +594,9 @@ namespace Welnetor
 				{
 					// The callback object holds this control so that the editor can push changed
 					// settings back through UpdateProperties.
-					WelneTorWrapper.CallBackClass callbackAux = new WelneTorWrapper.CallBackClass();
+					Ctl3DWrapper.CallBackClass callbackAux = new Ctl3DWrapper.CallBackClass();
 					callbackAux.m_pThis = this;
-					WelneTorWrapper.UpdatePropDelegate cb = new WelneTorWrapper.UpdatePropDelegate(callbackAux.UpdateProperties);
+					Ctl3DWrapper.UpdatePropDelegate cb = new Ctl3DWrapper.UpdatePropDelegate(callbackAux.UpdateProperties);
 					// Reading Handle here forces the window to be created if it does not exist
 					// yet.
 					IntPtr hWnd = Handle;
