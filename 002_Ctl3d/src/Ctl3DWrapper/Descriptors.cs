@@ -7,6 +7,8 @@ namespace Ctl3DWrapper
     //
     // Descriptors exchanged with the engine. The structs are read in
     // place (fixed buffers, pointers); the classes travel by pointer.
+    // Texts hold 128 characters and file names 160, which keeps
+    // CONTROL_SETTINGS small enough for Mono to pass it by value.
     //
     //***------------------------------------------------------////
 
@@ -48,7 +50,7 @@ namespace Ctl3DWrapper
         public int colorShadow;
         public int colorHalo;
         public int colorSolidBackShadow;
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 256)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 128)]
         public string strText = "";
     }
 
@@ -59,7 +61,7 @@ namespace Ctl3DWrapper
         public short nLightIntensity;
         public int colorToMix;
         public short nPercentageColorMix;
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 260)]
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 160)]
         public string strTextureFile = "";
     }
 
@@ -147,7 +149,7 @@ namespace Ctl3DWrapper
         public int colorShadow;
         public int colorHalo;
         public int colorSolidBackShadow;
-        public fixed char wszText[256];
+        public fixed char wszText[128];
     }
 
     internal struct COLOR_SETTINGS
@@ -166,7 +168,7 @@ namespace Ctl3DWrapper
         public short nLightIntensity;
         public int colorToMix;
         public short nPercentageColorMix;
-        public fixed char wszTextureFile[260];
+        public fixed char wszTextureFile[160];
     }
 
     /// <summary>
@@ -179,19 +181,19 @@ namespace Ctl3DWrapper
         public int cx;
         public int cy;
         public int bLastTplExtended;
-        public fixed char wszCaptionText[256];
-        public fixed char wszHyperlink[260];
-        public fixed char wszPicture[260];
-        public fixed char wszPictureMouseOver[260];
-        public fixed char wszPicturePressed[260];
-        public fixed char wszPictureCustom[260];
-        public fixed char wszPictureDisabled[260];
-        public fixed char wszSoundMouseDown[260];
-        public fixed char wszSoundMouseUp[260];
-        public fixed char wszSoundMouseOver[260];
-        public fixed char wszSoundMouseOut[260];
-        public fixed char wszCursor[260];
-        public fixed char wszSplitButtonPicture[260];
+        public fixed char wszCaptionText[128];
+        public fixed char wszHyperlink[160];
+        public fixed char wszPicture[160];
+        public fixed char wszPictureMouseOver[160];
+        public fixed char wszPicturePressed[160];
+        public fixed char wszPictureCustom[160];
+        public fixed char wszPictureDisabled[160];
+        public fixed char wszSoundMouseDown[160];
+        public fixed char wszSoundMouseUp[160];
+        public fixed char wszSoundMouseOver[160];
+        public fixed char wszSoundMouseOut[160];
+        public fixed char wszCursor[160];
+        public fixed char wszSplitButtonPicture[160];
         public short nShape;
         public short nSlant;
         public short nSurface;

@@ -1514,8 +1514,9 @@ namespace Ctl3d
 
         /// <summary>
         /// Restores native settings from the base64 text in m_bbsSettings, then mirrors them back
-        /// into the managed fields through ApplyEditorChanges. An empty string means nothing was
-        /// saved and returns false.
+        /// into the managed fields through ApplyEditorChanges and the owner's
+        /// ApplyEditorChangesSpecificForCtl. An empty string means nothing was saved and returns
+        /// false.
         /// </summary>
         internal unsafe bool ReloadSettingsToAbm()
         {
@@ -1536,7 +1537,10 @@ namespace Ctl3d
             ABM.AllocControlBoxedSettings(m_Owner.Handle, sBoxedFile);
             CONTROL_SETTINGS pSettings = new CONTROL_SETTINGS();
             ABM.CopyControlBoxedSettings(m_Owner.Handle, ref pSettings);
-            ApplyEditorChanges(pSettings);
+            // Applied as the editor applies its settings: the common part, then the control's own.
+            CallBackClass obj = new CallBackClass();
+            obj.m_pThis = m_Owner;
+            obj.UpdateProperties(m_nStyle, pSettings);
             ABM.FreeControlBoxedSettings(m_Owner.Handle);
             return true;
         }

@@ -21,7 +21,7 @@ namespace Ctl3d
 
 		#region IDesigner interface
 
-		public virtual void PostFilterProperties(ref System.Collections.IDictionary pProperties)
+		protected override void PostFilterProperties(System.Collections.IDictionary pProperties)
 		{
 			pProperties.Remove("BackColor");
 			pProperties.Remove("BackgroundImage");
@@ -64,7 +64,7 @@ namespace Ctl3d
 
 		#region IDesigner interface
 
-		public virtual void PostFilterProperties(ref System.Collections.IDictionary pProperties)
+		protected override void PostFilterProperties(System.Collections.IDictionary pProperties)
 		{
 			pProperties.Remove("BackgroundImage");
 			pProperties.Remove("FlatStyle");

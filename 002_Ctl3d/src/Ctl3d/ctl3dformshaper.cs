@@ -8,6 +8,7 @@ namespace Ctl3d
 {
 	//Attributo visivo per mostrare nella toolbox l'icona del componente
 	[ToolboxBitmap("C:\\Developments_3dbtns_2009\\Ctl3dMagic_3.1\\Ctl3dFormShaper.bmp")]
+	[Designer(typeof(FormShaperDesigner))]
 	public class Ctl3dFormShaper : System.Windows.Forms.Button
 	{
 		#region Costruttore

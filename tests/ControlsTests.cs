@@ -1,0 +1,224 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using Ctl3d;
+using Ctl3DWrapper;
+using Xunit;
+
+namespace Ctl3dTests
+{
+    /// <summary>
+    /// The controls on a real window, linked to the engine (jobs L1-L3, L5, L10, L11, L13).
+    /// </summary>
+    [Collection("UI")]
+    public class ControlsTests
+    {
+        internal static CommonElements CE(Control c) =>
+            (CommonElements)c.GetType().GetField("CE", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(c);
+
+        static Form Show(params Control[] controls)
+        {
+            var form = new Form { BackColor = Color.Khaki, Size = new Size(400, 300) };
+            form.Controls.AddRange(controls);
+            form.Show();
+            UiThread.Pump();
+            return form;
+        }
+
+        [Fact]
+        public void EveryControlLinksAndHandsItsEarlierSettingsToTheEngine()
+        {
+            UiThread.Run(() =>
+            {
+                var controls = new Control[] { new Ctl3dPushButton(), new Ctl3dCheckBox(), new Ctl3dRadioButton(), new Ctl3dGroupBox(), new Ctl3dPictureBox(),
+                    new Ctl3dCheckBoxStandard(), new Ctl3dRadioButtonStandard(), new Ctl3dLabel(), new Ctl3dProgressBar(), new Ctl3dSplitButton(), new Ctl3dPanel() };
+                foreach (Control c in controls)
+                {
+                    c.Text = "Go";
+                    c.Size = new Size(80, 30);
+                    CE(c).TextDescrLT.ColorNormal = Color.FromArgb(10, 20, 30);
+                    CE(c).ColorSurfaceNormal.BackColor = Color.FromArgb(40, 50, 60);
+                }
+                int painted = 0;
+                ((Ctl3dPushButton)controls[0]).PaintDone += e => painted++;
+                using Form form = Show(controls);
+                for (short style = 0; style < controls.Length; style++)
+                {
+                    Control c = controls[style];
+                    IntPtr h = c.Handle;
+                    var td = new TEXT_DESC();
+                    CE(c).ABM.GetTextSettingOnPos(h, 1, ref td);
+                    var sd = new SURFACE_COLOR_DESC();
+                    CE(c).ABM.GetSurfaceColorDesc(h, 0, ref sd);
+                    Assert.Equal(style == 10 ? 7 : style, CE(c).ABM.GetStyle(h));
+                    Assert.Equal(0x1E140A, td.colorNormal);
+                    Assert.Equal(0x3C3228, sd.color);
+                    Assert.Equal("Go", CaptionInEngine(c));
+                }
+                controls[0].Refresh();
+                Assert.True(painted > 0);
+                form.Close();
+                UiThread.Pump();
+                Assert.False(controls[0].IsHandleCreated);
+            });
+        }
+
+        static string CaptionInEngine(Control c)
+        {
+            var td = new TEXT_DESC();
+            CE(c).ABM.GetTextSettingOnPos(c.Handle, 0, ref td);
+            return td.strText;
+        }
+
+        [Fact]
+        public void AppearanceSetOnALiveControlReachesTheEngineAndTheGetters()
+        {
+            UiThread.Run(() =>
+            {
+                var button = new Ctl3dPushButton { Text = "A" };
+                using Form form = Show(button);
+                button.TextDescrRB.ColorNormal = Color.Red;
+                button.Texture.PercentageColorMix = 33;
+                button.Text = "B";
+                var td = new TEXT_DESC();
+                CE(button).ABM.GetTextSettingOnPos(button.Handle, 8, ref td);
+                var tx = new TEXTURE_DESC();
+                CE(button).ABM.GetTextureDesc(button.Handle, ref tx);
+                Assert.Equal(0x0000FF, td.colorNormal);
+                Assert.Equal(33, tx.nPercentageColorMix);
+                Assert.Equal("B", CaptionInEngine(button));
+                Assert.Equal(Color.Red, button.TextDescrRB.ColorNormal);
+            });
+        }
+
+        class ClickableButton : Ctl3dPushButton
+        {
+            public void Press(bool down)
+            {
+                var e = new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0);
+                if (down) OnMouseDown(e); else { OnMouseUp(e); OnClick(e); }
+            }
+        }
+
+        [Fact]
+        public void MouseAndKeysKeepTheStatusBitsAndRaiseClickAndCheckedChanged()
+        {
+            UiThread.Run(() =>
+            {
+                var button = new ClickableButton();
+                var check = new Ctl3dCheckBox { Location = new Point(0, 40) };
+                using Form form = Show(button, check);
+                int clicks = 0, changes = 0;
+                button.Click += (s, e) => clicks++;
+                check.CheckedChanged += (s, e) => changes++;
+                button.Press(true);
+                Assert.Equal(1, CE(button).m_nStatus & 1);
+                button.Press(false);
+                Assert.Equal(0, CE(button).m_nStatus & 1);
+                button.DoClick();
+                Assert.Equal(2, clicks);
+                button.Enabled = false;
+                Assert.Equal(8, CE(button).m_nStatus & 8);
+                check.DoClick();
+                Assert.True(check.Checked);
+                Assert.Equal(1, changes);
+            });
+        }
+
+        [Fact]
+        public void ProgressBarSettingsReachTheEngineBeforeAndAfterTheWindow()
+        {
+            UiThread.Run(() =>
+            {
+                var bar = new Ctl3dProgressBar { Minimum = 5, Maximum = 50, ProgressBarColor = Color.Blue };
+                using Form form = Show(bar);
+                bar.Value = 20;
+                bar.ProgressBarFillMode = ProgressBarFillModes.FillInside;
+                CONTROL_SETTINGS s = EngineRecord(bar);
+                Assert.Equal((5, 50, 20), (s.nProgressBarMin, s.nProgressBarMax, s.nProgressBarValue));
+                Assert.Equal(0xFF0000, s.colorProgressBar);
+                Assert.Equal((short)ProgressBarFillModes.FillInside, s.nProgressBarFill);
+            });
+        }
+
+        /// <summary>The window's whole record, as the engine packs and unpacks it.</summary>
+        internal static CONTROL_SETTINGS EngineRecord(Control c)
+        {
+            var abm = CE(c).ABM;
+            var packed = new BOXEDFILE_DESC();
+            abm.PrepareControlSettings(c.Handle, ref packed);
+            abm.AllocControlBoxedSettings(c.Handle, packed);
+            var s = new CONTROL_SETTINGS();
+            abm.CopyControlBoxedSettings(c.Handle, ref s);
+            abm.FreeControlBoxedSettings(c.Handle);
+            abm.FreeControlSettings(c.Handle);
+            return s;
+        }
+
+        [DllImport("libc")] static extern int dup(int fd);
+        [DllImport("libc")] static extern int dup2(int fd, int fd2);
+        [DllImport("libc")] static extern int fflush(IntPtr stream);
+
+        [Fact]
+        public void AboutBoxHandsTheEngineProductVersionAndCopyright()
+        {
+            string file = Path.GetTempFileName();
+            UiThread.Run(() =>
+            {
+                using var label = new Ctl3dLabel();
+                using (var capture = new FileStream(file, FileMode.Create))
+                {
+                    int saved = dup(1);
+                    dup2((int)capture.SafeFileHandle.DangerousGetHandle(), 1);
+                    label.AboutBox();
+                    fflush(IntPtr.Zero);
+                    dup2(saved, 1);
+                }
+            });
+            string text = File.ReadAllText(file);
+            Assert.Contains("Ctl3d", text);
+            Assert.Contains("1.0.0", text);
+            Assert.Contains("Copyright (c) the Ctl3d authors", text);
+        }
+
+        [Fact]
+        public void FormShaperIsRefusedItsKeyAndLeavesTheFormAlone()
+        {
+            UiThread.Run(() =>
+            {
+                var shaper = new Ctl3dFormShaper();
+                using var form = new Form { FormBorderStyle = FormBorderStyle.Sizable, BackgroundImage = new Bitmap(50, 40) };
+                form.Controls.Add(shaper);
+                form.Show();
+                UiThread.Pump();
+                shaper.EnableFormShape = false;
+                shaper.ShapePicture = new Bitmap(20, 20);
+                Assert.Equal(FormBorderStyle.Sizable, form.FormBorderStyle);
+                Assert.Equal(50, form.BackgroundImage.Width);
+                Assert.True(shaper.EnableFormShape);
+            });
+        }
+
+        [Fact]
+        public void BackgroundAndTransparencyReachTheEngine()
+        {
+            UiThread.Run(() =>
+            {
+                var button = new Ctl3dPushButton();
+                using Form form = Show(button);
+                Assert.Equal(CE(button).ColorToInt(Color.Khaki), CE(button).ABM.GetBackColorContainer(button.Handle));
+                form.BackColor = Color.Navy;
+                Assert.Equal(0x800000, CE(button).ABM.GetBackColorContainer(button.Handle));
+                form.BackgroundImage = new Bitmap(400, 300);
+                button.Refresh();
+                Assert.True(button.SetTotalTransparentFactor(50));
+                Assert.True(button.RefreshTransparentControl());
+                button.BackColorContainer = Color.Lime;
+                Assert.Equal(0x00FF00, CE(button).ABM.GetBackColorContainer(button.Handle));
+            });
+        }
+    }
+}

@@ -1,0 +1,57 @@
+using System;
+using System.Collections.Concurrent;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Ctl3dTests
+{
+    /// <summary>
+    /// Windows Forms under Mono wants one UI thread: every test runs its window work here.
+    /// </summary>
+    internal static class UiThread
+    {
+        static readonly BlockingCollection<Action> s_queue = new BlockingCollection<Action>();
+
+        static UiThread()
+        {
+            var thread = new Thread(() =>
+            {
+                foreach (Action work in s_queue.GetConsumingEnumerable())
+                    work();
+            });
+            thread.IsBackground = true;
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+        }
+
+        public static void Run(Action work)
+        {
+            Exception failure = null;
+            using var done = new ManualResetEventSlim();
+            s_queue.Add(() =>
+            {
+                try { work(); }
+                catch (Exception ex) { failure = ex; }
+                finally { done.Set(); }
+            });
+            if (!done.Wait(TimeSpan.FromSeconds(120)))
+                throw new TimeoutException("UI work did not finish");
+            if (failure != null)
+                throw new Exception("UI work failed", failure);
+        }
+
+        /// <summary>Lets the shown windows handle their queued messages.</summary>
+        public static void Pump()
+        {
+            for (int i = 0; i < 5; i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+    }
+
+    [CollectionDefinition("UI", DisableParallelization = true)]
+    public class UiCollection { }
+}
