@@ -460,34 +460,34 @@ namespace DemoApp
 
 		/// <summary>
 		/// Sound flags start out matching the check boxes: only "Hello" is checked, so only the
-		/// enter-rectangle sound is on.
+		/// mouse-over sound is on.
 		/// </summary>
 		private void FormCustom_Load(object sender, System.EventArgs e)
 		{
 			ctl3dCheckBox1.Checked = true;
 			// Checking box 1 may already enable this sound through its handler; the explicit call
 			// keeps the buttons in step either way.
-			EnableSounds( Ctl3d.Sounds.EnterRectangle, true );
-			EnableSounds( Ctl3d.Sounds.EnterRegion, false );
-			EnableSounds( Ctl3d.Sounds.LeaveRectangle, false );
+			EnableSounds( Ctl3d.Sounds.MouseOver, true );
+			EnableSounds( Ctl3d.Sounds.MouseDown, false );
+			EnableSounds( Ctl3d.Sounds.MouseOut, false );
 		}
 
 		/// <summary>
-		/// "Hello" maps to EnterRectangle, "Language" to EnterRegion, "Good bye" to LeaveRectangle.
+		/// "Hello" maps to MouseOver, "Language" to MouseDown, "Good bye" to MouseOut.
 		/// </summary>
 		private void ctl3dCheckBox1_CheckedChanged(object sender, System.EventArgs e)
 		{
-			EnableSounds( Ctl3d.Sounds.EnterRectangle, ctl3dCheckBox1.Checked );
+			EnableSounds( Ctl3d.Sounds.MouseOver, ctl3dCheckBox1.Checked );
 		}
 
 		private void ctl3dCheckBox2_CheckedChanged(object sender, System.EventArgs e)
 		{
-			EnableSounds( Ctl3d.Sounds.EnterRegion, ctl3dCheckBox2.Checked );
+			EnableSounds( Ctl3d.Sounds.MouseDown, ctl3dCheckBox2.Checked );
 		}
 
 		private void ctl3dCheckBox3_CheckedChanged(object sender, System.EventArgs e)
 		{
-			EnableSounds( Ctl3d.Sounds.LeaveRectangle, ctl3dCheckBox3.Checked );
+			EnableSounds( Ctl3d.Sounds.MouseOut, ctl3dCheckBox3.Checked );
 		}
 	}
 }

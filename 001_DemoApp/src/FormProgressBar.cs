@@ -171,7 +171,7 @@ namespace DemoApp
 			this.ctl3dProgressBar1.ImageIndex = 0;
 			this.ctl3dProgressBar1.Location = new System.Drawing.Point(32, 80);
 			this.ctl3dProgressBar1.Name = "ctl3dProgressBar1";
-			this.ctl3dProgressBar1.ProgressBarFillMode = Ctl3d.ProgressBarFillModes.FillInnerSurface;
+			this.ctl3dProgressBar1.ProgressBarFillMode = Ctl3d.ProgressBarFillModes.FillInside;
 			this.ctl3dProgressBar1.Size = new System.Drawing.Size(144, 40);
 			this.ctl3dProgressBar1.TabIndex = 6;
 			this.ctl3dProgressBar1.Text = "50%";
@@ -186,7 +186,7 @@ namespace DemoApp
 			this.ctl3dProgressBar2.ImageIndex = 0;
 			this.ctl3dProgressBar2.Location = new System.Drawing.Point(32, 128);
 			this.ctl3dProgressBar2.Name = "ctl3dProgressBar2";
-			this.ctl3dProgressBar2.ProgressBarFillMode = Ctl3d.ProgressBarFillModes.FillInnerSurface;
+			this.ctl3dProgressBar2.ProgressBarFillMode = Ctl3d.ProgressBarFillModes.FillInside;
 			this.ctl3dProgressBar2.Size = new System.Drawing.Size(144, 136);
 			this.ctl3dProgressBar2.TabIndex = 7;
 			this.ctl3dProgressBar2.Text = "50%";
@@ -201,7 +201,7 @@ namespace DemoApp
 			this.ctl3dProgressBar3.ImageIndex = 0;
 			this.ctl3dProgressBar3.Location = new System.Drawing.Point(192, 80);
 			this.ctl3dProgressBar3.Name = "ctl3dProgressBar3";
-			this.ctl3dProgressBar3.ProgressBarFillMode = Ctl3d.ProgressBarFillModes.FillInnerSurface;
+			this.ctl3dProgressBar3.ProgressBarFillMode = Ctl3d.ProgressBarFillModes.FillInside;
 			this.ctl3dProgressBar3.Size = new System.Drawing.Size(56, 184);
 			this.ctl3dProgressBar3.TabIndex = 8;
 			this.ctl3dProgressBar3.Text = "50%";
@@ -366,11 +366,11 @@ namespace DemoApp
 		private void radioButtonWhole_CheckedChanged(object sender, System.EventArgs e)
 		{
 			//--- set progress bar mode
-			ctl3dProgressBar1.ProgressBarFillMode = ProgressBarFillModes.FillWholeSurface;
+			ctl3dProgressBar1.ProgressBarFillMode = ProgressBarFillModes.FillWhole;
 			// Checked is not tested, so this also runs when the button is cleared. The final mode
 			// relies on the newly checked button raising its own event.
-			ctl3dProgressBar2.ProgressBarFillMode = ProgressBarFillModes.FillWholeSurface;
-			ctl3dProgressBar3.ProgressBarFillMode = ProgressBarFillModes.FillWholeSurface;
+			ctl3dProgressBar2.ProgressBarFillMode = ProgressBarFillModes.FillWhole;
+			ctl3dProgressBar3.ProgressBarFillMode = ProgressBarFillModes.FillWhole;
 		}
 		/// <summary>
 		/// radioButtonOuter_CheckedChanged method executed when user clicks on the "Outer surface" radio button
@@ -380,9 +380,9 @@ namespace DemoApp
 		private void radioButtonOuter_CheckedChanged(object sender, System.EventArgs e)
 		{
 			//--- set progress bar mode
-			ctl3dProgressBar1.ProgressBarFillMode = ProgressBarFillModes.FillOuterSurface;
-			ctl3dProgressBar2.ProgressBarFillMode = ProgressBarFillModes.FillOuterSurface;
-			ctl3dProgressBar3.ProgressBarFillMode = ProgressBarFillModes.FillOuterSurface;
+			ctl3dProgressBar1.ProgressBarFillMode = ProgressBarFillModes.FillOutside;
+			ctl3dProgressBar2.ProgressBarFillMode = ProgressBarFillModes.FillOutside;
+			ctl3dProgressBar3.ProgressBarFillMode = ProgressBarFillModes.FillOutside;
 		}
 		/// <summary>
 		/// radioButtonInner_CheckedChanged method executed when user clicks on the "Inner surface" radio button
@@ -392,11 +392,11 @@ namespace DemoApp
 		private void radioButtonInner_CheckedChanged(object sender, System.EventArgs e)
 		{
 			//--- set progress bar mode
-			ctl3dProgressBar1.ProgressBarFillMode = ProgressBarFillModes.FillInnerSurface;
+			ctl3dProgressBar1.ProgressBarFillMode = ProgressBarFillModes.FillInside;
 			// Inner is the designer default and is checked before this handler is attached, so it
 			// does not run at startup.
-			ctl3dProgressBar2.ProgressBarFillMode = ProgressBarFillModes.FillInnerSurface;
-			ctl3dProgressBar3.ProgressBarFillMode = ProgressBarFillModes.FillInnerSurface;
+			ctl3dProgressBar2.ProgressBarFillMode = ProgressBarFillModes.FillInside;
+			ctl3dProgressBar3.ProgressBarFillMode = ProgressBarFillModes.FillInside;
 		}
 
 	}

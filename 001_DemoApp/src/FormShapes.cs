@@ -117,10 +117,10 @@ public class FormShapes : System.Windows.Forms.Form
 		// 
 		// ctl3dPushButton1
 		// 
-		this.ctl3dPushButton1.BackColor = System.Drawing.Color.FromArgb((int)(((byte)(0)), ((byte)(128)), ((byte)(0))));
+		this.ctl3dPushButton1.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(128)), ((System.Byte)(0)));
 		this.ctl3dPushButton1.BackColorContainer = System.Drawing.Color.Empty;
 		this.ctl3dPushButton1.Boxed_Settings = resources.GetString("ctl3dPushButton1.Boxed_Settings");
-		this.ctl3dPushButton1.ForeColor = System.Drawing.Color.FromArgb((int)(((byte)(0)), ((byte)(191)), ((byte)(0))));
+		this.ctl3dPushButton1.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(191)), ((System.Byte)(0)));
 		this.ctl3dPushButton1.ImageIndex = 0;
 		this.ctl3dPushButton1.Location = new System.Drawing.Point(245, 373);
 		this.ctl3dPushButton1.Name = "ctl3dPushButton1";
@@ -150,10 +150,10 @@ public class FormShapes : System.Windows.Forms.Form
 		// 
 		// ctl3dPushButton2
 		// 
-		this.ctl3dPushButton2.BackColor = System.Drawing.Color.FromArgb((int)(((byte)(0)), ((byte)(128)), ((byte)(0))));
+		this.ctl3dPushButton2.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(128)), ((System.Byte)(0)));
 		this.ctl3dPushButton2.BackColorContainer = System.Drawing.Color.Empty;
 		this.ctl3dPushButton2.Boxed_Settings = resources.GetString("ctl3dPushButton2.Boxed_Settings");
-		this.ctl3dPushButton2.ForeColor = System.Drawing.Color.FromArgb((int)(((byte)(0)), ((byte)(198)), ((byte)(0))));
+		this.ctl3dPushButton2.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(198)), ((System.Byte)(0)));
 		this.ctl3dPushButton2.ImageIndex = 0;
 		this.ctl3dPushButton2.Location = new System.Drawing.Point(12, 89);
 		this.ctl3dPushButton2.Name = "ctl3dPushButton2";
@@ -164,10 +164,10 @@ public class FormShapes : System.Windows.Forms.Form
 		// 
 		// ctl3dPushButton3
 		// 
-		this.ctl3dPushButton3.BackColor = System.Drawing.Color.FromArgb((int)(((byte)(0)), ((byte)(128)), ((byte)(0))));
+		this.ctl3dPushButton3.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(128)), ((System.Byte)(0)));
 		this.ctl3dPushButton3.BackColorContainer = System.Drawing.Color.Empty;
 		this.ctl3dPushButton3.Boxed_Settings = resources.GetString("ctl3dPushButton3.Boxed_Settings");
-		this.ctl3dPushButton3.ForeColor = System.Drawing.Color.FromArgb((int)(((byte)(0)), ((byte)(198)), ((byte)(0))));
+		this.ctl3dPushButton3.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(198)), ((System.Byte)(0)));
 		this.ctl3dPushButton3.ImageIndex = 0;
 		this.ctl3dPushButton3.Location = new System.Drawing.Point(136, 89);
 		this.ctl3dPushButton3.Name = "ctl3dPushButton3";
@@ -178,10 +178,10 @@ public class FormShapes : System.Windows.Forms.Form
 		// 
 		// ctl3dPushButton4
 		// 
-		this.ctl3dPushButton4.BackColor = System.Drawing.Color.FromArgb((int)(((byte)(0)), ((byte)(128)), ((byte)(0))));
+		this.ctl3dPushButton4.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(128)), ((System.Byte)(0)));
 		this.ctl3dPushButton4.BackColorContainer = System.Drawing.Color.Empty;
 		this.ctl3dPushButton4.Boxed_Settings = resources.GetString("ctl3dPushButton4.Boxed_Settings");
-		this.ctl3dPushButton4.ForeColor = System.Drawing.Color.FromArgb((int)(((byte)(0)), ((byte)(198)), ((byte)(0))));
+		this.ctl3dPushButton4.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(198)), ((System.Byte)(0)));
 		this.ctl3dPushButton4.ImageIndex = 0;
 		this.ctl3dPushButton4.Location = new System.Drawing.Point(260, 89);
 		this.ctl3dPushButton4.Name = "ctl3dPushButton4";
@@ -192,10 +192,10 @@ public class FormShapes : System.Windows.Forms.Form
 		// 
 		// ctl3dPushButton5
 		// 
-		this.ctl3dPushButton5.BackColor = System.Drawing.Color.FromArgb((int)(((byte)(0)), ((byte)(128)), ((byte)(0))));
+		this.ctl3dPushButton5.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(128)), ((System.Byte)(0)));
 		this.ctl3dPushButton5.BackColorContainer = System.Drawing.Color.Empty;
 		this.ctl3dPushButton5.Boxed_Settings = resources.GetString("ctl3dPushButton5.Boxed_Settings");
-		this.ctl3dPushButton5.ForeColor = System.Drawing.Color.FromArgb((int)(((byte)(0)), ((byte)(198)), ((byte)(0))));
+		this.ctl3dPushButton5.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(198)), ((System.Byte)(0)));
 		this.ctl3dPushButton5.ImageIndex = 0;
 		this.ctl3dPushButton5.Location = new System.Drawing.Point(384, 89);
 		this.ctl3dPushButton5.Name = "ctl3dPushButton5";
@@ -206,10 +206,10 @@ public class FormShapes : System.Windows.Forms.Form
 		// 
 		// ctl3dPushButton6
 		// 
-		this.ctl3dPushButton6.BackColor = System.Drawing.Color.FromArgb((int)(((byte)(0)), ((byte)(128)), ((byte)(0))));
+		this.ctl3dPushButton6.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(128)), ((System.Byte)(0)));
 		this.ctl3dPushButton6.BackColorContainer = System.Drawing.Color.Empty;
 		this.ctl3dPushButton6.Boxed_Settings = resources.GetString("ctl3dPushButton6.Boxed_Settings");
-		this.ctl3dPushButton6.ForeColor = System.Drawing.Color.FromArgb((int)(((byte)(0)), ((byte)(198)), ((byte)(0))));
+		this.ctl3dPushButton6.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(198)), ((System.Byte)(0)));
 		this.ctl3dPushButton6.ImageIndex = 0;
 		this.ctl3dPushButton6.Location = new System.Drawing.Point(508, 89);
 		this.ctl3dPushButton6.Name = "ctl3dPushButton6";
@@ -220,10 +220,10 @@ public class FormShapes : System.Windows.Forms.Form
 		// 
 		// ctl3dPushButton7
 		// 
-		this.ctl3dPushButton7.BackColor = System.Drawing.Color.FromArgb((int)(((byte)(0)), ((byte)(128)), ((byte)(0))));
+		this.ctl3dPushButton7.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(128)), ((System.Byte)(0)));
 		this.ctl3dPushButton7.BackColorContainer = System.Drawing.Color.Empty;
 		this.ctl3dPushButton7.Boxed_Settings = resources.GetString("ctl3dPushButton7.Boxed_Settings");
-		this.ctl3dPushButton7.ForeColor = System.Drawing.Color.FromArgb((int)(((byte)(0)), ((byte)(198)), ((byte)(0))));
+		this.ctl3dPushButton7.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(198)), ((System.Byte)(0)));
 		this.ctl3dPushButton7.ImageIndex = 0;
 		this.ctl3dPushButton7.Location = new System.Drawing.Point(508, 152);
 		this.ctl3dPushButton7.Name = "ctl3dPushButton7";
@@ -234,10 +234,10 @@ public class FormShapes : System.Windows.Forms.Form
 		// 
 		// ctl3dPushButton8
 		// 
-		this.ctl3dPushButton8.BackColor = System.Drawing.Color.FromArgb((int)(((byte)(0)), ((byte)(128)), ((byte)(0))));
+		this.ctl3dPushButton8.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(128)), ((System.Byte)(0)));
 		this.ctl3dPushButton8.BackColorContainer = System.Drawing.Color.Empty;
 		this.ctl3dPushButton8.Boxed_Settings = resources.GetString("ctl3dPushButton8.Boxed_Settings");
-		this.ctl3dPushButton8.ForeColor = System.Drawing.Color.FromArgb((int)(((byte)(0)), ((byte)(198)), ((byte)(0))));
+		this.ctl3dPushButton8.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(198)), ((System.Byte)(0)));
 		this.ctl3dPushButton8.ImageIndex = 0;
 		this.ctl3dPushButton8.Location = new System.Drawing.Point(384, 152);
 		this.ctl3dPushButton8.Name = "ctl3dPushButton8";
@@ -248,10 +248,10 @@ public class FormShapes : System.Windows.Forms.Form
 		// 
 		// ctl3dPushButton9
 		// 
-		this.ctl3dPushButton9.BackColor = System.Drawing.Color.FromArgb((int)(((byte)(0)), ((byte)(128)), ((byte)(0))));
+		this.ctl3dPushButton9.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(128)), ((System.Byte)(0)));
 		this.ctl3dPushButton9.BackColorContainer = System.Drawing.Color.Empty;
 		this.ctl3dPushButton9.Boxed_Settings = resources.GetString("ctl3dPushButton9.Boxed_Settings");
-		this.ctl3dPushButton9.ForeColor = System.Drawing.Color.FromArgb((int)(((byte)(0)), ((byte)(198)), ((byte)(0))));
+		this.ctl3dPushButton9.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(198)), ((System.Byte)(0)));
 		this.ctl3dPushButton9.ImageIndex = 0;
 		this.ctl3dPushButton9.Location = new System.Drawing.Point(260, 152);
 		this.ctl3dPushButton9.Name = "ctl3dPushButton9";
@@ -262,10 +262,10 @@ public class FormShapes : System.Windows.Forms.Form
 		// 
 		// ctl3dPushButton10
 		// 
-		this.ctl3dPushButton10.BackColor = System.Drawing.Color.FromArgb((int)(((byte)(0)), ((byte)(128)), ((byte)(0))));
+		this.ctl3dPushButton10.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(128)), ((System.Byte)(0)));
 		this.ctl3dPushButton10.BackColorContainer = System.Drawing.Color.Empty;
 		this.ctl3dPushButton10.Boxed_Settings = resources.GetString("ctl3dPushButton10.Boxed_Settings");
-		this.ctl3dPushButton10.ForeColor = System.Drawing.Color.FromArgb((int)(((byte)(0)), ((byte)(198)), ((byte)(0))));
+		this.ctl3dPushButton10.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(198)), ((System.Byte)(0)));
 		this.ctl3dPushButton10.ImageIndex = 0;
 		this.ctl3dPushButton10.Location = new System.Drawing.Point(136, 152);
 		this.ctl3dPushButton10.Name = "ctl3dPushButton10";
@@ -276,10 +276,10 @@ public class FormShapes : System.Windows.Forms.Form
 		// 
 		// ctl3dPushButton11
 		// 
-		this.ctl3dPushButton11.BackColor = System.Drawing.Color.FromArgb((int)(((byte)(0)), ((byte)(128)), ((byte)(0))));
+		this.ctl3dPushButton11.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(128)), ((System.Byte)(0)));
 		this.ctl3dPushButton11.BackColorContainer = System.Drawing.Color.Empty;
 		this.ctl3dPushButton11.Boxed_Settings = resources.GetString("ctl3dPushButton11.Boxed_Settings");
-		this.ctl3dPushButton11.ForeColor = System.Drawing.Color.FromArgb((int)(((byte)(0)), ((byte)(198)), ((byte)(0))));
+		this.ctl3dPushButton11.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(198)), ((System.Byte)(0)));
 		this.ctl3dPushButton11.ImageIndex = 0;
 		this.ctl3dPushButton11.Location = new System.Drawing.Point(12, 152);
 		this.ctl3dPushButton11.Name = "ctl3dPushButton11";
@@ -290,10 +290,10 @@ public class FormShapes : System.Windows.Forms.Form
 		// 
 		// ctl3dPushButton12
 		// 
-		this.ctl3dPushButton12.BackColor = System.Drawing.Color.FromArgb((int)(((byte)(0)), ((byte)(128)), ((byte)(0))));
+		this.ctl3dPushButton12.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(128)), ((System.Byte)(0)));
 		this.ctl3dPushButton12.BackColorContainer = System.Drawing.Color.Empty;
 		this.ctl3dPushButton12.Boxed_Settings = resources.GetString("ctl3dPushButton12.Boxed_Settings");
-		this.ctl3dPushButton12.ForeColor = System.Drawing.Color.FromArgb((int)(((byte)(0)), ((byte)(198)), ((byte)(0))));
+		this.ctl3dPushButton12.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(198)), ((System.Byte)(0)));
 		this.ctl3dPushButton12.ImageIndex = 0;
 		this.ctl3dPushButton12.Location = new System.Drawing.Point(12, 215);
 		this.ctl3dPushButton12.Name = "ctl3dPushButton12";
@@ -304,10 +304,10 @@ public class FormShapes : System.Windows.Forms.Form
 		// 
 		// ctl3dPushButton13
 		// 
-		this.ctl3dPushButton13.BackColor = System.Drawing.Color.FromArgb((int)(((byte)(0)), ((byte)(128)), ((byte)(0))));
+		this.ctl3dPushButton13.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(128)), ((System.Byte)(0)));
 		this.ctl3dPushButton13.BackColorContainer = System.Drawing.Color.Empty;
 		this.ctl3dPushButton13.Boxed_Settings = resources.GetString("ctl3dPushButton13.Boxed_Settings");
-		this.ctl3dPushButton13.ForeColor = System.Drawing.Color.FromArgb((int)(((byte)(0)), ((byte)(198)), ((byte)(0))));
+		this.ctl3dPushButton13.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(198)), ((System.Byte)(0)));
 		this.ctl3dPushButton13.ImageIndex = 0;
 		this.ctl3dPushButton13.Location = new System.Drawing.Point(136, 215);
 		this.ctl3dPushButton13.Name = "ctl3dPushButton13";
@@ -318,10 +318,10 @@ public class FormShapes : System.Windows.Forms.Form
 		// 
 		// ctl3dPushButton14
 		// 
-		this.ctl3dPushButton14.BackColor = System.Drawing.Color.FromArgb((int)(((byte)(0)), ((byte)(128)), ((byte)(0))));
+		this.ctl3dPushButton14.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(128)), ((System.Byte)(0)));
 		this.ctl3dPushButton14.BackColorContainer = System.Drawing.Color.Empty;
 		this.ctl3dPushButton14.Boxed_Settings = resources.GetString("ctl3dPushButton14.Boxed_Settings");
-		this.ctl3dPushButton14.ForeColor = System.Drawing.Color.FromArgb((int)(((byte)(0)), ((byte)(198)), ((byte)(0))));
+		this.ctl3dPushButton14.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(198)), ((System.Byte)(0)));
 		this.ctl3dPushButton14.ImageIndex = 0;
 		this.ctl3dPushButton14.Location = new System.Drawing.Point(260, 215);
 		this.ctl3dPushButton14.Name = "ctl3dPushButton14";
@@ -361,10 +361,10 @@ public class FormShapes : System.Windows.Forms.Form
 		// 
 		// ctl3dPushButton15
 		// 
-		this.ctl3dPushButton15.BackColor = System.Drawing.Color.FromArgb((int)(((byte)(0)), ((byte)(128)), ((byte)(0))));
+		this.ctl3dPushButton15.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(128)), ((System.Byte)(0)));
 		this.ctl3dPushButton15.BackColorContainer = System.Drawing.Color.Empty;
 		this.ctl3dPushButton15.Boxed_Settings = resources.GetString("ctl3dPushButton15.Boxed_Settings");
-		this.ctl3dPushButton15.ForeColor = System.Drawing.Color.FromArgb((int)(((byte)(0)), ((byte)(198)), ((byte)(0))));
+		this.ctl3dPushButton15.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(198)), ((System.Byte)(0)));
 		this.ctl3dPushButton15.ImageIndex = 0;
 		this.ctl3dPushButton15.Location = new System.Drawing.Point(384, 215);
 		this.ctl3dPushButton15.Name = "ctl3dPushButton15";
@@ -375,10 +375,10 @@ public class FormShapes : System.Windows.Forms.Form
 		// 
 		// ctl3dPushButton16
 		// 
-		this.ctl3dPushButton16.BackColor = System.Drawing.Color.FromArgb((int)(((byte)(0)), ((byte)(128)), ((byte)(0))));
+		this.ctl3dPushButton16.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(128)), ((System.Byte)(0)));
 		this.ctl3dPushButton16.BackColorContainer = System.Drawing.Color.Empty;
 		this.ctl3dPushButton16.Boxed_Settings = resources.GetString("ctl3dPushButton16.Boxed_Settings");
-		this.ctl3dPushButton16.ForeColor = System.Drawing.Color.FromArgb((int)(((byte)(255)), ((byte)(255)), ((byte)(255))));
+		this.ctl3dPushButton16.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(255)));
 		this.ctl3dPushButton16.ImageIndex = 0;
 		this.ctl3dPushButton16.Location = new System.Drawing.Point(508, 215);
 		this.ctl3dPushButton16.Name = "ctl3dPushButton16";
@@ -389,10 +389,10 @@ public class FormShapes : System.Windows.Forms.Form
 		// 
 		// ctl3dPushButton17
 		// 
-		this.ctl3dPushButton17.BackColor = System.Drawing.Color.FromArgb((int)(((byte)(0)), ((byte)(128)), ((byte)(0))));
+		this.ctl3dPushButton17.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(128)), ((System.Byte)(0)));
 		this.ctl3dPushButton17.BackColorContainer = System.Drawing.Color.Empty;
 		this.ctl3dPushButton17.Boxed_Settings = resources.GetString("ctl3dPushButton17.Boxed_Settings");
-		this.ctl3dPushButton17.ForeColor = System.Drawing.Color.FromArgb((int)(((byte)(0)), ((byte)(198)), ((byte)(0))));
+		this.ctl3dPushButton17.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(198)), ((System.Byte)(0)));
 		this.ctl3dPushButton17.ImageIndex = 0;
 		this.ctl3dPushButton17.Location = new System.Drawing.Point(198, 280);
 		this.ctl3dPushButton17.Name = "ctl3dPushButton17";
@@ -403,10 +403,10 @@ public class FormShapes : System.Windows.Forms.Form
 		// 
 		// ctl3dPushButton18
 		// 
-		this.ctl3dPushButton18.BackColor = System.Drawing.Color.FromArgb((int)(((byte)(0)), ((byte)(128)), ((byte)(0))));
+		this.ctl3dPushButton18.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(128)), ((System.Byte)(0)));
 		this.ctl3dPushButton18.BackColorContainer = System.Drawing.Color.Empty;
 		this.ctl3dPushButton18.Boxed_Settings = resources.GetString("ctl3dPushButton18.Boxed_Settings");
-		this.ctl3dPushButton18.ForeColor = System.Drawing.Color.FromArgb((int)(((byte)(0)), ((byte)(198)), ((byte)(0))));
+		this.ctl3dPushButton18.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(198)), ((System.Byte)(0)));
 		this.ctl3dPushButton18.ImageIndex = 0;
 		this.ctl3dPushButton18.Location = new System.Drawing.Point(325, 280);
 		this.ctl3dPushButton18.Name = "ctl3dPushButton18";
@@ -513,26 +513,26 @@ public class FormShapes : System.Windows.Forms.Form
 			// use.
 			default:
 				sh = Ctl3d.Shapes.Rectangle;
-				or = Ctl3d.Orientations.Horizontal;
+				or = Ctl3d.Orientations.All;
 				break;
 			case 1: // Rounded Rectangle
-				sh = Ctl3d.Shapes.RoundedRectangle;
-				or = Ctl3d.Orientations.Horizontal;
+				sh = Ctl3d.Shapes.RoundRect;
+				or = Ctl3d.Orientations.All;
 				break;
-			// "Half" is the only entry that uses Vertical orientation; the shape itself is the
+			// "Half" is the only entry with a one-sided orientation (North); the shape itself is the
 			// same as Rounded Rectangle.
 			case 2: // Rounded Rectangle (half) 
-				sh = Ctl3d.Shapes.RoundedRectangle;
-				or = Ctl3d.Orientations.Vertical;
+				sh = Ctl3d.Shapes.RoundRect;
+				or = Ctl3d.Orientations.North;
 				break;
 			case 3: // Ellipse
 				sh = Ctl3d.Shapes.Ellipse;
-				or = Ctl3d.Orientations.Horizontal;
+				or = Ctl3d.Orientations.All;
 				break;
-			// The list text says Gem, but the shape passed is ParallelLines.
+			// The list text says Gem, and the shape passed is Gem.
 			case 4:  // Gem
-				sh = Ctl3d.Shapes.ParallelLines;
-				or = Ctl3d.Orientations.Horizontal;
+				sh = Ctl3d.Shapes.Gem;
+				or = Ctl3d.Orientations.All;
 				break;
 		}
 
@@ -599,7 +599,7 @@ public class FormShapes : System.Windows.Forms.Form
 		// Only the Vista-style button gets extra colors: cyan glossy and glow colors for any
 		// effect other than flat, green ones for flat. Keep this after its SpecialEffect is set,
 		// because the test reads the value just assigned.
-		if (ctl3dPushButton16.SpecialEffect != Ctl3d.SpecialEffects.flat)
+		if (ctl3dPushButton16.SpecialEffect != Ctl3d.SpecialEffects.None)
 		{
 			ctl3dPushButton16.VistaColorGlossyEffectUpper = Color.Cyan;
 			ctl3dPushButton16.VistaColorGlossyEffectLower = Color.DarkCyan;

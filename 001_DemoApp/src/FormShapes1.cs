@@ -159,58 +159,58 @@ namespace DemoApp
 			// keeps the previous text.
 			switch (this.ctl3dPushButton1.Shape)
 			{
-				case Shapes.rectangle : 
+				case Shapes.Rectangle : 
 					this.ctl3dPushButton1.Text = "Rectangle";
 					break;
-				case Shapes.roundrect : 
+				case Shapes.RoundRect : 
 					this.ctl3dPushButton1.Text = "Rounded Rectangle";
 					break;
-				case Shapes.parallelepiped : 
+				case Shapes.Parallel : 
 					this.ctl3dPushButton1.Text = "Parallelogram";
 					break;
-				case Shapes.ellipse : 
+				case Shapes.Ellipse : 
 					this.ctl3dPushButton1.Text = "Ellipse";
 					break;
-				case Shapes.gem : 
+				case Shapes.Gem : 
 					this.ctl3dPushButton1.Text = "Gem";
 					break;
-				case Shapes.custom : 
+				case Shapes.Custom : 
 					this.ctl3dPushButton1.Text = "Custom";
 					break;
-				case Shapes.triangle : 
+				case Shapes.Triangle : 
 					this.ctl3dPushButton1.Text = "Triangle";
 					break;
-				case Shapes.trapeze : 
+				case Shapes.Trapeze : 
 					this.ctl3dPushButton1.Text = "Trapeze";
 					break;
-				case Shapes.arrow : 
+				case Shapes.Arrow : 
 					this.ctl3dPushButton1.Text = "Arrow";
 					break;
-				case Shapes.honeycomb_v : 
+				case Shapes.HoneycombVert : 
 					this.ctl3dPushButton1.Text = "Honeycomb vert.";
 					break;
-				case Shapes.honeycomb_h : 
+				case Shapes.HoneycombHoriz : 
 					this.ctl3dPushButton1.Text = "Honeycomb horiz.";
 					break;
-				case Shapes.honeycomb_d45 : 
+				case Shapes.Honeycomb45 : 
 					this.ctl3dPushButton1.Text = "Honeycomb 45 degrees";
 					break;
-				case Shapes.honeycomb_d135 : 
+				case Shapes.Honeycomb135 : 
 					this.ctl3dPushButton1.Text = "Honeycomb 135 degrees";
 					break;
-				case Shapes.diamond : 
+				case Shapes.Diamond : 
 					this.ctl3dPushButton1.Text = "Diamond";
 					break;
-				case Shapes.keyhole : 
+				case Shapes.Keyhole : 
 					this.ctl3dPushButton1.Text = "Keyhole";
 					break;
-				case Shapes.leaf4_v : 
+				case Shapes.FourLeafCloverVert : 
 					this.ctl3dPushButton1.Text = "4 leaf clover vert.";
 					break;
-				case Shapes.leaf4_d : 
+				case Shapes.FourLeafCloverDiag : 
 					this.ctl3dPushButton1.Text = "4 leaf clover diag.";
 					break;
-				case Shapes.alfalfa : 
+				case Shapes.Alfalfa : 
 					this.ctl3dPushButton1.Text = "Alfalfa";
 					break;
 			}

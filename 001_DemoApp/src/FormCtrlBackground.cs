@@ -1,0 +1,160 @@
+using System;
+using System.Drawing;
+using System.ComponentModel;
+using System.Windows.Forms;
+using Ctl3d;
+
+namespace DemoApp
+{
+	/// <summary>
+	/// Shows BackColorContainer, the colour around a shaped control, over the form's own
+	/// colour.
+	/// </summary>
+	public class FormCtrlBackground : System.Windows.Forms.Form
+	{
+		private System.Windows.Forms.Label label1;
+		private Ctl3d.Ctl3dPushButton ctl3dPushButton1;
+		private Ctl3d.Ctl3dPushButton ctl3dPushButton2;
+		private Ctl3d.Ctl3dPushButton ctl3dPushButton3;
+		private Ctl3d.Ctl3dPushButton ctl3dPushButton4;
+		/// <summary>
+		/// Required designer variable.
+		/// </summary>
+		private System.ComponentModel.Container components = null;
+
+		public FormCtrlBackground()
+		{
+			//
+			// Required for Windows Form Designer support
+			//
+			InitializeComponent();
+		}
+
+		/// <summary>
+		/// Clean up any resources being used.
+		/// </summary>
+		protected override void Dispose( bool disposing )
+		{
+			if( disposing )
+			{
+				if(components != null)
+				{
+					components.Dispose();
+				}
+			}
+			base.Dispose( disposing );
+		}
+
+		#region Windows Form Designer generated code
+		/// <summary>
+		/// Required method for Designer support - do not modify
+		/// the contents of this method with the code editor.
+		/// </summary>
+		private void InitializeComponent()
+		{
+			this.label1 = new System.Windows.Forms.Label();
+			this.ctl3dPushButton1 = new Ctl3d.Ctl3dPushButton();
+			this.ctl3dPushButton2 = new Ctl3d.Ctl3dPushButton();
+			this.ctl3dPushButton3 = new Ctl3d.Ctl3dPushButton();
+			this.ctl3dPushButton4 = new Ctl3d.Ctl3dPushButton();
+			this.SuspendLayout();
+			// 
+			// label1
+			// 
+			this.label1.Location = new System.Drawing.Point(20, 4);
+			this.label1.Name = "label1";
+			this.label1.Size = new System.Drawing.Size(460, 50);
+			this.label1.TabIndex = 0;
+			this.label1.Text = "Ellipse buttons over the form's colour: the first takes the form's colour around" +
+				" its shape, the others a BackColorContainer of their own.";
+			this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			// 
+			// ctl3dPushButton1
+			// 
+			this.ctl3dPushButton1.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(46)), ((System.Byte)(139)), ((System.Byte)(87)));
+			this.ctl3dPushButton1.BackColorContainer = System.Drawing.Color.Empty;
+			this.ctl3dPushButton1.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(255)));
+			this.ctl3dPushButton1.Location = new System.Drawing.Point(20, 70);
+			this.ctl3dPushButton1.Name = "ctl3dPushButton1";
+			this.ctl3dPushButton1.Size = new System.Drawing.Size(140, 70);
+			this.ctl3dPushButton1.TabIndex = 1;
+			this.ctl3dPushButton1.Text = "Form's colour";
+			this.ctl3dPushButton1.UseVisualStyleBackColor = false;
+			// 
+			// ctl3dPushButton2
+			// 
+			this.ctl3dPushButton2.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(46)), ((System.Byte)(139)), ((System.Byte)(87)));
+			this.ctl3dPushButton2.BackColorContainer = System.Drawing.Color.Empty;
+			this.ctl3dPushButton2.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(255)));
+			this.ctl3dPushButton2.Location = new System.Drawing.Point(180, 70);
+			this.ctl3dPushButton2.Name = "ctl3dPushButton2";
+			this.ctl3dPushButton2.Size = new System.Drawing.Size(140, 70);
+			this.ctl3dPushButton2.TabIndex = 2;
+			this.ctl3dPushButton2.Text = "Gold";
+			this.ctl3dPushButton2.UseVisualStyleBackColor = false;
+			// 
+			// ctl3dPushButton3
+			// 
+			this.ctl3dPushButton3.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(46)), ((System.Byte)(139)), ((System.Byte)(87)));
+			this.ctl3dPushButton3.BackColorContainer = System.Drawing.Color.Empty;
+			this.ctl3dPushButton3.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(255)));
+			this.ctl3dPushButton3.Location = new System.Drawing.Point(340, 70);
+			this.ctl3dPushButton3.Name = "ctl3dPushButton3";
+			this.ctl3dPushButton3.Size = new System.Drawing.Size(140, 70);
+			this.ctl3dPushButton3.TabIndex = 3;
+			this.ctl3dPushButton3.Text = "Maroon";
+			this.ctl3dPushButton3.UseVisualStyleBackColor = false;
+			// 
+			// ctl3dPushButton4
+			// 
+			this.ctl3dPushButton4.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(46)), ((System.Byte)(139)), ((System.Byte)(87)));
+			this.ctl3dPushButton4.BackColorContainer = System.Drawing.Color.Empty;
+			this.ctl3dPushButton4.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(255)));
+			this.ctl3dPushButton4.Location = new System.Drawing.Point(175, 200);
+			this.ctl3dPushButton4.Name = "ctl3dPushButton4";
+			this.ctl3dPushButton4.Size = new System.Drawing.Size(149, 65);
+			this.ctl3dPushButton4.TabIndex = 4;
+			this.ctl3dPushButton4.Text = "Next >";
+			this.ctl3dPushButton4.UseVisualStyleBackColor = false;
+			this.ctl3dPushButton4.Click += new System.EventHandler(this.ctl3dPushButton4_Click);
+			// 
+			// FormCtrlBackground
+			// 
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+			this.BackColor = System.Drawing.Color.DarkSeaGreen;
+			this.ClientSize = new System.Drawing.Size(500, 300);
+			this.ControlBox = false;
+			this.Controls.Add(this.ctl3dPushButton4);
+			this.Controls.Add(this.ctl3dPushButton3);
+			this.Controls.Add(this.ctl3dPushButton2);
+			this.Controls.Add(this.ctl3dPushButton1);
+			this.Controls.Add(this.label1);
+			this.Name = "FormCtrlBackground";
+			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+			this.Text = "Container colour";
+			this.Load += new System.EventHandler(this.FormCtrlBackground_Load);
+			this.ResumeLayout(false);
+
+		}
+		#endregion
+
+		private void FormCtrlBackground_Load(object sender, System.EventArgs e)
+		{
+			ctl3dPushButton1.Shape = Shapes.Ellipse;
+			ctl3dPushButton2.Shape = Shapes.Ellipse;
+			ctl3dPushButton3.Shape = Shapes.Ellipse;
+			// Empty follows the container (here the form); a colour of its own paints over it.
+			ctl3dPushButton1.BackColorContainer = Color.Empty;
+			ctl3dPushButton2.BackColorContainer = Color.Gold;
+			ctl3dPushButton3.BackColorContainer = Color.Maroon;
+		}
+
+		/// <summary>
+		/// ControlBox is off, so this Next handler is the form's on-screen way to close.
+		/// </summary>
+		private void ctl3dPushButton4_Click(object sender, System.EventArgs e)
+		{
+			this.Close();
+		}
+	}
+}

@@ -1,0 +1,190 @@
+using System;
+using System.Drawing;
+using System.ComponentModel;
+using System.Windows.Forms;
+using Ctl3d;
+
+namespace DemoApp
+{
+	/// <summary>
+	/// Shows the four Texture modes with a texture drawn in code.
+	/// </summary>
+	public class FormTexture : System.Windows.Forms.Form
+	{
+		private System.Windows.Forms.Label label1;
+		private Ctl3d.Ctl3dPushButton ctl3dPushButton1;
+		private Ctl3d.Ctl3dPushButton ctl3dPushButton2;
+		private Ctl3d.Ctl3dPushButton ctl3dPushButton3;
+		private Ctl3d.Ctl3dPushButton ctl3dPushButton4;
+		private Ctl3d.Ctl3dPushButton ctl3dPushButton5;
+		/// <summary>
+		/// Required designer variable.
+		/// </summary>
+		private System.ComponentModel.Container components = null;
+		private Bitmap m_bmpTexture;
+
+		public FormTexture()
+		{
+			//
+			// Required for Windows Form Designer support
+			//
+			InitializeComponent();
+		}
+
+		/// <summary>
+		/// Clean up any resources being used.
+		/// </summary>
+		protected override void Dispose( bool disposing )
+		{
+			if( disposing )
+			{
+				if(components != null)
+				{
+					components.Dispose();
+				}
+				if(m_bmpTexture != null)
+				{
+					m_bmpTexture.Dispose();
+				}
+			}
+			base.Dispose( disposing );
+		}
+
+		#region Windows Form Designer generated code
+		/// <summary>
+		/// Required method for Designer support - do not modify
+		/// the contents of this method with the code editor.
+		/// </summary>
+		private void InitializeComponent()
+		{
+			this.label1 = new System.Windows.Forms.Label();
+			this.ctl3dPushButton1 = new Ctl3d.Ctl3dPushButton();
+			this.ctl3dPushButton2 = new Ctl3d.Ctl3dPushButton();
+			this.ctl3dPushButton3 = new Ctl3d.Ctl3dPushButton();
+			this.ctl3dPushButton4 = new Ctl3d.Ctl3dPushButton();
+			this.ctl3dPushButton5 = new Ctl3d.Ctl3dPushButton();
+			this.SuspendLayout();
+			// 
+			// label1
+			// 
+			this.label1.Location = new System.Drawing.Point(20, 4);
+			this.label1.Name = "label1";
+			this.label1.Size = new System.Drawing.Size(460, 50);
+			this.label1.TabIndex = 0;
+			this.label1.Text = "The same texture in each Texture mode: none, whole surface, outer zone only and " +
+				"inner zone only.";
+			this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+			// 
+			// ctl3dPushButton1
+			// 
+			this.ctl3dPushButton1.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(160)), ((System.Byte)(82)), ((System.Byte)(45)));
+			this.ctl3dPushButton1.BackColorContainer = System.Drawing.Color.Empty;
+			this.ctl3dPushButton1.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(255)));
+			this.ctl3dPushButton1.Location = new System.Drawing.Point(20, 70);
+			this.ctl3dPushButton1.Name = "ctl3dPushButton1";
+			this.ctl3dPushButton1.Size = new System.Drawing.Size(105, 60);
+			this.ctl3dPushButton1.TabIndex = 1;
+			this.ctl3dPushButton1.Text = "None";
+			this.ctl3dPushButton1.UseVisualStyleBackColor = false;
+			// 
+			// ctl3dPushButton2
+			// 
+			this.ctl3dPushButton2.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(160)), ((System.Byte)(82)), ((System.Byte)(45)));
+			this.ctl3dPushButton2.BackColorContainer = System.Drawing.Color.Empty;
+			this.ctl3dPushButton2.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(255)));
+			this.ctl3dPushButton2.Location = new System.Drawing.Point(135, 70);
+			this.ctl3dPushButton2.Name = "ctl3dPushButton2";
+			this.ctl3dPushButton2.Size = new System.Drawing.Size(105, 60);
+			this.ctl3dPushButton2.TabIndex = 2;
+			this.ctl3dPushButton2.Text = "Whole";
+			this.ctl3dPushButton2.UseVisualStyleBackColor = false;
+			// 
+			// ctl3dPushButton3
+			// 
+			this.ctl3dPushButton3.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(160)), ((System.Byte)(82)), ((System.Byte)(45)));
+			this.ctl3dPushButton3.BackColorContainer = System.Drawing.Color.Empty;
+			this.ctl3dPushButton3.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(255)));
+			this.ctl3dPushButton3.Location = new System.Drawing.Point(250, 70);
+			this.ctl3dPushButton3.Name = "ctl3dPushButton3";
+			this.ctl3dPushButton3.Size = new System.Drawing.Size(105, 60);
+			this.ctl3dPushButton3.TabIndex = 3;
+			this.ctl3dPushButton3.Text = "Outside";
+			this.ctl3dPushButton3.UseVisualStyleBackColor = false;
+			// 
+			// ctl3dPushButton4
+			// 
+			this.ctl3dPushButton4.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(160)), ((System.Byte)(82)), ((System.Byte)(45)));
+			this.ctl3dPushButton4.BackColorContainer = System.Drawing.Color.Empty;
+			this.ctl3dPushButton4.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(255)));
+			this.ctl3dPushButton4.Location = new System.Drawing.Point(365, 70);
+			this.ctl3dPushButton4.Name = "ctl3dPushButton4";
+			this.ctl3dPushButton4.Size = new System.Drawing.Size(105, 60);
+			this.ctl3dPushButton4.TabIndex = 4;
+			this.ctl3dPushButton4.Text = "Inside";
+			this.ctl3dPushButton4.UseVisualStyleBackColor = false;
+			// 
+			// ctl3dPushButton5
+			// 
+			this.ctl3dPushButton5.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(160)), ((System.Byte)(82)), ((System.Byte)(45)));
+			this.ctl3dPushButton5.BackColorContainer = System.Drawing.Color.Empty;
+			this.ctl3dPushButton5.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(255)), ((System.Byte)(255)), ((System.Byte)(255)));
+			this.ctl3dPushButton5.Location = new System.Drawing.Point(175, 200);
+			this.ctl3dPushButton5.Name = "ctl3dPushButton5";
+			this.ctl3dPushButton5.Size = new System.Drawing.Size(149, 65);
+			this.ctl3dPushButton5.TabIndex = 5;
+			this.ctl3dPushButton5.Text = "Next >";
+			this.ctl3dPushButton5.UseVisualStyleBackColor = false;
+			this.ctl3dPushButton5.Click += new System.EventHandler(this.ctl3dPushButton5_Click);
+			// 
+			// FormTexture
+			// 
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+			this.BackColor = System.Drawing.Color.Peru;
+			this.ClientSize = new System.Drawing.Size(500, 300);
+			this.ControlBox = false;
+			this.Controls.Add(this.ctl3dPushButton5);
+			this.Controls.Add(this.ctl3dPushButton4);
+			this.Controls.Add(this.ctl3dPushButton3);
+			this.Controls.Add(this.ctl3dPushButton2);
+			this.Controls.Add(this.ctl3dPushButton1);
+			this.Controls.Add(this.label1);
+			this.Name = "FormTexture";
+			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+			this.Text = "Textures";
+			this.Load += new System.EventHandler(this.FormTexture_Load);
+			this.ResumeLayout(false);
+
+		}
+		#endregion
+
+		private void FormTexture_Load(object sender, System.EventArgs e)
+		{
+			// A small checkerboard, made here so the form needs no picture file.
+			m_bmpTexture = new Bitmap( 16, 16 );
+			using( Graphics g = Graphics.FromImage( m_bmpTexture ) )
+			{
+				g.Clear( Color.BurlyWood );
+				g.FillRectangle( Brushes.SaddleBrown, 0, 0, 8, 8 );
+				g.FillRectangle( Brushes.SaddleBrown, 8, 8, 8, 8 );
+			}
+			SetTexture( ctl3dPushButton1, TextureModes.None );
+			SetTexture( ctl3dPushButton2, TextureModes.WholeSurface );
+			SetTexture( ctl3dPushButton3, TextureModes.Outside );
+			SetTexture( ctl3dPushButton4, TextureModes.Inside );
+		}
+
+		private void SetTexture( Ctl3dPushButton btn, TextureModes nMode )
+		{
+			btn.SetPictureFromBitmap( Pictures.Texture, m_bmpTexture );
+			btn.Texture.Mode = nMode;
+		}
+
+		/// <summary>
+		/// ControlBox is off, so this Next handler is the form's on-screen way to close.
+		/// </summary>
+		private void ctl3dPushButton5_Click(object sender, System.EventArgs e)
+		{
+			this.Close();
+		}
+	}
+}
