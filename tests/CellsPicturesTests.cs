@@ -25,14 +25,6 @@ namespace Ctl3dTests
             }
         }
 
-        static Form Show(Control c)
-        {
-            var form = new Form { Size = new Size(400, 300) };
-            form.Controls.Add(c);
-            form.Show();
-            UiThread.Pump();
-            return form;
-        }
 
         static string TempFile(string ext) =>
             Path.Combine(Path.GetTempPath(), "ctl3d_" + Guid.NewGuid().ToString("N") + ext);
@@ -43,7 +35,7 @@ namespace Ctl3dTests
             UiThread.Run(() =>
             {
                 var b = new ClickButton { Size = new Size(200, 100) };
-                using Form form = Show(b);
+                using Form form = UiThread.Show(b);
                 b.CellsManager.ScaleUnit = ScaleUnits.ScalePixels;
                 Assert.True(b.CellsManager.CellAdd(3, 0, 0, 50, 50, "one"));
                 Assert.True(b.CellsManager.CellAdd(7, 100, 20, 60, 40, "two"));
@@ -63,7 +55,7 @@ namespace Ctl3dTests
             UiThread.Run(() =>
             {
                 var b = new Ctl3dPushButton { Size = new Size(200, 100) };
-                using Form form = Show(b);
+                using Form form = UiThread.Show(b);
                 CellsManagerDesc cells = b.CellsManager;
                 Assert.True(cells.CellAdd(4, 10.5f, 20f, 30f, 40f, "hello"));
                 Assert.Equal(1, cells.CellGetCount());
@@ -91,7 +83,7 @@ namespace Ctl3dTests
                 UiThread.Run(() =>
                 {
                     var b = new Ctl3dPushButton { Size = new Size(100, 40) };
-                    using Form form = Show(b);
+                    using Form form = UiThread.Show(b);
                     b.Picture = picture;
                     Assert.Equal(picture, b.Picture);
                     b.CursorEx = picture;
@@ -114,7 +106,7 @@ namespace Ctl3dTests
                 {
                     var b = new Ctl3dPushButton { Size = new Size(120, 45) };
                     b.ColorSurfaceNormal.BackColor = Color.FromArgb(40, 50, 60);
-                    using Form form = Show(b);
+                    using Form form = UiThread.Show(b);
                     Assert.True(b.ExportBtnImage(ExportImage.Normal, path, ExportFormat.BMP));
                     Assert.False(b.ExportBtnImage(ExportImage.Normal, TempFile(".png"), ExportFormat.PNG));
                     form.Close();

@@ -19,14 +19,6 @@ namespace Ctl3dTests
         internal static CommonElements CE(Control c) =>
             (CommonElements)c.GetType().GetField("CE", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(c);
 
-        static Form Show(params Control[] controls)
-        {
-            var form = new Form { BackColor = Color.Khaki, Size = new Size(400, 300) };
-            form.Controls.AddRange(controls);
-            form.Show();
-            UiThread.Pump();
-            return form;
-        }
 
         [Fact]
         public void EveryControlLinksAndHandsItsEarlierSettingsToTheEngine()
@@ -44,7 +36,7 @@ namespace Ctl3dTests
                 }
                 int painted = 0;
                 ((Ctl3dPushButton)controls[0]).PaintDone += e => painted++;
-                using Form form = Show(controls);
+                using Form form = UiThread.Show(controls);
                 for (short style = 0; style < controls.Length; style++)
                 {
                     Control c = controls[style];
@@ -79,7 +71,7 @@ namespace Ctl3dTests
             UiThread.Run(() =>
             {
                 var button = new Ctl3dPushButton { Text = "A" };
-                using Form form = Show(button);
+                using Form form = UiThread.Show(button);
                 button.TextDescrRB.ColorNormal = Color.Red;
                 button.Texture.PercentageColorMix = 33;
                 button.Text = "B";
@@ -110,9 +102,10 @@ namespace Ctl3dTests
             {
                 var button = new ClickableButton();
                 var check = new Ctl3dCheckBox { Location = new Point(0, 40) };
-                using Form form = Show(button, check);
-                int clicks = 0, changes = 0;
+                using Form form = UiThread.Show(button, check);
+                int clicks = 0, doubles = 0, changes = 0;
                 button.Click += (s, e) => clicks++;
+                button.DoubleClickEx += e => doubles++;
                 check.CheckedChanged += (s, e) => changes++;
                 button.Press(true);
                 Assert.Equal(1, CE(button).m_nStatus & 1);
@@ -120,6 +113,7 @@ namespace Ctl3dTests
                 Assert.Equal(0, CE(button).m_nStatus & 1);
                 button.DoClick();
                 Assert.Equal(2, clicks);
+                Assert.Equal(1, doubles);
                 button.Enabled = false;
                 Assert.Equal(8, CE(button).m_nStatus & 8);
                 check.DoClick();
@@ -134,7 +128,7 @@ namespace Ctl3dTests
             UiThread.Run(() =>
             {
                 var bar = new Ctl3dProgressBar { Minimum = 5, Maximum = 50, ProgressBarColor = Color.Blue };
-                using Form form = Show(bar);
+                using Form form = UiThread.Show(bar);
                 bar.Value = 20;
                 bar.ProgressBarFillMode = ProgressBarFillModes.FillInside;
                 CONTROL_SETTINGS s = EngineRecord(bar);
@@ -208,7 +202,7 @@ namespace Ctl3dTests
             UiThread.Run(() =>
             {
                 var button = new Ctl3dPushButton();
-                using Form form = Show(button);
+                using Form form = UiThread.Show(button);
                 Assert.Equal(CE(button).ColorToInt(Color.Khaki), CE(button).ABM.GetBackColorContainer(button.Handle));
                 form.BackColor = Color.Navy;
                 Assert.Equal(0x800000, CE(button).ABM.GetBackColorContainer(button.Handle));

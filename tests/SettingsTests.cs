@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using Ctl3d;
 using Xunit;
@@ -15,17 +14,8 @@ namespace Ctl3dTests
     [Collection("UI")]
     public class SettingsTests
     {
-        static CommonElements CE(Control c) =>
-            (CommonElements)c.GetType().GetField("CE", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(c);
+        static CommonElements CE(Control c) => ControlsTests.CE(c);
 
-        static Form Show(params Control[] controls)
-        {
-            var form = new Form { BackColor = Color.Khaki, Size = new Size(400, 300) };
-            form.Controls.AddRange(controls);
-            form.Show();
-            UiThread.Pump();
-            return form;
-        }
 
         /// <summary>Gives the control a look that differs from the defaults.</summary>
         static void Dress(Control c)
@@ -53,7 +43,7 @@ namespace Ctl3dTests
             UiThread.Run(() =>
             {
                 var first = new Ctl3dProgressBar { Value = 77 };
-                using Form form = Show(first);
+                using Form form = UiThread.Show(first);
                 Dress(first);
                 string boxed = first.Boxed_Settings;
                 Assert.False(string.IsNullOrEmpty(boxed));
@@ -87,7 +77,7 @@ namespace Ctl3dTests
                 var first = new Ctl3dPushButton();
                 var second = new Ctl3dPushButton { Location = new Point(0, 100) };
                 var third = new Ctl3dPushButton { Location = new Point(0, 200) };
-                using Form form = Show(first, second, third);
+                using Form form = UiThread.Show(first, second, third);
                 Dress(first);
                 first.Picture = picture;
                 Assert.True(first.SaveTemplate(Path.Combine(dir, "normal.3bt")));
@@ -112,7 +102,7 @@ namespace Ctl3dTests
             UiThread.Run(() =>
             {
                 var button = new Ctl3dPushButton();
-                using Form form = Show(button);
+                using Form form = UiThread.Show(button);
                 Dress(button);
                 // Only the managed field drifts: the editor's record brings the engine's shape back.
                 CE(button).m_nShape = Shapes.Gem;

@@ -41,6 +41,16 @@ namespace Ctl3dTests
                 throw new Exception("UI work failed", failure);
         }
 
+        /// <summary>Shows the controls on a new form, as a program's window holds them.</summary>
+        public static Form Show(params Control[] controls)
+        {
+            var form = new Form { BackColor = System.Drawing.Color.Khaki, Size = new System.Drawing.Size(400, 300) };
+            form.Controls.AddRange(controls);
+            form.Show();
+            Pump();
+            return form;
+        }
+
         /// <summary>Lets the shown windows handle their queued messages.</summary>
         public static void Pump()
         {
