@@ -30,16 +30,16 @@ namespace Ctl3DWrapper
         [DllImport("Btn3Dmms64.dll")] internal static extern void  abmEnableButtonCache ( bool bEnable ) ;
 
 	    /// <summary>
-	    /// The descriptor is a class passed by pointer with [In,Out]. Whatever the native side
-	    /// writes is copied back into the same managed object after the call returns.
+	    /// The descriptor is a struct passed by ref, so whatever the native side writes lands in
+	    /// the caller's own variable.
 	    /// </summary>
 	    [DllImport("Btn3Dmms64.dll")] internal static extern void  abmAllocCompressedFile ( [MarshalAs (UnmanagedType.LPWStr) ]string pstrFilename, ref BOXEDFILE_DESC lpbfd ) ;
 
         [DllImport("Btn3Dmms64.dll")] internal static extern void  abmFreeCompressedFile (  ) ;
 
 	    /// <summary>
-	    /// Same in/out contract as the compressed-file descriptor. The caller's object receives the
-	    /// native results.
+	    /// Same in/out contract as the compressed-file descriptor. The caller's variable receives
+	    /// the native results.
 	    /// </summary>
 	    [DllImport("Btn3Dmms64.dll")] internal static extern void  abmAllocUncompressBoxed ( [MarshalAs (UnmanagedType.LPWStr) ]string pstrFilename, ref UNCOMPRESS_DESC lpbfd ) ;
 
@@ -2748,7 +2748,7 @@ namespace Ctl3DWrapper
         public void PrepareControlSettings(IntPtr NamelessParameter1,ref BOXEDFILE_DESC lpbfd)
         {
             
-            // Native results land in the object lpbfd refers to through [In,Out].
+            // Native results land in the caller's lpbfd through ref.
             abmPrepareControlSettings(NamelessParameter1, ref lpbfd);
             
             
@@ -2779,7 +2779,7 @@ namespace Ctl3DWrapper
 
         public void CopyControlBoxedSettings(IntPtr hWnd,ref CONTROL_SETTINGS Settings)
         {
-	        // The CONTROL_SETTINGS object is filled in place through [In,Out].
+	        // The caller's CONTROL_SETTINGS is filled in place through ref.
 	        abmCopyControlBoxedSettings ( hWnd, ref Settings );
         }
 

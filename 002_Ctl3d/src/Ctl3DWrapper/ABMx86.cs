@@ -20,8 +20,8 @@ namespace Ctl3DWrapper {
 		internal extern static void abmEnableButtonCache(bool bEnable);
 
 		/// <summary>
-		/// The descriptor is marked In/Out, so fields filled in by the native side are visible in
-		/// the same object after the call.
+		/// The descriptor is a struct passed by ref, so fields filled in by the native side are
+		/// visible in the caller's variable after the call.
 		/// </summary>
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmAllocCompressedFile")]
 		internal extern static void abmAllocCompressedFile([MarshalAs(UnmanagedType.LPWStr)] String pstrFilename, ref BOXEDFILE_DESC lpbfd);
@@ -868,8 +868,7 @@ namespace Ctl3DWrapper {
 		}		
 
 		/// <summary>
-		/// ref is passed through, but the native call receives the object itself. Results arrive by
-		/// the descriptor being changed in place, not by the reference being replaced.
+		/// ref is passed through to the native call, which fills the caller's descriptor in place.
 		/// </summary>
 		public void AllocCompressedFile(String pstrFilename, ref BOXEDFILE_DESC lpbfd) {
 			// Pair with FreeCompressedFile. The native call takes no handle, so there is one
