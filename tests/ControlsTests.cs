@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
-using System.IO;
 using System.Reflection;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Ctl3d;
 using Ctl3DWrapper;
@@ -152,27 +150,15 @@ namespace Ctl3dTests
             return s;
         }
 
-        [DllImport("libc")] static extern int dup(int fd);
-        [DllImport("libc")] static extern int dup2(int fd, int fd2);
-        [DllImport("libc")] static extern int fflush(IntPtr stream);
-
         [Fact]
         public void AboutBoxHandsTheEngineProductVersionAndCopyright()
         {
-            string file = Path.GetTempFileName();
+            string text = null;
             UiThread.Run(() =>
             {
                 using var label = new Ctl3dLabel();
-                using (var capture = new FileStream(file, FileMode.Create))
-                {
-                    int saved = dup(1);
-                    dup2((int)capture.SafeFileHandle.DangerousGetHandle(), 1);
-                    label.AboutBox();
-                    fflush(IntPtr.Zero);
-                    dup2(saved, 1);
-                }
+                text = UiThread.NativeOutput(label.AboutBox);
             });
-            string text = File.ReadAllText(file);
             Assert.Contains("Ctl3d", text);
             Assert.Contains("1.0.0", text);
             Assert.Contains("Copyright (c) the Ctl3d authors", text);

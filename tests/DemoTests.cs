@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -155,16 +153,10 @@ namespace Ctl3dTests
 			});
 		}
 
-		[DllImport("libc")] static extern int dup(int fd);
-		[DllImport("libc")] static extern int dup2(int fd, int fd2);
-		[DllImport("libc")] static extern int open(string path, int flags, int mode);
-		[DllImport("libc")] static extern int close(int fd);
-		[DllImport("libc")] static extern int fflush(IntPtr stream);
-
 		[Fact]
 		public void D2_AboutButtonCallsAboutBox()
 		{
-			string path = Path.GetTempFileName();
+			string output = null;
 			OnUi(() =>
 			{
 				using (Driver driver = new Driver(false))
@@ -172,17 +164,11 @@ namespace Ctl3dTests
 				{
 					main.Show();
 					// The engine writes the About box to the process's standard output.
-					int saved = dup(1), file = open(path, 1 | 64 | 512, 420);
-					fflush(IntPtr.Zero);
-					dup2(file, 1);
-					try { Button(main, t => t == "See the component's About Box").DoClick(); }
-					finally { fflush(IntPtr.Zero); dup2(saved, 1); close(file); close(saved); }
+					output = UiThread.NativeOutput(Button(main, t => t == "See the component's About Box").DoClick);
 					main.Close();
 				}
 			});
-			string output = File.ReadAllText(path);
-			File.Delete(path);
-			Assert.False(string.IsNullOrWhiteSpace(output), "AboutBox wrote nothing");
+			Assert.Contains("Copyright", output);
 		}
 
 		[Fact]

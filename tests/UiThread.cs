@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Concurrent;
+using System.IO;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -49,6 +51,27 @@ namespace Ctl3dTests
             form.Show();
             Pump();
             return form;
+        }
+
+        [DllImport("libc")] static extern int dup(int fd);
+        [DllImport("libc")] static extern int dup2(int fd, int fd2);
+        [DllImport("libc")] static extern int fflush(IntPtr stream);
+
+        /// <summary>What native code (the engine) writes to standard output during the work.</summary>
+        public static string NativeOutput(Action work)
+        {
+            string file = Path.GetTempFileName();
+            using (var capture = new FileStream(file, FileMode.Create))
+            {
+                fflush(IntPtr.Zero);
+                int saved = dup(1);
+                dup2((int)capture.SafeFileHandle.DangerousGetHandle(), 1);
+                try { work(); }
+                finally { fflush(IntPtr.Zero); dup2(saved, 1); }
+            }
+            string text = File.ReadAllText(file);
+            File.Delete(file);
+            return text;
         }
 
         /// <summary>Lets the shown windows handle their queued messages.</summary>
