@@ -3796,6 +3796,7 @@ namespace Ctl3d
 			base.OnHandleCreated(e);
 
 			CE.OnHandleCreated(e);
+			CE.ABM.SetHollowFrame(this.Handle, m_bHollowFrame);
 		}
 		//
 		/// --------------------------------------
