@@ -15,17 +15,6 @@ namespace Ctl3dTests
     [Collection("UI")]
     public class CellsPicturesTests
     {
-        /// <summary>Lets a test press and release the mouse as a user's click does.</summary>
-        class ClickButton : Ctl3dPushButton
-        {
-            public void ClickAt(int x, int y)
-            {
-                OnMouseDown(new MouseEventArgs(MouseButtons.Left, 1, x, y, 0));
-                OnMouseUp(new MouseEventArgs(MouseButtons.Left, 1, x, y, 0));
-            }
-        }
-
-
         static string TempFile(string ext) =>
             Path.Combine(Path.GetTempPath(), "ctl3d_" + Guid.NewGuid().ToString("N") + ext);
 
@@ -34,16 +23,18 @@ namespace Ctl3dTests
         {
             UiThread.Run(() =>
             {
-                var b = new ClickButton { Size = new Size(200, 100) };
+                var b = new ControlsTests.ClickableButton { Size = new Size(200, 100) };
                 using Form form = UiThread.Show(b);
                 b.CellsManager.ScaleUnit = ScaleUnits.ScalePixels;
                 Assert.True(b.CellsManager.CellAdd(3, 0, 0, 50, 50, "one"));
                 Assert.True(b.CellsManager.CellAdd(7, 100, 20, 60, 40, "two"));
                 var clicked = new List<short>();
                 b.CellClick += id => clicked.Add(id);
-                b.ClickAt(120, 40);
+                b.Down(120, 40);
+                b.Up(120, 40);
                 Assert.Equal(new short[] { 7 }, clicked);
-                b.ClickAt(180, 90);
+                b.Down(180, 90);
+                b.Up(180, 90);
                 Assert.Equal(new short[] { 7 }, clicked);
                 form.Close();
             });

@@ -84,13 +84,11 @@ namespace Ctl3dTests
             });
         }
 
-        class ClickableButton : Ctl3dPushButton
+        /// <summary>Lets a test press and release the left button as a user's click does.</summary>
+        internal class ClickableButton : Ctl3dPushButton
         {
-            public void Press(bool down)
-            {
-                var e = new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0);
-                if (down) OnMouseDown(e); else { OnMouseUp(e); OnClick(e); }
-            }
+            public void Down(int x, int y) => OnMouseDown(new MouseEventArgs(MouseButtons.Left, 1, x, y, 0));
+            public void Up(int x, int y) => OnMouseUp(new MouseEventArgs(MouseButtons.Left, 1, x, y, 0));
         }
 
         [Fact]
@@ -105,9 +103,10 @@ namespace Ctl3dTests
                 button.Click += (s, e) => clicks++;
                 button.DoubleClickEx += e => doubles++;
                 check.CheckedChanged += (s, e) => changes++;
-                button.Press(true);
+                button.Down(5, 5);
                 Assert.Equal(1, CE(button).m_nStatus & 1);
-                button.Press(false);
+                button.Up(5, 5);
+                button.PerformClick();
                 Assert.Equal(0, CE(button).m_nStatus & 1);
                 button.DoClick();
                 Assert.Equal(2, clicks);

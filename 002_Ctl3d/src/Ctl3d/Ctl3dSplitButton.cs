@@ -392,9 +392,9 @@ public class Ctl3dSplitButton : Button
         CE.ABM.SetSplitButtonHighlightColor(this.Handle, CE.ColorToInt(m_colorSplitButtonHighlight));
         CE.ABM.SetSplitButtonShadowColor(this.Handle, CE.ColorToInt(m_colorSplitButtonShadow));
         CE.ABM.SetSplitButtonSizePerc(this.Handle, m_nSplitButtonSizePerc);
-        if (!m_bbsSplitButtonPicture.m_strBoxed.Equals("") || m_strSplitButtonPicture.Equals(""))
-            return;
-        SetPictureFile(m_strSplitButtonPicture);
+        // A boxed copy is applied by CE; otherwise the picture is loaded from its file.
+        if (m_bbsSplitButtonPicture.m_strBoxed.Equals("") && !m_strSplitButtonPicture.Equals(""))
+            SetPictureFile(m_strSplitButtonPicture);
     }
 
     /// <summary>
