@@ -193,6 +193,29 @@ namespace Ctl3dTests
 		}
 
 		[Fact]
+		public void D3_ProgressBarTimerMovesTheLabelsCellBars()
+		{
+			OnUi(() =>
+			{
+				using (DemoApp.FormProgressBar form = new DemoApp.FormProgressBar())
+				{
+					form.Show();
+					for (int i = 0; i < 15; i++)
+						UiThread.Pump();
+					BindingFlags flags = BindingFlags.NonPublic | BindingFlags.Instance;
+					int value = ((Ctl3d.Ctl3dProgressBar)typeof(DemoApp.FormProgressBar).GetField("ctl3dProgressBar1", flags).GetValue(form)).Value;
+					Assert.True(value > 0);
+					foreach (string name in new[] { "ctl3dLabel1", "ctl3dLabel2", "ctl3dLabel3" })
+					{
+						Ctl3d.CellsManagerDesc cells = ((Ctl3d.Ctl3dLabel)typeof(DemoApp.FormProgressBar).GetField(name, flags).GetValue(form)).CellsManager;
+						Assert.True(cells.CellFind(0));
+						Assert.Equal(value, cells.CellGetPos(0).X);
+					}
+				}
+			});
+		}
+
+		[Fact]
 		public void D4_ClosingTheMainWindowShowsFormClosingThenEnds()
 		{
 			OnUi(() =>

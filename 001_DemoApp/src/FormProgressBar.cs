@@ -295,13 +295,16 @@ namespace DemoApp
 
 			// the white labels simulate progress bars
 			ctl3dLabel1.Text = "0%";
+			ctl3dLabel1.CellsManager.CellAdd(0, ptPos.X, ptPos.Y, size.Width, size.Height, "");
 			// Cell 0 is the one the timer moves on every tick.
 			ctl3dLabel1.CellsManager.SetCellPos(0, ptPos);
 			ctl3dLabel1.CellsManager.SetCellSize(0, size);
 			ctl3dLabel2.Text = "0%";
+			ctl3dLabel2.CellsManager.CellAdd(0, ptPos.X, ptPos.Y, size.Width, size.Height, "");
 			ctl3dLabel2.CellsManager.SetCellPos(0, ptPos);
 			ctl3dLabel2.CellsManager.SetCellSize(0, size);
 			ctl3dLabel3.Text = "0%";
+			ctl3dLabel3.CellsManager.CellAdd(0, ptPos.X, ptPos.Y, size.Width, size.Height, "");
 			ctl3dLabel3.CellsManager.SetCellPos(0, ptPos);
 			ctl3dLabel3.CellsManager.SetCellSize(0, size);
 
