@@ -248,18 +248,18 @@ void settings_terminate_strings(CONTROL_SETTINGS *cs)
 {
     int i;
     cs->wszCaptionText[COUNTOF(cs->wszCaptionText) - 1] = 0;
-    cs->wszHyperlink[259] = 0;
-    cs->wszPicture[259] = 0;
-    cs->wszPictureMouseOver[259] = 0;
-    cs->wszPicturePressed[259] = 0;
-    cs->wszPictureCustom[259] = 0;
-    cs->wszPictureDisabled[259] = 0;
-    cs->wszSoundMouseDown[259] = 0;
-    cs->wszSoundMouseUp[259] = 0;
-    cs->wszSoundMouseOver[259] = 0;
-    cs->wszSoundMouseOut[259] = 0;
-    cs->wszCursor[259] = 0;
-    cs->wszSplitButtonPicture[259] = 0;
+    cs->wszHyperlink[PATH_LEN - 1] = 0;
+    cs->wszPicture[PATH_LEN - 1] = 0;
+    cs->wszPictureMouseOver[PATH_LEN - 1] = 0;
+    cs->wszPicturePressed[PATH_LEN - 1] = 0;
+    cs->wszPictureCustom[PATH_LEN - 1] = 0;
+    cs->wszPictureDisabled[PATH_LEN - 1] = 0;
+    cs->wszSoundMouseDown[PATH_LEN - 1] = 0;
+    cs->wszSoundMouseUp[PATH_LEN - 1] = 0;
+    cs->wszSoundMouseOver[PATH_LEN - 1] = 0;
+    cs->wszSoundMouseOut[PATH_LEN - 1] = 0;
+    cs->wszCursor[PATH_LEN - 1] = 0;
+    cs->wszSplitButtonPicture[PATH_LEN - 1] = 0;
     for (i = 0; i < TEXT_POSITIONS; i++) {
         cs->font[i].wszFaceName[COUNTOF(cs->font[i].wszFaceName) - 1] = 0;
         cs->text[i].wszText[COUNTOF(cs->text[i].wszText) - 1] = 0;

@@ -25,6 +25,7 @@ namespace Ctl3dTests
             c.Text = "Hello";
             CE(c).TextDescrLT.ColorNormal = Color.FromArgb(10, 20, 30);
             CE(c).FontCaption = new Font(FontFamily.GenericSansSerif, 14f, FontStyle.Bold);
+            CE(c).VistaColorGlossyEffectLower = Color.FromArgb(40, 50, 60);
         }
 
         static void AssertDressed(Control c)
@@ -35,6 +36,7 @@ namespace Ctl3dTests
             Assert.Equal(Color.FromArgb(10, 20, 30), CE(c).TextDescrLT.ColorNormal);
             Assert.Equal(14f, CE(c).FontCaption.SizeInPoints);
             Assert.True(CE(c).FontCaption.Bold);
+            Assert.Equal(Color.FromArgb(40, 50, 60), CE(c).VistaColorGlossyEffectLower);
         }
 
         [Fact]
