@@ -31,19 +31,6 @@ void u16_copy(uint16_t *dst, size_t cap, const uint16_t *src)
     memset(dst + n, 0, (cap - n) * sizeof(uint16_t));
 }
 
-void u16_from_ascii(uint16_t *dst, size_t cap, const char *src)
-{
-    size_t n = 0;
-    if (cap == 0)
-        return;
-    if (src)
-        while (n + 1 < cap && src[n]) {
-            dst[n] = (unsigned char)src[n];
-            n++;
-        }
-    memset(dst + n, 0, (cap - n) * sizeof(uint16_t));
-}
-
 /* UTF-8 to UTF-16; a malformed byte becomes U+FFFD. */
 void u16_from_utf8(uint16_t *dst, size_t cap, const char *src)
 {
@@ -135,7 +122,7 @@ void font_defaults(FONT_SETTINGS *f)
 {
     memset(f, 0, sizeof *f);
     f->nHeight = 8;
-    u16_from_ascii(f->wszFaceName, COUNTOF(f->wszFaceName), "Arial");
+    u16_from_utf8(f->wszFaceName, COUNTOF(f->wszFaceName), "Arial");
 }
 
 /* The defaults of the controls themselves (CommonElements.Init and the descriptors'

@@ -320,7 +320,6 @@ INTERNAL void settings_terminate_strings(CONTROL_SETTINGS *cs);
 /* strings: UTF-16 arrays always end with a 0 inside their size */
 INTERNAL void u16_copy(uint16_t *dst, size_t cap, const uint16_t *src);
 INTERNAL void u16_from_utf8(uint16_t *dst, size_t cap, const char *src);
-INTERNAL void u16_from_ascii(uint16_t *dst, size_t cap, const char *src);
 INTERNAL int utf8_from_u16(char *dst, size_t cap, const uint16_t *src);
 
 /* files.c */
