@@ -240,7 +240,7 @@ namespace Ctl3d
 			}
 			catch (Exception ex)
 			{
-				MessageBox.Show("OnPaint generated exception: " + ex.Message);
+				System.Diagnostics.Trace.WriteLine("OnPaint generated exception: " + ex.Message);
 				Console.WriteLine("Exception: " + ex.Message);
 			}
 
