@@ -562,11 +562,13 @@ public class Ctl3dSplitButton : Button
     /// </summary>
     protected override void OnMouseLeave(EventArgs e)
     {
-        // Leaving from the split area raises only the split mouse-out. The common leave animation,
-        // sound and MouseLeave event are skipped, and bit 4 stays as it was.
+        // Leaving from the split area raises only the split mouse-out and clears bit 4, which a move
+        // from the main surface into the split area leaves set. The common leave animation, sound
+        // and MouseLeave event are skipped.
         if (m_nSplitButtonStatus != -1)
         {
             this.SetSplitButtonStatus(-1);
+            CE.m_nStatus &= ~4;
             if (SplitButtonMouseOut != null)
                 SplitButtonMouseOut(e);
 
@@ -595,11 +597,13 @@ public class Ctl3dSplitButton : Button
         {
             if (m_nSplitButtonStatus == -1)
             {
-                // On moving into the split area, the base leave and then enter are raised, but the
-                // status stays -1. OnMouseEnter is not called, so no SplitButtonMouseIn is raised
-                // here.
+                // On moving into the split area, the base leave and then enter are raised, the
+                // status becomes 1 and SplitButtonMouseIn is raised.
                 base.OnMouseLeave(e);
                 base.OnMouseEnter(e);
+                this.SetSplitButtonStatus(1);
+                if (SplitButtonMouseIn != null)
+                    SplitButtonMouseIn(e);
                 base.Invalidate(true);
             }
         }
