@@ -257,8 +257,12 @@ namespace Ctl3d
                 Ctl3DWrapper.TEXT_DESC TD = new Ctl3DWrapper.TEXT_DESC();
                 CE.ABM.GetTextSettingOnPos(m_Owner.Handle, m_nWhichText, ref TD);
                 TD.nAngle = m_nAngle;
-                // This setter sends the stored string without first reading the owner's Text,
-                // unlike most other setters.
+                // Like the other setters, position 0 reads the owner's Text before sending the
+                // stored string.
+                if (m_nWhichText == 0)
+                {
+                    m_strText = m_Owner.Text;
+                }
                 TD.strText = m_strText;
                 CE.ABM.SetTextSettingOnPos(m_Owner.Handle, m_nWhichText, TD);
                 m_Owner.Invalidate(true);
@@ -346,6 +350,10 @@ namespace Ctl3d
                 CE.ABM.GetTextSettingOnPos(m_Owner.Handle, m_nWhichText, ref TD);
                 // The native record takes flags as integers, 1 for true and 0 for false.
                 TD.bAntialias = m_bAntialias ? 1 : 0;
+                if (m_nWhichText == 0)
+                {
+                    m_strText = m_Owner.Text;
+                }
                 TD.strText = m_strText;
                 CE.ABM.SetTextSettingOnPos(m_Owner.Handle, m_nWhichText, TD);
             }
