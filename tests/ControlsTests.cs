@@ -31,6 +31,7 @@ namespace Ctl3dTests
                     c.Size = new Size(80, 30);
                     CE(c).TextDescrLT.ColorNormal = Color.FromArgb(10, 20, 30);
                     CE(c).ColorSurfaceNormal.BackColor = Color.FromArgb(40, 50, 60);
+                    Assert.Equal("", CE(c).Texture.Filepath);
                 }
                 int painted = 0;
                 ((Ctl3dPushButton)controls[0]).PaintDone += e => painted++;

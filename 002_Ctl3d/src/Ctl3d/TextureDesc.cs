@@ -280,9 +280,9 @@ namespace Ctl3d
 		{
 			get 
 			{
-				// Reading the value refreshes the stored name from the owner, so a change made
-				// directly on the control shows up here.
-				m_strTextureFile = GetPictureTextureFromOwner();
+				// When an owner is bound, reading the value refreshes the stored name from it, so a
+				// change made directly on the control shows up here.
+				if (m_Owner != null) m_strTextureFile = GetPictureTextureFromOwner();
 				return m_strTextureFile;
 			}
 
