@@ -363,6 +363,7 @@ namespace Ctl3d
 					else
 					{
 						//Ripristina lo stile e la dimensione del form
+						base.Parent.Region = null;
 						curForm.FormBorderStyle = m_styleForm;
 						curForm.Size = m_sizeForm;
 					}
