@@ -2410,7 +2410,7 @@ namespace Ctl3d
 
         /// <summary>
         /// Refreshes the background info, renders natively into the paint HDC, then adopts the
-        /// shape region the native side reports. A background failure is shown and logged, and
+        /// shape region the native side reports. A background failure is logged, and
         /// rendering still goes ahead.
         /// </summary>
         internal void OnPaint(PaintEventArgs e)
@@ -2423,7 +2423,7 @@ namespace Ctl3d
             }
             catch (Exception ex)
             {
-                MessageBox.Show("OnPaint generated exception: " + ex.Message);
+                System.Diagnostics.Trace.WriteLine("OnPaint generated exception: " + ex.Message);
                 Console.WriteLine("Exception: " + ex.Message);
             }
             // The HDC must be released before the Graphics object is used again. Between these

@@ -240,7 +240,7 @@ public class Ctl3dCheckBox : System.Windows.Forms.CheckBox
   IntPtr hdc;
   Region r;
   IntPtr hrgn;
-  // A failure in SetBackgroundPicture is reported in a message box and on the console, and
+  // A failure in SetBackgroundPicture is written to the trace and the console, and
   // painting then goes on, so the button is still drawn without its background picture.
   try
   {
@@ -248,7 +248,7 @@ public class Ctl3dCheckBox : System.Windows.Forms.CheckBox
   }
   catch (Exception ex)
   {
-   MessageBox.Show("OnPaint generated exception: " + ex.Message);
+   System.Diagnostics.Trace.WriteLine("OnPaint generated exception: " + ex.Message);
    Console.WriteLine("Exception: " + ex.Message);
   }
   g = e.Graphics;
