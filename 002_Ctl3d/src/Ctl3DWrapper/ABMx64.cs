@@ -344,105 +344,105 @@ namespace Ctl3DWrapper
 	    /// The Ex cell functions take float positions and sizes. The plain ones further down take
 	    /// shorts, so the two families are not interchangeable for the same values.
 	    /// </summary>
-	    [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsAddCellEx ( IntPtr NamelessParameter1, short NamelessParameter2, float NamelessParameter3, float NamelessParameter4, float NamelessParameter5, float NamelessParameter6, [MarshalAs (UnmanagedType.LPWStr) ]string NamelessParameter7 ) ;
+	    [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsAddCellEx ( IntPtr hWnd, short nUniqueID, float x, float y, float cx, float cy, [MarshalAs (UnmanagedType.LPWStr) ]string pstrText ) ;
 
-	    [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsGetCellPosEx ( IntPtr NamelessParameter1, short NamelessParameter2, ref float NamelessParameter3, ref float NamelessParameter4 ) ;
+	    [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsGetCellPosEx ( IntPtr hWnd, short nUniqueID, ref float x, ref float y ) ;
 
-	    [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsSetCellPosEx ( IntPtr NamelessParameter1, short NamelessParameter2, float NamelessParameter3, float NamelessParameter4 ) ;
+	    [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsSetCellPosEx ( IntPtr hWnd, short nUniqueID, float x, float y ) ;
 
-	    [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsGetCellSizeEx ( IntPtr NamelessParameter1, short NamelessParameter2, ref float NamelessParameter3, ref float NamelessParameter4 ) ;
+	    [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsGetCellSizeEx ( IntPtr hWnd, short nUniqueID, ref float cx, ref float cy ) ;
 
-	    [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsSetCellSizeEx ( IntPtr NamelessParameter1, short NamelessParameter2, float NamelessParameter3, float NamelessParameter4 ) ;
+	    [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsSetCellSizeEx ( IntPtr hWnd, short nUniqueID, float cx, float cy ) ;
 
-	    [DllImport("Btn3Dmms64.dll")] internal static extern short  abmCellsGetScaleUnit ( IntPtr NamelessParameter ) ;
+	    [DllImport("Btn3Dmms64.dll")] internal static extern short  abmCellsGetScaleUnit ( IntPtr hWnd ) ;
 
-	    [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsSetScaleUnit ( IntPtr NamelessParameter1, short NamelessParameter2 ) ;
+	    [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsSetScaleUnit ( IntPtr hWnd, short nScaleUnit ) ;
 
-        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsAddCell ( IntPtr NamelessParameter1, short NamelessParameter2, short NamelessParameter3, short NamelessParameter4, short NamelessParameter5, short NamelessParameter6, [MarshalAs (UnmanagedType.LPWStr) ]string NamelessParameter7 ) ;
+        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsAddCell ( IntPtr hWnd, short nUniqueID, short x, short y, short cx, short cy, [MarshalAs (UnmanagedType.LPWStr) ]string pstrText ) ;
 
-        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsDeleteCell ( IntPtr NamelessParameter1, short NamelessParameter2 ) ;
+        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsDeleteCell ( IntPtr hWnd, short nUniqueID ) ;
 
-        [DllImport("Btn3Dmms64.dll")] internal static extern short  abmCellsGetCount ( IntPtr NamelessParameter ) ;
+        [DllImport("Btn3Dmms64.dll")] internal static extern short  abmCellsGetCount ( IntPtr hWnd ) ;
 
-        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsFindCell ( IntPtr NamelessParameter1, short NamelessParameter2 ) ;
+        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsFindCell ( IntPtr hWnd, short nUniqueID ) ;
 
-        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsGetLogFont ( IntPtr NamelessParameter1, short NamelessParameter2, [In,Out,MarshalAs (UnmanagedType.LPStruct) ] LOGFONT lplf ) ;
+        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsGetLogFont ( IntPtr hWnd, short nUniqueID, [In,Out,MarshalAs (UnmanagedType.LPStruct) ] LOGFONT lplf ) ;
 
-        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsSetLogFont ( IntPtr NamelessParameter1, short NamelessParameter2, [In,MarshalAs (UnmanagedType.LPStruct) ] LOGFONT lplf ) ;
+        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsSetLogFont ( IntPtr hWnd, short nUniqueID, [In,MarshalAs (UnmanagedType.LPStruct) ] LOGFONT lplf ) ;
 
-        [DllImport("Btn3Dmms64.dll")] internal static extern short  abmCellsGetCellUniqueID ( IntPtr NamelessParameter1, short NamelessParameter2 ) ;
+        [DllImport("Btn3Dmms64.dll")] internal static extern short  abmCellsGetCellUniqueID ( IntPtr hWnd, short nIndex ) ;
 
-        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsGetCellPos ( IntPtr NamelessParameter1, short NamelessParameter2, ref short NamelessParameter3, ref short NamelessParameter4 ) ;
+        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsGetCellPos ( IntPtr hWnd, short nUniqueID, ref short x, ref short y ) ;
 
-        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsSetCellPos ( IntPtr NamelessParameter1, short NamelessParameter2, short NamelessParameter3, short NamelessParameter4 ) ;
+        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsSetCellPos ( IntPtr hWnd, short nUniqueID, short x, short y ) ;
 
-        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsGetCellSize ( IntPtr NamelessParameter1, short NamelessParameter2, ref short NamelessParameter3, ref short NamelessParameter4 ) ;
+        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsGetCellSize ( IntPtr hWnd, short nUniqueID, ref short cx, ref short cy ) ;
 
-        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsSetCellSize ( IntPtr NamelessParameter1, short NamelessParameter2, short NamelessParameter3, short NamelessParameter4 ) ;
+        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsSetCellSize ( IntPtr hWnd, short nUniqueID, short cx, short cy ) ;
 
-        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsSetPictureFromHandle ( IntPtr NamelessParameter1, short NamelessParameter2, short NamelessParameter3, int NamelessParameter4 ) ;
+        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsSetPictureFromHandle ( IntPtr hWnd, short nUniqueID, short nPicture, int hBitmap ) ;
 
-        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsGetVisible ( IntPtr NamelessParameter1, short NamelessParameter2 ) ;
+        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsGetVisible ( IntPtr hWnd, short nUniqueID ) ;
 
-        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsSetVisible ( IntPtr NamelessParameter1, short NamelessParameter2, int NamelessParameter3 ) ;
+        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsSetVisible ( IntPtr hWnd, short nUniqueID, int bVisible ) ;
 
         /// <summary>
         /// The buffer is a char array passed with [In,Out]. lenBuffer goes in as the capacity and
         /// comes back as the length the native side reports.
         /// </summary>
-        [DllImport("Btn3Dmms64.dll")] internal static extern short  abmCellsGetTextDotNet ( IntPtr NamelessParameter1, short NamelessParameter2, [In,Out,MarshalAs (UnmanagedType.LPArray) ]char[] pBuffer, ref int lenBuffer ) ;
+        [DllImport("Btn3Dmms64.dll")] internal static extern short  abmCellsGetTextDotNet ( IntPtr hWnd, short nUniqueID, [In,Out,MarshalAs (UnmanagedType.LPArray) ]char[] pBuffer, ref int lenBuffer ) ;
         
-        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsSetText ( IntPtr NamelessParameter1, short NamelessParameter2, [MarshalAs (UnmanagedType.LPWStr) ]string pstrText ) ;
+        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsSetText ( IntPtr hWnd, short nUniqueID, [MarshalAs (UnmanagedType.LPWStr) ]string pstrText ) ;
 
-        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsGetTextSetting ( IntPtr NamelessParameter1, short NamelessParameter2, [In,Out,MarshalAs (UnmanagedType.LPStruct) ] TEXT_DESC NamelessParameter3 ) ;
+        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsGetTextSetting ( IntPtr hWnd, short nUniqueID, [In,Out,MarshalAs (UnmanagedType.LPStruct) ] TEXT_DESC lptd ) ;
 
-        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsSetTextSetting ( IntPtr NamelessParameter1, short NamelessParameter2, [In,MarshalAs (UnmanagedType.LPStruct) ] TEXT_DESC NamelessParameter3 ) ;
+        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsSetTextSetting ( IntPtr hWnd, short nUniqueID, [In,MarshalAs (UnmanagedType.LPStruct) ] TEXT_DESC lptd ) ;
 
-        [DllImport("Btn3Dmms64.dll")] internal static extern short  abmCellsGetTextHorzAlign ( IntPtr NamelessParameter1, short NamelessParameter2 ) ;
+        [DllImport("Btn3Dmms64.dll")] internal static extern short  abmCellsGetTextHorzAlign ( IntPtr hWnd, short nUniqueID ) ;
 
-        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsSetTextHorzAlign ( IntPtr NamelessParameter1, short NamelessParameter2, short NamelessParameter3 ) ;
+        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsSetTextHorzAlign ( IntPtr hWnd, short nUniqueID, short nAlign ) ;
 
-        [DllImport("Btn3Dmms64.dll")] internal static extern short  abmCellsGetTextVertAlign ( IntPtr NamelessParameter1, short NamelessParameter2 ) ;
+        [DllImport("Btn3Dmms64.dll")] internal static extern short  abmCellsGetTextVertAlign ( IntPtr hWnd, short nUniqueID ) ;
 
-        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsSetTextVertAlign ( IntPtr NamelessParameter1, short NamelessParameter2, short NamelessParameter3 ) ;
+        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsSetTextVertAlign ( IntPtr hWnd, short nUniqueID, short nAlign ) ;
 
-        [DllImport("Btn3Dmms64.dll")] internal static extern short  abmCellsGetPictureHorzAlign ( IntPtr NamelessParameter1, short NamelessParameter2 ) ;
+        [DllImport("Btn3Dmms64.dll")] internal static extern short  abmCellsGetPictureHorzAlign ( IntPtr hWnd, short nUniqueID ) ;
 
-        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsSetPictureHorzAlign ( IntPtr NamelessParameter1, short NamelessParameter2, short NamelessParameter3 ) ;
+        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsSetPictureHorzAlign ( IntPtr hWnd, short nUniqueID, short nAlign ) ;
 
-        [DllImport("Btn3Dmms64.dll")] internal static extern short  abmCellsGetPictureVertAlign ( IntPtr NamelessParameter1, short NamelessParameter2 ) ;
+        [DllImport("Btn3Dmms64.dll")] internal static extern short  abmCellsGetPictureVertAlign ( IntPtr hWnd, short nUniqueID ) ;
 
-        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsSetPictureVertAlign ( IntPtr NamelessParameter1, short NamelessParameter2, short NamelessParameter3 ) ;
+        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsSetPictureVertAlign ( IntPtr hWnd, short nUniqueID, short nAlign ) ;
 
-        [DllImport("Btn3Dmms64.dll")] internal static extern short  abmCellsGetPictureTranspFactor ( IntPtr NamelessParameter1, short NamelessParameter2 ) ;
+        [DllImport("Btn3Dmms64.dll")] internal static extern short  abmCellsGetPictureTranspFactor ( IntPtr hWnd, short nUniqueID ) ;
 
-        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsSetPictureTranspFactor ( IntPtr NamelessParameter1, short NamelessParameter2, int NamelessParameter3 ) ;
+        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsSetPictureTranspFactor ( IntPtr hWnd, short nUniqueID, int nFactor ) ;
 
-        [DllImport("Btn3Dmms64.dll")] internal static extern short  abmCellsGetBackTranspFactor ( IntPtr NamelessParameter1, short NamelessParameter2 ) ;
+        [DllImport("Btn3Dmms64.dll")] internal static extern short  abmCellsGetBackTranspFactor ( IntPtr hWnd, short nUniqueID ) ;
 
-        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsSetBackTranspFactor ( IntPtr NamelessParameter1, short NamelessParameter2, int NamelessParameter3 ) ;
+        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsSetBackTranspFactor ( IntPtr hWnd, short nUniqueID, int nFactor ) ;
 
-        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsGetBackColor ( IntPtr NamelessParameter1, short NamelessParameter2 ) ;
+        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsGetBackColor ( IntPtr hWnd, short nUniqueID ) ;
 
-        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsSetBackColor ( IntPtr NamelessParameter1, short NamelessParameter2, int NamelessParameter3 ) ;
+        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsSetBackColor ( IntPtr hWnd, short nUniqueID, int color ) ;
 
-        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsGetBorderColor ( IntPtr NamelessParameter1, short NamelessParameter2 ) ;
+        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsGetBorderColor ( IntPtr hWnd, short nUniqueID ) ;
 
-        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsSetBorderColor ( IntPtr NamelessParameter1, short NamelessParameter2, int NamelessParameter3 ) ;
+        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsSetBorderColor ( IntPtr hWnd, short nUniqueID, int color ) ;
 
-        [DllImport("Btn3Dmms64.dll")] internal static extern short  abmCellsGetBorderWidth ( IntPtr NamelessParameter1, short NamelessParameter2 ) ;
+        [DllImport("Btn3Dmms64.dll")] internal static extern short  abmCellsGetBorderWidth ( IntPtr hWnd, short nUniqueID ) ;
 
-        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsSetBorderWidth ( IntPtr NamelessParameter1, short NamelessParameter2, short NamelessParameter3 ) ;
+        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsSetBorderWidth ( IntPtr hWnd, short nUniqueID, short nWidth ) ;
 
-        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsSetPictureNormal ( IntPtr NamelessParameter1, short NamelessParameter2, [MarshalAs (UnmanagedType.LPWStr) ]string pstrFilename ) ;
+        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsSetPictureNormal ( IntPtr hWnd, short nUniqueID, [MarshalAs (UnmanagedType.LPWStr) ]string pstrFilename ) ;
 
-        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsSetPictureDisabled ( IntPtr NamelessParameter1, short NamelessParameter2, [MarshalAs (UnmanagedType.LPWStr) ]string pstrFilename ) ;
+        [DllImport("Btn3Dmms64.dll")] internal static extern int  abmCellsSetPictureDisabled ( IntPtr hWnd, short nUniqueID, [MarshalAs (UnmanagedType.LPWStr) ]string pstrFilename ) ;
 
-        [DllImport("Btn3Dmms64.dll")] internal static extern short  abmCellsCheckMouse ( IntPtr NamelessParameter1, int NamelessParameter2, int NamelessParameter3, int NamelessParameter4 ) ;
+        [DllImport("Btn3Dmms64.dll")] internal static extern short  abmCellsCheckMouse ( IntPtr hWnd, int x, int y, int bMouseDown ) ;
 
-        [DllImport("Btn3Dmms64.dll")] internal static extern void  abmPrepareControlSettings ( IntPtr NamelessParameter1, ref BOXEDFILE_DESC lpbfd ) ;
+        [DllImport("Btn3Dmms64.dll")] internal static extern void  abmPrepareControlSettings ( IntPtr hWnd, ref BOXEDFILE_DESC lpbfd ) ;
 
-        [DllImport("Btn3Dmms64.dll")] internal static extern void  abmFreeControlSettings ( IntPtr NamelessParameter ) ;
+        [DllImport("Btn3Dmms64.dll")] internal static extern void  abmFreeControlSettings ( IntPtr hWnd ) ;
 
         /// <summary>
         /// Unlike most calls here, the second argument is an int and not a window handle.
@@ -455,7 +455,7 @@ namespace Ctl3DWrapper
 
         [DllImport("Btn3Dmms64.dll")] internal static extern void  abmFreeControlBoxedSettings ( IntPtr hWnd ) ;
 
-        [DllImport("Btn3Dmms64.dll")] internal static extern void  abmSetClipChildren ( IntPtr NamelessParameter1, int NamelessParameter2 ) ;
+        [DllImport("Btn3Dmms64.dll")] internal static extern void  abmSetClipChildren ( IntPtr hWnd, int bClip ) ;
 
         [DllImport("Btn3Dmms64.dll")] internal static extern void  abmSetVistaColorGlossyEffectUpper ( IntPtr hWnd, int nNewValue ) ;
 
@@ -2142,45 +2142,45 @@ namespace Ctl3DWrapper
 
         ///////////////////////////////////////////////////////
         // cells functions...
-        public int CellsAddCellEx ( IntPtr NamelessParameter1, short NamelessParameter2, float NamelessParameter3, float NamelessParameter4, float NamelessParameter5, float NamelessParameter6, string NamelessParameter7 ) 
+        public int CellsAddCellEx ( IntPtr hWnd, short nUniqueID, float x, float y, float cx, float cy, string pstrText ) 
 
         { 
 
-	        return abmCellsAddCellEx ( NamelessParameter1, NamelessParameter2, NamelessParameter3, NamelessParameter4, NamelessParameter5, NamelessParameter6, NamelessParameter7 ) ;
+	        return abmCellsAddCellEx ( hWnd, nUniqueID, x, y, cx, cy, pstrText ) ;
 
         }
 
-        public int CellsGetCellPosEx ( IntPtr NamelessParameter1, short NamelessParameter2, ref float NamelessParameter3, ref float NamelessParameter4 ) 
+        public int CellsGetCellPosEx ( IntPtr hWnd, short nUniqueID, ref float x, ref float y ) 
 
         { 
 
 	        // The ref floats pass straight through, so the native side writes the position
 	        // directly into the caller's variables.
-	        return abmCellsGetCellPosEx ( NamelessParameter1, NamelessParameter2, ref NamelessParameter3, ref NamelessParameter4 ) ;
+	        return abmCellsGetCellPosEx ( hWnd, nUniqueID, ref x, ref y ) ;
 
         }
 
-        public int CellsSetCellPosEx ( IntPtr NamelessParameter1, short NamelessParameter2, float NamelessParameter3, float NamelessParameter4 ) 
+        public int CellsSetCellPosEx ( IntPtr hWnd, short nUniqueID, float x, float y ) 
 
         { 
 
-	        return abmCellsSetCellPosEx ( NamelessParameter1, NamelessParameter2, NamelessParameter3, NamelessParameter4 ) ;
+	        return abmCellsSetCellPosEx ( hWnd, nUniqueID, x, y ) ;
 
         }
 
-        public int CellsGetCellSizeEx ( IntPtr NamelessParameter1, short NamelessParameter2, ref float NamelessParameter3, ref float NamelessParameter4 ) 
+        public int CellsGetCellSizeEx ( IntPtr hWnd, short nUniqueID, ref float cx, ref float cy ) 
 
         { 
 
-	        return abmCellsGetCellSizeEx ( NamelessParameter1, NamelessParameter2, ref NamelessParameter3, ref NamelessParameter4 ) ;
+	        return abmCellsGetCellSizeEx ( hWnd, nUniqueID, ref cx, ref cy ) ;
 
         }
 
-        public int CellsSetCellSizeEx ( IntPtr NamelessParameter1, short NamelessParameter2, float NamelessParameter3, float NamelessParameter4 ) 
+        public int CellsSetCellSizeEx ( IntPtr hWnd, short nUniqueID, float cx, float cy ) 
 
         { 
 
-	        return abmCellsSetCellSizeEx ( NamelessParameter1, NamelessParameter2, NamelessParameter3, NamelessParameter4 ) ;
+	        return abmCellsSetCellSizeEx ( hWnd, nUniqueID, cx, cy ) ;
 
         }
 
@@ -2192,21 +2192,21 @@ namespace Ctl3DWrapper
         //***------------------------------------------------------////
 
 
-        public short CellsGetScaleUnit ( IntPtr NamelessParameter ) 
+        public short CellsGetScaleUnit ( IntPtr hWnd ) 
 
         { 
 
-	        return abmCellsGetScaleUnit ( NamelessParameter ) ;
+	        return abmCellsGetScaleUnit ( hWnd ) ;
 
         }
 
         //***------------------------------------------------------////
 
-        public int CellsSetScaleUnit ( IntPtr NamelessParameter1, short NamelessParameter2 ) 
+        public int CellsSetScaleUnit ( IntPtr hWnd, short nScaleUnit ) 
 
         { 
 
-	        return abmCellsSetScaleUnit ( NamelessParameter1, NamelessParameter2 ) ;
+	        return abmCellsSetScaleUnit ( hWnd, nScaleUnit ) ;
 
         }
 
@@ -2216,11 +2216,11 @@ namespace Ctl3DWrapper
         //
         //***------------------------------------------------------////
 
-        public int CellsAddCell ( IntPtr NamelessParameter1, short NamelessParameter2, short NamelessParameter3, short NamelessParameter4, short NamelessParameter5, short NamelessParameter6, string NamelessParameter7 ) 
+        public int CellsAddCell ( IntPtr hWnd, short nUniqueID, short x, short y, short cx, short cy, string pstrText ) 
 
         { 
 
-	        return abmCellsAddCell ( NamelessParameter1, NamelessParameter2, NamelessParameter3, NamelessParameter4, NamelessParameter5, NamelessParameter6, NamelessParameter7 ) ;
+	        return abmCellsAddCell ( hWnd, nUniqueID, x, y, cx, cy, pstrText ) ;
 
         }
 
@@ -2230,11 +2230,11 @@ namespace Ctl3DWrapper
         //
         //***------------------------------------------------------////
 
-        public int CellsDeleteCell ( IntPtr NamelessParameter1, short NamelessParameter2 ) 
+        public int CellsDeleteCell ( IntPtr hWnd, short nUniqueID ) 
 
         { 
 
-	        return abmCellsDeleteCell ( NamelessParameter1, NamelessParameter2 ) ;
+	        return abmCellsDeleteCell ( hWnd, nUniqueID ) ;
 
         }
 
@@ -2245,11 +2245,11 @@ namespace Ctl3DWrapper
         //
         //***------------------------------------------------------////
 
-        public short CellsGetCount ( IntPtr NamelessParameter ) 
+        public short CellsGetCount ( IntPtr hWnd ) 
 
         { 
 
-	        return abmCellsGetCount ( NamelessParameter ) ;
+	        return abmCellsGetCount ( hWnd ) ;
 
         }
 
@@ -2260,11 +2260,11 @@ namespace Ctl3DWrapper
         //
         //***------------------------------------------------------////
 
-        public int CellsFindCell ( IntPtr NamelessParameter1, short NamelessParameter2 ) 
+        public int CellsFindCell ( IntPtr hWnd, short nUniqueID ) 
 
         { 
 
-	        return abmCellsFindCell ( NamelessParameter1, NamelessParameter2 ) ;
+	        return abmCellsFindCell ( hWnd, nUniqueID ) ;
 
         }
 
@@ -2275,23 +2275,23 @@ namespace Ctl3DWrapper
         //
         //***------------------------------------------------------////
 
-        public int CellsGetLogFont ( IntPtr NamelessParameter1, short NamelessParameter2, ref LOGFONT lplf ) 
+        public int CellsGetLogFont ( IntPtr hWnd, short nUniqueID, ref LOGFONT lplf ) 
 
         { 
 
 	        // The LOGFONT object is filled in place through [In,Out], and the int result is passed
 	        // through unchanged.
-	        return abmCellsGetLogFont ( NamelessParameter1, NamelessParameter2, lplf ) ;
+	        return abmCellsGetLogFont ( hWnd, nUniqueID, lplf ) ;
 
         }
 
         //***------------------------------------------------------////
 
-        public int CellsSetLogFont ( IntPtr NamelessParameter1, short NamelessParameter2, LOGFONT lplf ) 
+        public int CellsSetLogFont ( IntPtr hWnd, short nUniqueID, LOGFONT lplf ) 
 
         { 
 
-	        return abmCellsSetLogFont ( NamelessParameter1, NamelessParameter2, lplf ) ;
+	        return abmCellsSetLogFont ( hWnd, nUniqueID, lplf ) ;
 
         }
 
@@ -2302,11 +2302,11 @@ namespace Ctl3DWrapper
         //
         //***------------------------------------------------------////
 
-        public short CellsGetCellUniqueID ( IntPtr NamelessParameter1, short NamelessParameter2 ) 
+        public short CellsGetCellUniqueID ( IntPtr hWnd, short nIndex ) 
 
         { 
 
-	        return abmCellsGetCellUniqueID ( NamelessParameter1, NamelessParameter2 ) ;
+	        return abmCellsGetCellUniqueID ( hWnd, nIndex ) ;
 
         }
 
@@ -2317,23 +2317,23 @@ namespace Ctl3DWrapper
         //
         //***------------------------------------------------------////
 
-        public int CellsGetCellPos ( IntPtr NamelessParameter1, short NamelessParameter2, ref short NamelessParameter3, ref short NamelessParameter4 ) 
+        public int CellsGetCellPos ( IntPtr hWnd, short nUniqueID, ref short x, ref short y ) 
 
         { 
 
 	        // Same pattern as the Ex variant but with shorts. The position is written back into
 	        // the caller's variables.
-	        return abmCellsGetCellPos ( NamelessParameter1, NamelessParameter2, ref NamelessParameter3, ref NamelessParameter4 ) ;
+	        return abmCellsGetCellPos ( hWnd, nUniqueID, ref x, ref y ) ;
 
         }
 
         //***------------------------------------------------------////
 
-        public int CellsSetCellPos ( IntPtr NamelessParameter1, short NamelessParameter2, short NamelessParameter3, short NamelessParameter4 ) 
+        public int CellsSetCellPos ( IntPtr hWnd, short nUniqueID, short x, short y ) 
 
         { 
 
-	        return abmCellsSetCellPos ( NamelessParameter1, NamelessParameter2, NamelessParameter3, NamelessParameter4 ) ;
+	        return abmCellsSetCellPos ( hWnd, nUniqueID, x, y ) ;
 
         }
 
@@ -2343,21 +2343,21 @@ namespace Ctl3DWrapper
         //
         //***------------------------------------------------------////
 
-        public int CellsGetCellSize ( IntPtr NamelessParameter1, short NamelessParameter2, ref short NamelessParameter3, ref short NamelessParameter4 ) 
+        public int CellsGetCellSize ( IntPtr hWnd, short nUniqueID, ref short cx, ref short cy ) 
 
         { 
 
-	        return abmCellsGetCellSize ( NamelessParameter1, NamelessParameter2, ref NamelessParameter3, ref NamelessParameter4 ) ;
+	        return abmCellsGetCellSize ( hWnd, nUniqueID, ref cx, ref cy ) ;
 
         }
 
         //***------------------------------------------------------////
 
-        public int CellsSetCellSize ( IntPtr NamelessParameter1, short NamelessParameter2, 
-                                                short NamelessParameter3, short NamelessParameter4 ) 
+        public int CellsSetCellSize ( IntPtr hWnd, short nUniqueID, 
+                                                short cx, short cy ) 
 
         { 
-	        return abmCellsSetCellSize ( NamelessParameter1, NamelessParameter2, NamelessParameter3, NamelessParameter4 ) ;
+	        return abmCellsSetCellSize ( hWnd, nUniqueID, cx, cy ) ;
 
         }
 
@@ -2368,13 +2368,13 @@ namespace Ctl3DWrapper
         //
         //***------------------------------------------------------////
 
-        public int CellsSetPictureFromHandle ( IntPtr NamelessParameter1, short NamelessParameter2, 
-                                                     short NamelessParameter3, int NamelessParameter4) 
+        public int CellsSetPictureFromHandle ( IntPtr hWnd, short nUniqueID, 
+                                                     short nPicture, int hBitmap) 
 
         { 
 
 	        // The bitmap handle crosses as a 32-bit int, like SetPictureFromHandle.
-	        return abmCellsSetPictureFromHandle ( NamelessParameter1, NamelessParameter2, NamelessParameter3, NamelessParameter4 ) ;
+	        return abmCellsSetPictureFromHandle ( hWnd, nUniqueID, nPicture, hBitmap ) ;
 
         }
 
@@ -2386,21 +2386,21 @@ namespace Ctl3DWrapper
         //
         //***------------------------------------------------------////
 
-        public int CellsGetVisible ( IntPtr NamelessParameter1, short NamelessParameter2 ) 
+        public int CellsGetVisible ( IntPtr hWnd, short nUniqueID ) 
 
         { 
 
-	        return abmCellsGetVisible ( NamelessParameter1, NamelessParameter2 ) ;
+	        return abmCellsGetVisible ( hWnd, nUniqueID ) ;
 
         }
 
         //***------------------------------------------------------////
 
-        public int CellsSetVisible ( IntPtr NamelessParameter1, short NamelessParameter2, int NamelessParameter3 ) 
+        public int CellsSetVisible ( IntPtr hWnd, short nUniqueID, int bVisible ) 
 
         { 
 
-	        return abmCellsSetVisible ( NamelessParameter1, NamelessParameter2, NamelessParameter3 ) ;
+	        return abmCellsSetVisible ( hWnd, nUniqueID, bVisible ) ;
 
         }
 
@@ -2411,7 +2411,7 @@ namespace Ctl3DWrapper
         //
         //***------------------------------------------------------////
 
-        public string CellsGetText ( IntPtr NamelessParameter1, short NamelessParameter2 )
+        public string CellsGetText ( IntPtr hWnd, short nUniqueID )
 
         { 
 
@@ -2423,7 +2423,7 @@ namespace Ctl3DWrapper
 	        int bufferLength = 1024;
 	        // The short return value is ignored. The reported length alone decides how much of the
 	        // buffer is read.
-	        abmCellsGetTextDotNet ( NamelessParameter1, NamelessParameter2, textBuffer, ref bufferLength ) ;
+	        abmCellsGetTextDotNet ( hWnd, nUniqueID, textBuffer, ref bufferLength ) ;
 	        // If the reported length is larger than 1024 or negative, this constructor throws
 	        // ArgumentOutOfRangeException. A length of 0 gives an empty string.
 	        string text = new string ( textBuffer, 0, bufferLength ) ;
@@ -2435,11 +2435,11 @@ namespace Ctl3DWrapper
 
         //***------------------------------------------------------////
 
-        public int CellsSetText ( IntPtr NamelessParameter1, short NamelessParameter2, string pstrText ) 
+        public int CellsSetText ( IntPtr hWnd, short nUniqueID, string pstrText ) 
 
         { 
 
-	        return abmCellsSetText ( NamelessParameter1, NamelessParameter2, pstrText ) ;
+	        return abmCellsSetText ( hWnd, nUniqueID, pstrText ) ;
 
         }
 
@@ -2451,21 +2451,21 @@ namespace Ctl3DWrapper
         //
         //***------------------------------------------------------////
 
-        public int CellsGetTextSetting ( IntPtr NamelessParameter1, short NamelessParameter2, ref TEXT_DESC NamelessParameter3 ) 
+        public int CellsGetTextSetting ( IntPtr hWnd, short nUniqueID, ref TEXT_DESC lptd ) 
 
         { 
 
 	        // The TEXT_DESC object is filled in place by the native call.
-	        return abmCellsGetTextSetting ( NamelessParameter1, NamelessParameter2, NamelessParameter3 ) ;
+	        return abmCellsGetTextSetting ( hWnd, nUniqueID, lptd ) ;
 
         }
 
         //***------------------------------------------------------////
 
-        public int CellsSetTextSetting ( IntPtr NamelessParameter1, short NamelessParameter2, TEXT_DESC NamelessParameter3 ) 
+        public int CellsSetTextSetting ( IntPtr hWnd, short nUniqueID, TEXT_DESC lptd ) 
 
         { 
-	        return abmCellsSetTextSetting ( NamelessParameter1, NamelessParameter2, NamelessParameter3 ) ;
+	        return abmCellsSetTextSetting ( hWnd, nUniqueID, lptd ) ;
 
         }
 
@@ -2476,21 +2476,21 @@ namespace Ctl3DWrapper
         //
         //***------------------------------------------------------////
 
-        public short CellsGetTextHorzAlign ( IntPtr NamelessParameter1, short NamelessParameter2 ) 
+        public short CellsGetTextHorzAlign ( IntPtr hWnd, short nUniqueID ) 
 
         { 
 
-	        return abmCellsGetTextHorzAlign ( NamelessParameter1, NamelessParameter2 ) ;
+	        return abmCellsGetTextHorzAlign ( hWnd, nUniqueID ) ;
 
         }
 
         //***------------------------------------------------------////
 
-        public int CellsSetTextHorzAlign ( IntPtr NamelessParameter1, short NamelessParameter2, short NamelessParameter3 ) 
+        public int CellsSetTextHorzAlign ( IntPtr hWnd, short nUniqueID, short nAlign ) 
 
         { 
 
-	        return abmCellsSetTextHorzAlign ( NamelessParameter1, NamelessParameter2, NamelessParameter3 ) ;
+	        return abmCellsSetTextHorzAlign ( hWnd, nUniqueID, nAlign ) ;
 
         }
 
@@ -2501,21 +2501,21 @@ namespace Ctl3DWrapper
         //
         //***------------------------------------------------------////
 
-        public short CellsGetTextVertAlign ( IntPtr NamelessParameter1, short NamelessParameter2 ) 
+        public short CellsGetTextVertAlign ( IntPtr hWnd, short nUniqueID ) 
 
         { 
 
-	        return abmCellsGetTextVertAlign ( NamelessParameter1, NamelessParameter2 ) ;
+	        return abmCellsGetTextVertAlign ( hWnd, nUniqueID ) ;
 
         }
 
         //***------------------------------------------------------////
 
-        public int CellsSetTextVertAlign ( IntPtr NamelessParameter1, short NamelessParameter2, short NamelessParameter3 ) 
+        public int CellsSetTextVertAlign ( IntPtr hWnd, short nUniqueID, short nAlign ) 
 
         { 
 
-	        return abmCellsSetTextVertAlign ( NamelessParameter1, NamelessParameter2, NamelessParameter3 ) ;
+	        return abmCellsSetTextVertAlign ( hWnd, nUniqueID, nAlign ) ;
 
         }
 
@@ -2526,21 +2526,21 @@ namespace Ctl3DWrapper
         //
         //***------------------------------------------------------////
 
-        public short CellsGetPictureHorzAlign ( IntPtr NamelessParameter1, short NamelessParameter2 ) 
+        public short CellsGetPictureHorzAlign ( IntPtr hWnd, short nUniqueID ) 
 
         { 
 
-	        return abmCellsGetPictureHorzAlign ( NamelessParameter1, NamelessParameter2 ) ;
+	        return abmCellsGetPictureHorzAlign ( hWnd, nUniqueID ) ;
 
         }
 
         //***------------------------------------------------------////
 
-        public int CellsSetPictureHorzAlign ( IntPtr NamelessParameter1, short NamelessParameter2, short NamelessParameter3 ) 
+        public int CellsSetPictureHorzAlign ( IntPtr hWnd, short nUniqueID, short nAlign ) 
 
         { 
 
-	        return abmCellsSetPictureHorzAlign ( NamelessParameter1, NamelessParameter2, NamelessParameter3 ) ;
+	        return abmCellsSetPictureHorzAlign ( hWnd, nUniqueID, nAlign ) ;
 
         }
 
@@ -2551,21 +2551,21 @@ namespace Ctl3DWrapper
         //
         //***------------------------------------------------------////
 
-        public short CellsGetPictureVertAlign ( IntPtr NamelessParameter1, short NamelessParameter2 ) 
+        public short CellsGetPictureVertAlign ( IntPtr hWnd, short nUniqueID ) 
 
         { 
 
-	        return abmCellsGetPictureVertAlign ( NamelessParameter1, NamelessParameter2 ) ;
+	        return abmCellsGetPictureVertAlign ( hWnd, nUniqueID ) ;
 
         }
 
         //***------------------------------------------------------////
 
-        public int CellsSetPictureVertAlign ( IntPtr NamelessParameter1, short NamelessParameter2, short NamelessParameter3 ) 
+        public int CellsSetPictureVertAlign ( IntPtr hWnd, short nUniqueID, short nAlign ) 
 
         { 
 
-	        return abmCellsSetPictureVertAlign ( NamelessParameter1, NamelessParameter2, NamelessParameter3 ) ;
+	        return abmCellsSetPictureVertAlign ( hWnd, nUniqueID, nAlign ) ;
 
         }
 
@@ -2576,20 +2576,20 @@ namespace Ctl3DWrapper
         //
         //***------------------------------------------------------////
 
-        public short CellsGetPictureTranspFactor ( IntPtr NamelessParameter1, short NamelessParameter2 ) 
+        public short CellsGetPictureTranspFactor ( IntPtr hWnd, short nUniqueID ) 
 
         { 
 
-	        return abmCellsGetPictureTranspFactor ( NamelessParameter1, NamelessParameter2 ) ;
+	        return abmCellsGetPictureTranspFactor ( hWnd, nUniqueID ) ;
 
         }
 
         //***------------------------------------------------------////
 
-        public int CellsSetPictureTranspFactor ( IntPtr NamelessParameter1, short NamelessParameter2, int NamelessParameter3 ) 
+        public int CellsSetPictureTranspFactor ( IntPtr hWnd, short nUniqueID, int nFactor ) 
         { 
 
-	        return abmCellsSetPictureTranspFactor ( NamelessParameter1, NamelessParameter2, NamelessParameter3 ) ;
+	        return abmCellsSetPictureTranspFactor ( hWnd, nUniqueID, nFactor ) ;
 
         }
 
@@ -2600,21 +2600,21 @@ namespace Ctl3DWrapper
         //
         //***------------------------------------------------------////
 
-        public short CellsGetBackTranspFactor ( IntPtr NamelessParameter1, short NamelessParameter2 ) 
+        public short CellsGetBackTranspFactor ( IntPtr hWnd, short nUniqueID ) 
 
         { 
 
-	        return abmCellsGetBackTranspFactor ( NamelessParameter1, NamelessParameter2 ) ;
+	        return abmCellsGetBackTranspFactor ( hWnd, nUniqueID ) ;
 
         }
 
         //***------------------------------------------------------////
 
-        public int CellsSetBackTranspFactor ( IntPtr NamelessParameter1, short NamelessParameter2, int NamelessParameter3 ) 
+        public int CellsSetBackTranspFactor ( IntPtr hWnd, short nUniqueID, int nFactor ) 
 
         { 
 
-	        return abmCellsSetBackTranspFactor ( NamelessParameter1, NamelessParameter2, NamelessParameter3 ) ;
+	        return abmCellsSetBackTranspFactor ( hWnd, nUniqueID, nFactor ) ;
 
         }
 
@@ -2625,20 +2625,20 @@ namespace Ctl3DWrapper
         //
         //***------------------------------------------------------////
 
-        public int CellsGetBackColor ( IntPtr NamelessParameter1, short NamelessParameter2 ) 
+        public int CellsGetBackColor ( IntPtr hWnd, short nUniqueID ) 
 
         { 
 
-	        return abmCellsGetBackColor ( NamelessParameter1, NamelessParameter2 ) ;
+	        return abmCellsGetBackColor ( hWnd, nUniqueID ) ;
 
         }
 
         //***------------------------------------------------------////
 
-        public int CellsSetBackColor ( IntPtr NamelessParameter1, short NamelessParameter2, int NamelessParameter3 ) 
+        public int CellsSetBackColor ( IntPtr hWnd, short nUniqueID, int color ) 
         { 
 
-	        return abmCellsSetBackColor ( NamelessParameter1, NamelessParameter2, NamelessParameter3 ) ;
+	        return abmCellsSetBackColor ( hWnd, nUniqueID, color ) ;
 
         }
 
@@ -2649,21 +2649,21 @@ namespace Ctl3DWrapper
         //
         //***------------------------------------------------------////
 
-        public int CellsGetBorderColor ( IntPtr NamelessParameter1, short NamelessParameter2 ) 
+        public int CellsGetBorderColor ( IntPtr hWnd, short nUniqueID ) 
 
         { 
 
-	        return abmCellsGetBorderColor ( NamelessParameter1, NamelessParameter2 ) ;
+	        return abmCellsGetBorderColor ( hWnd, nUniqueID ) ;
 
         }
 
         //***------------------------------------------------------////
 
-        public int CellsSetBorderColor ( IntPtr NamelessParameter1, short NamelessParameter2, int NamelessParameter3 ) 
+        public int CellsSetBorderColor ( IntPtr hWnd, short nUniqueID, int color ) 
 
         { 
 
-	        return abmCellsSetBorderColor ( NamelessParameter1, NamelessParameter2, NamelessParameter3 ) ;
+	        return abmCellsSetBorderColor ( hWnd, nUniqueID, color ) ;
 
         }
 
@@ -2674,20 +2674,20 @@ namespace Ctl3DWrapper
         //
         //***------------------------------------------------------////
 
-        public short CellsGetBorderWidth ( IntPtr NamelessParameter1, short NamelessParameter2 ) 
+        public short CellsGetBorderWidth ( IntPtr hWnd, short nUniqueID ) 
 
         { 
 
-	        return abmCellsGetBorderWidth ( NamelessParameter1, NamelessParameter2 ) ;
+	        return abmCellsGetBorderWidth ( hWnd, nUniqueID ) ;
 
         }
 
         //***------------------------------------------------------////
 
-        public int CellsSetBorderWidth ( IntPtr NamelessParameter1, short NamelessParameter2, short NamelessParameter3 )
+        public int CellsSetBorderWidth ( IntPtr hWnd, short nUniqueID, short nWidth )
 
         { 
-	        return abmCellsSetBorderWidth ( NamelessParameter1, NamelessParameter2, NamelessParameter3 ) ;
+	        return abmCellsSetBorderWidth ( hWnd, nUniqueID, nWidth ) ;
 
         }
 
@@ -2698,11 +2698,11 @@ namespace Ctl3DWrapper
         //
         //***------------------------------------------------------////
 
-        public int CellsSetPictureNormal ( IntPtr NamelessParameter1, short NamelessParameter2, string pstrFilename ) 
+        public int CellsSetPictureNormal ( IntPtr hWnd, short nUniqueID, string pstrFilename ) 
 
         { 
 
-            return abmCellsSetPictureNormal ( NamelessParameter1, NamelessParameter2, pstrFilename ) ;
+            return abmCellsSetPictureNormal ( hWnd, nUniqueID, pstrFilename ) ;
 
         }
 
@@ -2713,11 +2713,11 @@ namespace Ctl3DWrapper
         //
         //***------------------------------------------------------////
 
-        public int CellsSetPictureDisabled ( IntPtr NamelessParameter1, short NamelessParameter2, string pstrFilename ) 
+        public int CellsSetPictureDisabled ( IntPtr hWnd, short nUniqueID, string pstrFilename ) 
 
         { 
 
-            return abmCellsSetPictureDisabled ( NamelessParameter1, NamelessParameter2, pstrFilename ) ;
+            return abmCellsSetPictureDisabled ( hWnd, nUniqueID, pstrFilename ) ;
 
         }
 
@@ -2728,11 +2728,11 @@ namespace Ctl3DWrapper
         //
         //***------------------------------------------------------////
 
-        public short CellsCheckMouse ( IntPtr NamelessParameter1, int NamelessParameter2, int NamelessParameter3, int NamelessParameter4 ) 
+        public short CellsCheckMouse ( IntPtr hWnd, int x, int y, int bMouseDown ) 
 
         { 
 
-	        return abmCellsCheckMouse ( NamelessParameter1, NamelessParameter2, NamelessParameter3, NamelessParameter4 ) ;
+	        return abmCellsCheckMouse ( hWnd, x, y, bMouseDown ) ;
 
         }
 
@@ -2745,19 +2745,19 @@ namespace Ctl3DWrapper
         //
         //***------------------------------------------------------////
 
-        public void PrepareControlSettings(IntPtr NamelessParameter1,ref BOXEDFILE_DESC lpbfd)
+        public void PrepareControlSettings(IntPtr hWnd,ref BOXEDFILE_DESC lpbfd)
         {
             
             // Native results land in the caller's lpbfd through ref.
-            abmPrepareControlSettings(NamelessParameter1, ref lpbfd);
+            abmPrepareControlSettings(hWnd, ref lpbfd);
             
             
         }
 
-        public void FreeControlSettings(IntPtr NamelessParameter)
+        public void FreeControlSettings(IntPtr hWnd)
         {
             
-            abmFreeControlSettings(NamelessParameter);
+            abmFreeControlSettings(hWnd);
             
         }
 
@@ -2796,9 +2796,9 @@ namespace Ctl3DWrapper
         //
         //***------------------------------------------------------////
 
-        public void SetClipChildren(IntPtr NamelessParameter1,int NamelessParameter2)
+        public void SetClipChildren(IntPtr hWnd,int bClip)
         {
-	        abmSetClipChildren ( NamelessParameter1, NamelessParameter2 );
+	        abmSetClipChildren ( hWnd, bClip );
         }
 
         ////////////////////////////////////////////////////////

@@ -440,72 +440,72 @@ namespace Ctl3DWrapper {
 		internal extern static void abmKillTimer(IntPtr hWnd, Int32 idTimer);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmCellsAddCellEx")]
-		internal extern static Int32 abmCellsAddCellEx(IntPtr NamelessParameter1, Int16 NamelessParameter2, Single NamelessParameter3, Single NamelessParameter4, Single NamelessParameter5, Single NamelessParameter6, [MarshalAs(UnmanagedType.LPWStr)] String NamelessParameter7);
+		internal extern static Int32 abmCellsAddCellEx(IntPtr hWnd, Int16 nUniqueID, Single x, Single y, Single cx, Single cy, [MarshalAs(UnmanagedType.LPWStr)] String pstrText);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmCellsGetCellPosEx")]
-		internal extern static Int32 abmCellsGetCellPosEx(IntPtr NamelessParameter1, Int16 NamelessParameter2, ref Single NamelessParameter3, ref Single NamelessParameter4);
+		internal extern static Int32 abmCellsGetCellPosEx(IntPtr hWnd, Int16 nUniqueID, ref Single x, ref Single y);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmCellsSetCellPosEx")]
-		internal extern static Int32 abmCellsSetCellPosEx(IntPtr NamelessParameter1, Int16 NamelessParameter2, Single NamelessParameter3, Single NamelessParameter4);
+		internal extern static Int32 abmCellsSetCellPosEx(IntPtr hWnd, Int16 nUniqueID, Single x, Single y);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmCellsGetCellSizeEx")]
-		internal extern static Int32 abmCellsGetCellSizeEx(IntPtr NamelessParameter1, Int16 NamelessParameter2, ref Single NamelessParameter3, ref Single NamelessParameter4);
+		internal extern static Int32 abmCellsGetCellSizeEx(IntPtr hWnd, Int16 nUniqueID, ref Single cx, ref Single cy);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmCellsSetCellSizeEx")]
-		internal extern static Int32 abmCellsSetCellSizeEx(IntPtr NamelessParameter1, Int16 NamelessParameter2, Single NamelessParameter3, Single NamelessParameter4);
+		internal extern static Int32 abmCellsSetCellSizeEx(IntPtr hWnd, Int16 nUniqueID, Single cx, Single cy);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmCellsGetScaleUnit")]
-		internal extern static Int16 abmCellsGetScaleUnit(IntPtr NamelessParameter);
+		internal extern static Int16 abmCellsGetScaleUnit(IntPtr hWnd);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmCellsSetScaleUnit")]
-		internal extern static Int32 abmCellsSetScaleUnit(IntPtr NamelessParameter1, Int16 NamelessParameter2);       
+		internal extern static Int32 abmCellsSetScaleUnit(IntPtr hWnd, Int16 nScaleUnit);       
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmCellsAddCell")]
-		internal extern static Int32 abmCellsAddCell(IntPtr NamelessParameter1, Int16 NamelessParameter2
-							           , Int16 NamelessParameter3, Int16 NamelessParameter4
-							           , Int16 NamelessParameter5, Int16 NamelessParameter6
-							           ,[MarshalAs(UnmanagedType.LPWStr)] String NamelessParameter7);
+		internal extern static Int32 abmCellsAddCell(IntPtr hWnd, Int16 nUniqueID
+							           , Int16 x, Int16 y
+							           , Int16 cx, Int16 cy
+							           ,[MarshalAs(UnmanagedType.LPWStr)] String pstrText);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmCellsDeleteCell")]
-		internal extern static Int32 abmCellsDeleteCell(IntPtr NamelessParameter1, Int16 NamelessParameter2);
+		internal extern static Int32 abmCellsDeleteCell(IntPtr hWnd, Int16 nUniqueID);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmCellsGetCount")]
-		internal extern static Int16 abmCellsGetCount(IntPtr NamelessParameter);
+		internal extern static Int16 abmCellsGetCount(IntPtr hWnd);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmCellsFindCell")]
-		internal extern static Int32 abmCellsFindCell(IntPtr NamelessParameter1, Int16 NamelessParameter2);
+		internal extern static Int32 abmCellsFindCell(IntPtr hWnd, Int16 nUniqueID);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmCellsGetLogFont")]
-		internal extern static Int32 abmCellsGetLogFont(IntPtr NamelessParameter1, Int16 NamelessParameter2
+		internal extern static Int32 abmCellsGetLogFont(IntPtr hWnd, Int16 nUniqueID
 					          , [In, Out, MarshalAs(UnmanagedType.LPStruct)] LOGFONT lplf);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmCellsSetLogFont")]
-		internal extern static Int32 abmCellsSetLogFont(IntPtr NamelessParameter1, Int16 NamelessParameter2
+		internal extern static Int32 abmCellsSetLogFont(IntPtr hWnd, Int16 nUniqueID
 					          , [In, MarshalAs(UnmanagedType.LPStruct)] LOGFONT lplf);      
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmCellsGetCellUniqueID")]
-		internal extern static Int16 abmCellsGetCellUniqueID(IntPtr NamelessParameter1, Int16 NamelessParameter2); 
+		internal extern static Int16 abmCellsGetCellUniqueID(IntPtr hWnd, Int16 nIndex); 
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmCellsGetCellPos")]
-		internal extern static Int32 abmCellsGetCellPos(IntPtr NamelessParameter1, Int16 NamelessParameter2, ref Int16 NamelessParameter3, ref Int16 NamelessParameter4);
+		internal extern static Int32 abmCellsGetCellPos(IntPtr hWnd, Int16 nUniqueID, ref Int16 x, ref Int16 y);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmCellsSetCellPos")]
-		internal extern static Int32 abmCellsSetCellPos(IntPtr NamelessParameter1, Int16 NamelessParameter2, Int16 NamelessParameter3, Int16 NamelessParameter4);
+		internal extern static Int32 abmCellsSetCellPos(IntPtr hWnd, Int16 nUniqueID, Int16 x, Int16 y);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmCellsGetCellSize")]
-		internal extern static Int32 abmCellsGetCellSize(IntPtr NamelessParameter1, Int16 NamelessParameter2, ref Int16 NamelessParameter3, ref Int16 NamelessParameter4);
+		internal extern static Int32 abmCellsGetCellSize(IntPtr hWnd, Int16 nUniqueID, ref Int16 cx, ref Int16 cy);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmCellsSetCellSize")]
-		internal extern static Int32 abmCellsSetCellSize(IntPtr NamelessParameter1, Int16 NamelessParameter2, Int16 NamelessParameter3, Int16 NamelessParameter4);      
+		internal extern static Int32 abmCellsSetCellSize(IntPtr hWnd, Int16 nUniqueID, Int16 cx, Int16 cy);      
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmCellsSetPictureFromHandle")]
-		internal extern static Int32 abmCellsSetPictureFromHandle(IntPtr NamelessParameter1, Int16 NamelessParameter2, Int16 NamelessParameter3, Int32 NamelessParameter4);
+		internal extern static Int32 abmCellsSetPictureFromHandle(IntPtr hWnd, Int16 nUniqueID, Int16 nPicture, Int32 hBitmap);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmCellsGetVisible")]
-		internal extern static Int32 abmCellsGetVisible(IntPtr NamelessParameter1, Int16 NamelessParameter2);
+		internal extern static Int32 abmCellsGetVisible(IntPtr hWnd, Int16 nUniqueID);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmCellsSetVisible")]
-		internal extern static Int32 abmCellsSetVisible(IntPtr NamelessParameter1, Int16 NamelessParameter2, Int32 NamelessParameter3);
+		internal extern static Int32 abmCellsSetVisible(IntPtr hWnd, Int16 nUniqueID, Int32 bVisible);
 
 		/// <summary>
 		/// CharSet.Unicode with an In/Out char[] lets the native side write UTF-16 text straight
@@ -514,85 +514,85 @@ namespace Ctl3DWrapper {
 		/// </summary>
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmCellsGetTextDotNet", 
 			CharSet = CharSet.Unicode)]
-		internal extern static Int16 abmCellsGetTextDotNet(IntPtr NamelessParameter1, Int16 NamelessParameter2, [In, Out, MarshalAs(UnmanagedType.LPArray)] char[] pBuffer, ref int lenBuffer);
+		internal extern static Int16 abmCellsGetTextDotNet(IntPtr hWnd, Int16 nUniqueID, [In, Out, MarshalAs(UnmanagedType.LPArray)] char[] pBuffer, ref int lenBuffer);
 						 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmCellsSetText")]
-		internal extern static Int32 abmCellsSetText(IntPtr NamelessParameter1, Int16 NamelessParameter2, [MarshalAs(UnmanagedType.LPWStr)] String pstrText);
+		internal extern static Int32 abmCellsSetText(IntPtr hWnd, Int16 nUniqueID, [MarshalAs(UnmanagedType.LPWStr)] String pstrText);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmCellsGetTextSetting")]
-		internal extern static Int32 abmCellsGetTextSetting(IntPtr NamelessParameter1, Int16 NamelessParameter2, [In, Out, MarshalAs(UnmanagedType.LPStruct)] TEXT_DESC NamelessParameter3);
+		internal extern static Int32 abmCellsGetTextSetting(IntPtr hWnd, Int16 nUniqueID, [In, Out, MarshalAs(UnmanagedType.LPStruct)] TEXT_DESC lptd);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmCellsSetTextSetting")]
-		internal extern static Int32 abmCellsSetTextSetting(IntPtr NamelessParameter1, Int16 NamelessParameter2, [In, MarshalAs(UnmanagedType.LPStruct)] TEXT_DESC NamelessParameter3);
+		internal extern static Int32 abmCellsSetTextSetting(IntPtr hWnd, Int16 nUniqueID, [In, MarshalAs(UnmanagedType.LPStruct)] TEXT_DESC lptd);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmCellsGetTextHorzAlign")]
-		internal extern static Int16 abmCellsGetTextHorzAlign(IntPtr NamelessParameter1, Int16 NamelessParameter2);
+		internal extern static Int16 abmCellsGetTextHorzAlign(IntPtr hWnd, Int16 nUniqueID);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmCellsSetTextHorzAlign")]
-		internal extern static Int32 abmCellsSetTextHorzAlign(IntPtr NamelessParameter1, Int16 NamelessParameter2, Int16 NamelessParameter3);
+		internal extern static Int32 abmCellsSetTextHorzAlign(IntPtr hWnd, Int16 nUniqueID, Int16 nAlign);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmCellsGetTextVertAlign")]
-		internal extern static Int16 abmCellsGetTextVertAlign(IntPtr NamelessParameter1, Int16 NamelessParameter2);
+		internal extern static Int16 abmCellsGetTextVertAlign(IntPtr hWnd, Int16 nUniqueID);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmCellsSetTextVertAlign")]
-		internal extern static Int32 abmCellsSetTextVertAlign(IntPtr NamelessParameter1, Int16 NamelessParameter2, Int16 NamelessParameter3);
+		internal extern static Int32 abmCellsSetTextVertAlign(IntPtr hWnd, Int16 nUniqueID, Int16 nAlign);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmCellsGetPictureHorzAlign")]
-		internal extern static Int16 abmCellsGetPictureHorzAlign(IntPtr NamelessParameter1, Int16 NamelessParameter2);
+		internal extern static Int16 abmCellsGetPictureHorzAlign(IntPtr hWnd, Int16 nUniqueID);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmCellsSetPictureHorzAlign")]
-		internal extern static Int32 abmCellsSetPictureHorzAlign(IntPtr NamelessParameter1, Int16 NamelessParameter2, Int16 NamelessParameter3);
+		internal extern static Int32 abmCellsSetPictureHorzAlign(IntPtr hWnd, Int16 nUniqueID, Int16 nAlign);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmCellsGetPictureVertAlign")]
-		internal extern static Int16 abmCellsGetPictureVertAlign(IntPtr NamelessParameter1, Int16 NamelessParameter2);
+		internal extern static Int16 abmCellsGetPictureVertAlign(IntPtr hWnd, Int16 nUniqueID);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmCellsSetPictureVertAlign")]
-		internal extern static Int32 abmCellsSetPictureVertAlign(IntPtr NamelessParameter1, Int16 NamelessParameter2, Int16 NamelessParameter3);
+		internal extern static Int32 abmCellsSetPictureVertAlign(IntPtr hWnd, Int16 nUniqueID, Int16 nAlign);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmCellsGetPictureTranspFactor")]
-		internal extern static Int16 abmCellsGetPictureTranspFactor(IntPtr NamelessParameter1, Int16 NamelessParameter2);
+		internal extern static Int16 abmCellsGetPictureTranspFactor(IntPtr hWnd, Int16 nUniqueID);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmCellsSetPictureTranspFactor")]
-		internal extern static Int32 abmCellsSetPictureTranspFactor(IntPtr NamelessParameter1, Int16 NamelessParameter2, Int32 NamelessParameter3);
+		internal extern static Int32 abmCellsSetPictureTranspFactor(IntPtr hWnd, Int16 nUniqueID, Int32 nFactor);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmCellsGetBackTranspFactor")]
-		internal extern static Int16 abmCellsGetBackTranspFactor(IntPtr NamelessParameter1, Int16 NamelessParameter2);
+		internal extern static Int16 abmCellsGetBackTranspFactor(IntPtr hWnd, Int16 nUniqueID);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmCellsSetBackTranspFactor")]
-		internal extern static Int32 abmCellsSetBackTranspFactor(IntPtr NamelessParameter1, Int16 NamelessParameter2, Int32 NamelessParameter3);
+		internal extern static Int32 abmCellsSetBackTranspFactor(IntPtr hWnd, Int16 nUniqueID, Int32 nFactor);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmCellsGetBackColor")]
-		internal extern static Int32 abmCellsGetBackColor(IntPtr NamelessParameter1, Int16 NamelessParameter2);
+		internal extern static Int32 abmCellsGetBackColor(IntPtr hWnd, Int16 nUniqueID);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmCellsSetBackColor")]
-		internal extern static Int32 abmCellsSetBackColor(IntPtr NamelessParameter1, Int16 NamelessParameter2, Int32 NamelessParameter3);
+		internal extern static Int32 abmCellsSetBackColor(IntPtr hWnd, Int16 nUniqueID, Int32 color);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmCellsGetBorderColor")]
-		internal extern static Int32 abmCellsGetBorderColor(IntPtr NamelessParameter1, Int16 NamelessParameter2);
+		internal extern static Int32 abmCellsGetBorderColor(IntPtr hWnd, Int16 nUniqueID);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmCellsSetBorderColor")]
-		internal extern static Int32 abmCellsSetBorderColor(IntPtr NamelessParameter1, Int16 NamelessParameter2, Int32 NamelessParameter3);
+		internal extern static Int32 abmCellsSetBorderColor(IntPtr hWnd, Int16 nUniqueID, Int32 color);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmCellsGetBorderWidth")]
-		internal extern static Int16 abmCellsGetBorderWidth(IntPtr NamelessParameter1, Int16 NamelessParameter2);
+		internal extern static Int16 abmCellsGetBorderWidth(IntPtr hWnd, Int16 nUniqueID);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmCellsSetBorderWidth")]
-		internal extern static Int32 abmCellsSetBorderWidth(IntPtr NamelessParameter1, Int16 NamelessParameter2, Int16 NamelessParameter3);
+		internal extern static Int32 abmCellsSetBorderWidth(IntPtr hWnd, Int16 nUniqueID, Int16 nWidth);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmCellsSetPictureNormal")]
-		internal extern static Int32 abmCellsSetPictureNormal(IntPtr NamelessParameter1, Int16 NamelessParameter2, [MarshalAs(UnmanagedType.LPWStr)] String pstrFilename);
+		internal extern static Int32 abmCellsSetPictureNormal(IntPtr hWnd, Int16 nUniqueID, [MarshalAs(UnmanagedType.LPWStr)] String pstrFilename);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmCellsSetPictureDisabled")]
-		internal extern static Int32 abmCellsSetPictureDisabled(IntPtr NamelessParameter1, Int16 NamelessParameter2, [MarshalAs(UnmanagedType.LPWStr)] String pstrFilename);
+		internal extern static Int32 abmCellsSetPictureDisabled(IntPtr hWnd, Int16 nUniqueID, [MarshalAs(UnmanagedType.LPWStr)] String pstrFilename);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmCellsCheckMouse")]
-		internal extern static Int16 abmCellsCheckMouse(IntPtr NamelessParameter1, Int32 NamelessParameter2, Int32 NamelessParameter3, Int32 NamelessParameter4);
+		internal extern static Int16 abmCellsCheckMouse(IntPtr hWnd, Int32 x, Int32 y, Int32 bMouseDown);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmPrepareControlSettings")]
-		internal extern static void abmPrepareControlSettings(IntPtr NamelessParameter1, ref BOXEDFILE_DESC lpbfd);
+		internal extern static void abmPrepareControlSettings(IntPtr hWnd, ref BOXEDFILE_DESC lpbfd);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmFreeControlSettings")]
-		internal extern static void abmFreeControlSettings(IntPtr NamelessParameter);
+		internal extern static void abmFreeControlSettings(IntPtr hWnd);
 
 		/// <summary>
 		/// The callback passed here has the same lifetime rule as in abmLoadTemplate and
@@ -611,7 +611,7 @@ namespace Ctl3DWrapper {
 		internal extern static void abmFreeControlBoxedSettings(IntPtr hWnd);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmSetClipChildren")]
-		internal extern static void abmSetClipChildren(IntPtr NamelessParameter1, Int32 NamelessParameter2);
+		internal extern static void abmSetClipChildren(IntPtr hWnd, Int32 bClip);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmSetVistaColorGlossyEffectUpper")]
 		internal extern static void abmSetVistaColorGlossyEffectUpper(IntPtr hWnd, Int32 nNewValue);
@@ -1550,161 +1550,161 @@ namespace Ctl3DWrapper {
 		}
 
 		// adds a cell by floating point coordinates.
-		public Int32 CellsAddCellEx(IntPtr NamelessParameter1, Int16 NamelessParameter2, Single NamelessParameter3, Single NamelessParameter4, Single NamelessParameter5, Single NamelessParameter6, String NamelessParameter7) {
+		public Int32 CellsAddCellEx(IntPtr hWnd, Int16 nUniqueID, Single x, Single y, Single cx, Single cy, String pstrText) {
 			// The native side receives all seven arguments in the same order and unchanged.
-			return abmCellsAddCellEx(NamelessParameter1, NamelessParameter2, NamelessParameter3, NamelessParameter4, NamelessParameter5, NamelessParameter6, NamelessParameter7);
+			return abmCellsAddCellEx(hWnd, nUniqueID, x, y, cx, cy, pstrText);
 		}
 
 		// gets the cell position by floating point coordinates.
-		public Int32 CellsGetCellPosEx(IntPtr NamelessParameter1, Int16 NamelessParameter2, ref Single NamelessParameter3, ref Single NamelessParameter4) {
+		public Int32 CellsGetCellPosEx(IntPtr hWnd, Int16 nUniqueID, ref Single x, ref Single y) {
 			// Both float values are passed by ref and receive the position written by the native
 			// side.
-			return abmCellsGetCellPosEx(NamelessParameter1, NamelessParameter2, ref NamelessParameter3, ref NamelessParameter4);
+			return abmCellsGetCellPosEx(hWnd, nUniqueID, ref x, ref y);
 		}
 
 		// sets the cell position by floating point coordinates.
-		public Int32 CellsSetCellPosEx(IntPtr NamelessParameter1, Int16 NamelessParameter2, Single NamelessParameter3, Single NamelessParameter4) {
-			return abmCellsSetCellPosEx(NamelessParameter1, NamelessParameter2, NamelessParameter3, NamelessParameter4);
+		public Int32 CellsSetCellPosEx(IntPtr hWnd, Int16 nUniqueID, Single x, Single y) {
+			return abmCellsSetCellPosEx(hWnd, nUniqueID, x, y);
 		}
 
 		// gets the cell size by floating point coordinates.
-		public Int32 CellsGetCellSizeEx(IntPtr NamelessParameter1, Int16 NamelessParameter2, ref Single NamelessParameter3, ref Single NamelessParameter4) {
+		public Int32 CellsGetCellSizeEx(IntPtr hWnd, Int16 nUniqueID, ref Single cx, ref Single cy) {
 			// Both float values are passed by ref and receive the size written by the native side.
-			return abmCellsGetCellSizeEx(NamelessParameter1, NamelessParameter2, ref NamelessParameter3, ref NamelessParameter4);
+			return abmCellsGetCellSizeEx(hWnd, nUniqueID, ref cx, ref cy);
 		}
 
 		// sets the cell size by floating point coordinates.
-		public Int32 CellsSetCellSizeEx(IntPtr NamelessParameter1, Int16 NamelessParameter2, Single NamelessParameter3, Single NamelessParameter4) {
-			return abmCellsSetCellSizeEx(NamelessParameter1, NamelessParameter2, NamelessParameter3, NamelessParameter4);
+		public Int32 CellsSetCellSizeEx(IntPtr hWnd, Int16 nUniqueID, Single cx, Single cy) {
+			return abmCellsSetCellSizeEx(hWnd, nUniqueID, cx, cy);
 		}
 
 		// gets the scaling unit of the cells.
-		public Int16 CellsGetScaleUnit(IntPtr NamelessParameter) {
-			return abmCellsGetScaleUnit(NamelessParameter);
+		public Int16 CellsGetScaleUnit(IntPtr hWnd) {
+			return abmCellsGetScaleUnit(hWnd);
 		}
 
 		// sets the scaling unit of the cells.
-		public Int32 CellsSetScaleUnit(IntPtr NamelessParameter1, Int16 NamelessParameter2) {
-			return abmCellsSetScaleUnit(NamelessParameter1, NamelessParameter2);
+		public Int32 CellsSetScaleUnit(IntPtr hWnd, Int16 nScaleUnit) {
+			return abmCellsSetScaleUnit(hWnd, nScaleUnit);
 		}
 
 		// adds a cell by integer coordinates.
-		public Int32 CellsAddCell(IntPtr NamelessParameter1, Int16 NamelessParameter2, 
-		        Int16 NamelessParameter3, Int16 NamelessParameter4, 
-		        Int16 NamelessParameter5, Int16 NamelessParameter6, 
-			String NamelessParameter7) {
+		public Int32 CellsAddCell(IntPtr hWnd, Int16 nUniqueID, 
+		        Int16 x, Int16 y, 
+		        Int16 cx, Int16 cy, 
+			String pstrText) {
 
 			// Int16 coordinates limit each value to -32768..32767.
-			return abmCellsAddCell(NamelessParameter1, NamelessParameter2, NamelessParameter3, 
-				NamelessParameter4, NamelessParameter5, NamelessParameter6, 
-				NamelessParameter7);
+			return abmCellsAddCell(hWnd, nUniqueID, x, 
+				y, cx, cy, 
+				pstrText);
 		}
 
 		// deletes a cell by index.
-		public Int32 CellsDeleteCell(IntPtr NamelessParameter1, Int16 NamelessParameter2) {
-			return abmCellsDeleteCell(NamelessParameter1, NamelessParameter2);
+		public Int32 CellsDeleteCell(IntPtr hWnd, Int16 nUniqueID) {
+			return abmCellsDeleteCell(hWnd, nUniqueID);
 		}
 
 		// gets the count of cells.
-		public Int16 CellsGetCount(IntPtr NamelessParameter) {
+		public Int16 CellsGetCount(IntPtr hWnd) {
 			// The count is an Int16, so at most 32767 can be reported.
-			return abmCellsGetCount(NamelessParameter);
+			return abmCellsGetCount(hWnd);
 		}
 
 		// finds a cell index.
-		public Int32 CellsFindCell(IntPtr NamelessParameter1, Int16 NamelessParameter2) {
-			return abmCellsFindCell(NamelessParameter1, NamelessParameter2);
+		public Int32 CellsFindCell(IntPtr hWnd, Int16 nUniqueID) {
+			return abmCellsFindCell(hWnd, nUniqueID);
 		}
 
 		// gets the LOGFONT parameters related to a cell text.
-		public Int32 CellsGetLogFont(IntPtr NamelessParameter1, Int16 NamelessParameter2, 
+		public Int32 CellsGetLogFont(IntPtr hWnd, Int16 nUniqueID, 
 						       ref LOGFONT lplf) {
 
 			// lplf is In/Out, so the cell font is written into the caller's object.
 			return abmCellsGetLogFont(
-				NamelessParameter1, 
-				NamelessParameter2, 
+				hWnd, 
+				nUniqueID, 
 				lplf
 			);
 		}
 
 		// sets the LOGFONT parameters related to a cell text.
-		public Int32 CellsSetLogFont(IntPtr NamelessParameter1, 
-			Int16 NamelessParameter2, 
+		public Int32 CellsSetLogFont(IntPtr hWnd, 
+			Int16 nUniqueID, 
 			LOGFONT lplf) {
 
 			// The font is In only and is not copied back.
 			return abmCellsSetLogFont(
-				NamelessParameter1, 
-				NamelessParameter2, 
+				hWnd, 
+				nUniqueID, 
 				lplf
 			);
 		}
 
 		// gets the unique ID of a cell.
-		public Int16 CellsGetCellUniqueID(IntPtr NamelessParameter1, Int16 NamelessParameter2) {
-			return abmCellsGetCellUniqueID(NamelessParameter1, NamelessParameter2);
+		public Int16 CellsGetCellUniqueID(IntPtr hWnd, Int16 nIndex) {
+			return abmCellsGetCellUniqueID(hWnd, nIndex);
 		}
 
 		// gets the coordinate of a cell.
-		public Int32 CellsGetCellPos(IntPtr NamelessParameter1, Int16 NamelessParameter2, 
-					           ref Int16 NamelessParameter3, ref Int16 NamelessParameter4) {
+		public Int32 CellsGetCellPos(IntPtr hWnd, Int16 nUniqueID, 
+					           ref Int16 x, ref Int16 y) {
 
 			// Both Int16 values are passed by ref and receive the position.
-			return abmCellsGetCellPos(NamelessParameter1, NamelessParameter2, 
-				ref NamelessParameter3, ref NamelessParameter4);
+			return abmCellsGetCellPos(hWnd, nUniqueID, 
+				ref x, ref y);
 		}
 
 		// set the coordinates of a cell.
-		public Int32 CellsSetCellPos(IntPtr NamelessParameter1, 
-			Int16 NamelessParameter2, Int16 NamelessParameter3, Int16 NamelessParameter4) {
+		public Int32 CellsSetCellPos(IntPtr hWnd, 
+			Int16 nUniqueID, Int16 x, Int16 y) {
 
-			return abmCellsSetCellPos(NamelessParameter1, 
-				NamelessParameter2, NamelessParameter3, NamelessParameter4);
+			return abmCellsSetCellPos(hWnd, 
+				nUniqueID, x, y);
 		}
 
 		// gets the size of a cell.
-		public Int32 CellsGetCellSize(IntPtr NamelessParameter1, Int16 NamelessParameter2, 
-					            ref Int16 NamelessParameter3, ref Int16 NamelessParameter4) {
+		public Int32 CellsGetCellSize(IntPtr hWnd, Int16 nUniqueID, 
+					            ref Int16 cx, ref Int16 cy) {
 
 			// Both Int16 values are passed by ref and receive the size.
-			return abmCellsGetCellSize(NamelessParameter1, NamelessParameter2, 
-				ref NamelessParameter3, ref NamelessParameter4);
+			return abmCellsGetCellSize(hWnd, nUniqueID, 
+				ref cx, ref cy);
 		}
 
 		// sets the size of a cell.
-		public Int32 CellsSetCellSize(IntPtr NamelessParameter1, 
-			Int16 NamelessParameter2, Int16 NamelessParameter3, Int16 NamelessParameter4) {
+		public Int32 CellsSetCellSize(IntPtr hWnd, 
+			Int16 nUniqueID, Int16 cx, Int16 cy) {
 
-			return abmCellsSetCellSize(NamelessParameter1, 
-				NamelessParameter2, NamelessParameter3, NamelessParameter4);
+			return abmCellsSetCellSize(hWnd, 
+				nUniqueID, cx, cy);
 		}		
 
 		// sets a bitmap as a picture for the specified cell from a handle.
-		public Int32 CellsSetPictureFromHandle(IntPtr NamelessParameter1, 
-			Int16 NamelessParameter2, Int16 NamelessParameter3, Int32 NamelessParameter4) {
+		public Int32 CellsSetPictureFromHandle(IntPtr hWnd, 
+			Int16 nUniqueID, Int16 nPicture, Int32 hBitmap) {
 
 			// The last argument is a 32-bit bitmap handle value.
-			return abmCellsSetPictureFromHandle(NamelessParameter1, 
-				NamelessParameter2, NamelessParameter3, NamelessParameter4);
+			return abmCellsSetPictureFromHandle(hWnd, 
+				nUniqueID, nPicture, hBitmap);
 		}
 
 		// gets the visibility of a cell.
-		public Int32 CellsGetVisible(IntPtr NamelessParameter1, Int16 NamelessParameter2) {
-			return abmCellsGetVisible(NamelessParameter1, NamelessParameter2);
+		public Int32 CellsGetVisible(IntPtr hWnd, Int16 nUniqueID) {
+			return abmCellsGetVisible(hWnd, nUniqueID);
 		}
 
 		// sets the visibility of a cell.
-		public Int32 CellsSetVisible(IntPtr NamelessParameter1, 
-			Int16 NamelessParameter2, Int32 NamelessParameter3) {
+		public Int32 CellsSetVisible(IntPtr hWnd, 
+			Int16 nUniqueID, Int32 bVisible) {
 
 			// The visibility flag is a 32-bit integer passed unchanged.
-			return abmCellsSetVisible(NamelessParameter1, NamelessParameter2, NamelessParameter3);
+			return abmCellsSetVisible(hWnd, nUniqueID, bVisible);
 		}
 
 		// gets the text from a cell.
-		public String CellsGetText(IntPtr NamelessParameter1, 
-			Int16 NamelessParameter2) {
+		public String CellsGetText(IntPtr hWnd, 
+			Int16 nUniqueID) {
 			
 			// The cell text is read into a fixed buffer of 1024 UTF-16 chars, and the same count
 			// goes to the native side as the buffer length.
@@ -1715,7 +1715,7 @@ namespace Ctl3DWrapper {
 			int nCell = 1024; 
 
 			// the text is read into a fixed-size buffer and trimmed on both sides.
-			abmCellsGetTextDotNet(NamelessParameter1, NamelessParameter2, bufCell, ref nCell);
+			abmCellsGetTextDotNet(hWnd, nUniqueID, bufCell, ref nCell);
 			// Only the first nCell chars are used. For example, a returned nCell of 5 keeps chars
 			// 0..4 and ignores the rest of the buffer.
 			String newCell =  new String(bufCell, 0, nCell);
@@ -1726,173 +1726,173 @@ namespace Ctl3DWrapper {
 		}
 
 		// sets the text to a cell.
-		public Int32 CellsSetText(IntPtr NamelessParameter1, 
-			Int16 NamelessParameter2, String pstrText) {
+		public Int32 CellsSetText(IntPtr hWnd, 
+			Int16 nUniqueID, String pstrText) {
 
-			return abmCellsSetText(NamelessParameter1, NamelessParameter2, pstrText);
+			return abmCellsSetText(hWnd, nUniqueID, pstrText);
 		}
 
 		// gets the text setting of a cell.
-		public Int32 CellsGetTextSetting(IntPtr NamelessParameter1, 
-						       Int16 NamelessParameter2, ref TEXT_DESC NamelessParameter3) {
+		public Int32 CellsGetTextSetting(IntPtr hWnd, 
+						       Int16 nUniqueID, ref TEXT_DESC lptd) {
 
 			// The text setting object is In/Out and is filled by the native call.
-			return abmCellsGetTextSetting(NamelessParameter1, NamelessParameter2, NamelessParameter3);
+			return abmCellsGetTextSetting(hWnd, nUniqueID, lptd);
 		}	
 
 		// sets the text setting to a cell.
-		public Int32 CellsSetTextSetting(IntPtr NamelessParameter1, 
-			Int16 NamelessParameter2, TEXT_DESC NamelessParameter3) {
+		public Int32 CellsSetTextSetting(IntPtr hWnd, 
+			Int16 nUniqueID, TEXT_DESC lptd) {
 
 			// In only, so native changes are not copied back to the caller's object.
-			return abmCellsSetTextSetting(NamelessParameter1, NamelessParameter2, NamelessParameter3);
+			return abmCellsSetTextSetting(hWnd, nUniqueID, lptd);
 		}
 
 		// gets the cell's text horizontal alignment.
-		public Int16 CellsGetTextHorzAlign(IntPtr NamelessParameter1, Int16 NamelessParameter2) {
-			return abmCellsGetTextHorzAlign(NamelessParameter1, NamelessParameter2);
+		public Int16 CellsGetTextHorzAlign(IntPtr hWnd, Int16 nUniqueID) {
+			return abmCellsGetTextHorzAlign(hWnd, nUniqueID);
 		}
 
 		// sets the cell's text horizontal alignment.
-		public Int32 CellsSetTextHorzAlign(IntPtr NamelessParameter1, 
-			Int16 NamelessParameter2, Int16 NamelessParameter3) {
+		public Int32 CellsSetTextHorzAlign(IntPtr hWnd, 
+			Int16 nUniqueID, Int16 nAlign) {
 
-			return abmCellsSetTextHorzAlign(NamelessParameter1, NamelessParameter2, NamelessParameter3);
+			return abmCellsSetTextHorzAlign(hWnd, nUniqueID, nAlign);
 		}
 
 		// gets the cell's text vertical alignment.
-		public Int16 CellsGetTextVertAlign(IntPtr NamelessParameter1, Int16 NamelessParameter2) {
-			return abmCellsGetTextVertAlign(NamelessParameter1, NamelessParameter2);
+		public Int16 CellsGetTextVertAlign(IntPtr hWnd, Int16 nUniqueID) {
+			return abmCellsGetTextVertAlign(hWnd, nUniqueID);
 		}
 
 		// sets the cell's text vertical alignment.
-		public Int32 CellsSetTextVertAlign(IntPtr NamelessParameter1, 
-			Int16 NamelessParameter2, Int16 NamelessParameter3) {
+		public Int32 CellsSetTextVertAlign(IntPtr hWnd, 
+			Int16 nUniqueID, Int16 nAlign) {
 
-			return abmCellsSetTextVertAlign(NamelessParameter1, NamelessParameter2, NamelessParameter3);
+			return abmCellsSetTextVertAlign(hWnd, nUniqueID, nAlign);
 		}
 
 		// gets the cell's picture horizontal alignment.
-		public Int16 CellsGetPictureHorzAlign(IntPtr NamelessParameter1, Int16 NamelessParameter2) {
-			return abmCellsGetPictureHorzAlign(NamelessParameter1, NamelessParameter2);
+		public Int16 CellsGetPictureHorzAlign(IntPtr hWnd, Int16 nUniqueID) {
+			return abmCellsGetPictureHorzAlign(hWnd, nUniqueID);
 		}
 
 		// sets the cell's picture horizontal alignment.
-		public Int32 CellsSetPictureHorzAlign(IntPtr NamelessParameter1, 
-			Int16 NamelessParameter2, Int16 NamelessParameter3) {
+		public Int32 CellsSetPictureHorzAlign(IntPtr hWnd, 
+			Int16 nUniqueID, Int16 nAlign) {
 
-			return abmCellsSetPictureHorzAlign(NamelessParameter1, NamelessParameter2, NamelessParameter3);
+			return abmCellsSetPictureHorzAlign(hWnd, nUniqueID, nAlign);
 		}
 
 		// gets the cell's picture vertical alignment.
-		public Int16 CellsGetPictureVertAlign(IntPtr NamelessParameter1, Int16 NamelessParameter2) {
-			return abmCellsGetPictureVertAlign(NamelessParameter1, NamelessParameter2);
+		public Int16 CellsGetPictureVertAlign(IntPtr hWnd, Int16 nUniqueID) {
+			return abmCellsGetPictureVertAlign(hWnd, nUniqueID);
 		}
 
 		// sets the cell's picture vertical alignment.
-		public Int32 CellsSetPictureVertAlign(IntPtr NamelessParameter1, 
-			Int16 NamelessParameter2, Int16 NamelessParameter3) {
+		public Int32 CellsSetPictureVertAlign(IntPtr hWnd, 
+			Int16 nUniqueID, Int16 nAlign) {
 
-			return abmCellsSetPictureVertAlign(NamelessParameter1, NamelessParameter2, NamelessParameter3);
+			return abmCellsSetPictureVertAlign(hWnd, nUniqueID, nAlign);
 		}
 
 		// gets the cell's picture transparency value.
-		public Int16 CellsGetPictureTranspFactor(IntPtr NamelessParameter1, Int16 NamelessParameter2) {
-			return abmCellsGetPictureTranspFactor(NamelessParameter1, NamelessParameter2);
+		public Int16 CellsGetPictureTranspFactor(IntPtr hWnd, Int16 nUniqueID) {
+			return abmCellsGetPictureTranspFactor(hWnd, nUniqueID);
 		}
 
 		// sets the cell's picture transparency value.
-		public Int32 CellsSetPictureTranspFactor(IntPtr NamelessParameter1, 
-			Int16 NamelessParameter2, Int32 NamelessParameter3) {
+		public Int32 CellsSetPictureTranspFactor(IntPtr hWnd, 
+			Int16 nUniqueID, Int32 nFactor) {
 
 			// The factor is widened to Int32 on the way in, but the matching getter returns Int16.
-			return abmCellsSetPictureTranspFactor(NamelessParameter1, NamelessParameter2, NamelessParameter3);
+			return abmCellsSetPictureTranspFactor(hWnd, nUniqueID, nFactor);
 		}
 
 		// gets the cell's background transparency value.
-		public Int16 CellsGetBackTranspFactor(IntPtr NamelessParameter1, Int16 NamelessParameter2) {
-			return abmCellsGetBackTranspFactor(NamelessParameter1, NamelessParameter2);
+		public Int16 CellsGetBackTranspFactor(IntPtr hWnd, Int16 nUniqueID) {
+			return abmCellsGetBackTranspFactor(hWnd, nUniqueID);
 		}
 
 		// sets the cell's background transparency value.
-		public Int32 CellsSetBackTranspFactor(IntPtr NamelessParameter1, 
-			Int16 NamelessParameter2, Int32 NamelessParameter3) {
+		public Int32 CellsSetBackTranspFactor(IntPtr hWnd, 
+			Int16 nUniqueID, Int32 nFactor) {
 
 			// The factor is set as Int32, while CellsGetBackTranspFactor returns Int16.
-			return abmCellsSetBackTranspFactor(NamelessParameter1, NamelessParameter2, NamelessParameter3);
+			return abmCellsSetBackTranspFactor(hWnd, nUniqueID, nFactor);
 		}
 
 		// gets the cell's background color.
-		public Int32 CellsGetBackColor(IntPtr NamelessParameter1, Int16 NamelessParameter2) {
-			return abmCellsGetBackColor(NamelessParameter1, NamelessParameter2);
+		public Int32 CellsGetBackColor(IntPtr hWnd, Int16 nUniqueID) {
+			return abmCellsGetBackColor(hWnd, nUniqueID);
 		}
 
 		// sets the cell's background color.
-		public Int32 CellsSetBackColor(IntPtr NamelessParameter1, 
-			Int16 NamelessParameter2, Int32 NamelessParameter3) {
+		public Int32 CellsSetBackColor(IntPtr hWnd, 
+			Int16 nUniqueID, Int32 color) {
 
-			return abmCellsSetBackColor(NamelessParameter1, NamelessParameter2, NamelessParameter3);
+			return abmCellsSetBackColor(hWnd, nUniqueID, color);
 		}
 
 		// gets the cell's border color.
-		public Int32 CellsGetBorderColor(IntPtr NamelessParameter1, Int16 NamelessParameter2) {
-			return abmCellsGetBorderColor(NamelessParameter1, NamelessParameter2);
+		public Int32 CellsGetBorderColor(IntPtr hWnd, Int16 nUniqueID) {
+			return abmCellsGetBorderColor(hWnd, nUniqueID);
 		}
 
 		// sets the cell's border color.
-		public Int32 CellsSetBorderColor(IntPtr NamelessParameter1, 
-			Int16 NamelessParameter2, Int32 NamelessParameter3) {
+		public Int32 CellsSetBorderColor(IntPtr hWnd, 
+			Int16 nUniqueID, Int32 color) {
 
-			return abmCellsSetBorderColor(NamelessParameter1, NamelessParameter2, NamelessParameter3);
+			return abmCellsSetBorderColor(hWnd, nUniqueID, color);
 		}
 
 		// gets the cell's border width.
-		public Int16 CellsGetBorderWidth(IntPtr NamelessParameter1, Int16 NamelessParameter2) {
-			return abmCellsGetBorderWidth(NamelessParameter1, NamelessParameter2);
+		public Int16 CellsGetBorderWidth(IntPtr hWnd, Int16 nUniqueID) {
+			return abmCellsGetBorderWidth(hWnd, nUniqueID);
 		}
 
 		// sets the cell's border width.
-		public Int32 CellsSetBorderWidth(IntPtr NamelessParameter1, 
-			Int16 NamelessParameter2, Int16 NamelessParameter3) {
+		public Int32 CellsSetBorderWidth(IntPtr hWnd, 
+			Int16 nUniqueID, Int16 nWidth) {
 
-			return abmCellsSetBorderWidth(NamelessParameter1, NamelessParameter2, NamelessParameter3);
+			return abmCellsSetBorderWidth(hWnd, nUniqueID, nWidth);
 		}
 
 		// sets the normal picture to a cell from a file.
-		public Int32 CellsSetPictureNormal(IntPtr NamelessParameter1, 
-			Int16 NamelessParameter2, String pstrFilename) {
+		public Int32 CellsSetPictureNormal(IntPtr hWnd, 
+			Int16 nUniqueID, String pstrFilename) {
 
-			return abmCellsSetPictureNormal(NamelessParameter1, NamelessParameter2, pstrFilename);
+			return abmCellsSetPictureNormal(hWnd, nUniqueID, pstrFilename);
 		}
 
 		// sets the disabled picture to a cell from a file.
-		public Int32 CellsSetPictureDisabled(IntPtr NamelessParameter1, 
-			Int16 NamelessParameter2, String pstrFilename) {
+		public Int32 CellsSetPictureDisabled(IntPtr hWnd, 
+			Int16 nUniqueID, String pstrFilename) {
 
-			return abmCellsSetPictureDisabled(NamelessParameter1, NamelessParameter2, pstrFilename);
+			return abmCellsSetPictureDisabled(hWnd, nUniqueID, pstrFilename);
 		}
 
 		// checks the mouse position against the cells.
-		public Int16 CellsCheckMouse(IntPtr NamelessParameter1, 
-			Int32 NamelessParameter2, Int32 NamelessParameter3, Int32 NamelessParameter4) {
+		public Int16 CellsCheckMouse(IntPtr hWnd, 
+			Int32 x, Int32 y, Int32 bMouseDown) {
 
 			// The three Int32 values are passed unchanged, and the Int16 native result is returned
 			// as is.
-			return abmCellsCheckMouse(NamelessParameter1, NamelessParameter2, NamelessParameter3, NamelessParameter4);
+			return abmCellsCheckMouse(hWnd, x, y, bMouseDown);
 		}
 
 		// prepares the control settings.
-		public void PrepareControlSettings(IntPtr NamelessParameter1, 
+		public void PrepareControlSettings(IntPtr hWnd, 
 			ref BOXEDFILE_DESC lpbfd) {
 
 			// The descriptor is In/Out. Results come back by changes to lpbfd itself.
-			abmPrepareControlSettings(NamelessParameter1, ref lpbfd);
+			abmPrepareControlSettings(hWnd, ref lpbfd);
 		}
 
 		// frees the control settings.
-		public void FreeControlSettings(IntPtr NamelessParameter) {
+		public void FreeControlSettings(IntPtr hWnd) {
 			// Releases what PrepareControlSettings set up for the same first argument.
-			abmFreeControlSettings(NamelessParameter);
+			abmFreeControlSettings(hWnd);
 		}
 
 		// reloads the control settings.
@@ -1924,8 +1924,8 @@ namespace Ctl3DWrapper {
 		}
 
 		// sets the clip children behavior.
-		public void SetClipChildren(IntPtr NamelessParameter1, Int32 NamelessParameter2) {
-			abmSetClipChildren(NamelessParameter1, NamelessParameter2);
+		public void SetClipChildren(IntPtr hWnd, Int32 bClip) {
+			abmSetClipChildren(hWnd, bClip);
 		}
 
 		// sets the upper glossy effect color for the Vista style.

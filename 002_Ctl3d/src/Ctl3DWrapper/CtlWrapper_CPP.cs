@@ -208,57 +208,57 @@ namespace Ctl3DWrapper
         /// non-Ex calls use short. Both forms take the window handle first and the cell index
         /// second.
         /// </summary>
-        int CellsAddCellEx(IntPtr NamelessParameter1, short NamelessParameter2, float NamelessParameter3, float NamelessParameter4, float NamelessParameter5, float NamelessParameter6, string NamelessParameter7);
-        int CellsGetCellPosEx(IntPtr NamelessParameter1, short NamelessParameter2, ref float NamelessParameter3, ref float NamelessParameter4);
-        int CellsSetCellPosEx(IntPtr NamelessParameter1, short NamelessParameter2, float NamelessParameter3, float NamelessParameter4);
-        int CellsGetCellSizeEx(IntPtr NamelessParameter1, short NamelessParameter2, ref float NamelessParameter3, ref float NamelessParameter4);
-        int CellsSetCellSizeEx(IntPtr NamelessParameter1, short NamelessParameter2, float NamelessParameter3, float NamelessParameter4);
-        short CellsGetScaleUnit(IntPtr NamelessParameter);
-        int CellsSetScaleUnit(IntPtr NamelessParameter1, short NamelessParameter2);
-        int CellsAddCell(IntPtr NamelessParameter1, short NamelessParameter2, short NamelessParameter3, short NamelessParameter4, short NamelessParameter5, short NamelessParameter6, string NamelessParameter7);
-        int CellsDeleteCell(IntPtr NamelessParameter1, short NamelessParameter2);
-        short CellsGetCount(IntPtr NamelessParameter);
-        int CellsFindCell(IntPtr NamelessParameter1, short NamelessParameter2);
-        int CellsGetLogFont(IntPtr NamelessParameter1, short NamelessParameter2, ref LOGFONT lplf);
-        int CellsSetLogFont(IntPtr NamelessParameter1, short NamelessParameter2, LOGFONT lplf);
-        short CellsGetCellUniqueID(IntPtr NamelessParameter1, short NamelessParameter2);
-        int CellsGetCellPos(IntPtr NamelessParameter1, short NamelessParameter2, ref short NamelessParameter3, ref short NamelessParameter4);
-        int CellsSetCellPos(IntPtr NamelessParameter1, short NamelessParameter2, short NamelessParameter3, short NamelessParameter4);
-        int CellsGetCellSize(IntPtr NamelessParameter1, short NamelessParameter2, ref short NamelessParameter3, ref short NamelessParameter4);
-        int CellsSetCellSize(IntPtr NamelessParameter1, short NamelessParameter2, short NamelessParameter3, short NamelessParameter4);
-        int CellsSetPictureFromHandle(IntPtr NamelessParameter1, short NamelessParameter2, short NamelessParameter3, int NamelessParameter4);
-        int CellsGetVisible(IntPtr NamelessParameter1, short NamelessParameter2);
-        int CellsSetVisible(IntPtr NamelessParameter1, short NamelessParameter2, int NamelessParameter3);
-        string CellsGetText(IntPtr NamelessParameter1, short NamelessParameter2);
-        int CellsSetText(IntPtr NamelessParameter1, short NamelessParameter2, string pstrText);
-        int CellsGetTextSetting(IntPtr NamelessParameter1, short NamelessParameter2, ref TEXT_DESC NamelessParameter3);
-        int CellsSetTextSetting(IntPtr NamelessParameter1, short NamelessParameter2, TEXT_DESC NamelessParameter3);
-        short CellsGetTextHorzAlign(IntPtr NamelessParameter1, short NamelessParameter2);
-        int CellsSetTextHorzAlign(IntPtr NamelessParameter1, short NamelessParameter2, short NamelessParameter3);
-        short CellsGetTextVertAlign(IntPtr NamelessParameter1, short NamelessParameter2);
-        int CellsSetTextVertAlign(IntPtr NamelessParameter1, short NamelessParameter2, short NamelessParameter3);
-        short CellsGetPictureHorzAlign(IntPtr NamelessParameter1, short NamelessParameter2);
-        int CellsSetPictureHorzAlign(IntPtr NamelessParameter1, short NamelessParameter2, short NamelessParameter3);
-        short CellsGetPictureVertAlign(IntPtr NamelessParameter1, short NamelessParameter2);
-        int CellsSetPictureVertAlign(IntPtr NamelessParameter1, short NamelessParameter2, short NamelessParameter3);
-        short CellsGetPictureTranspFactor(IntPtr NamelessParameter1, short NamelessParameter2);
-        int CellsSetPictureTranspFactor(IntPtr NamelessParameter1, short NamelessParameter2, int NamelessParameter3);
-        short CellsGetBackTranspFactor(IntPtr NamelessParameter1, short NamelessParameter2);
-        int CellsSetBackTranspFactor(IntPtr NamelessParameter1, short NamelessParameter2, int NamelessParameter3);
-        int CellsGetBackColor(IntPtr NamelessParameter1, short NamelessParameter2);
-        int CellsSetBackColor(IntPtr NamelessParameter1, short NamelessParameter2, int NamelessParameter3);
-        int CellsGetBorderColor(IntPtr NamelessParameter1, short NamelessParameter2);
-        int CellsSetBorderColor(IntPtr NamelessParameter1, short NamelessParameter2, int NamelessParameter3);
-        short CellsGetBorderWidth(IntPtr NamelessParameter1, short NamelessParameter2);
-        int CellsSetBorderWidth(IntPtr NamelessParameter1, short NamelessParameter2, short NamelessParameter3);
-        int CellsSetPictureNormal(IntPtr NamelessParameter1, short NamelessParameter2, string pstrFilename);
-        int CellsSetPictureDisabled(IntPtr NamelessParameter1, short NamelessParameter2, string pstrFilename);
+        int CellsAddCellEx(IntPtr hWnd, short nUniqueID, float x, float y, float cx, float cy, string pstrText);
+        int CellsGetCellPosEx(IntPtr hWnd, short nUniqueID, ref float x, ref float y);
+        int CellsSetCellPosEx(IntPtr hWnd, short nUniqueID, float x, float y);
+        int CellsGetCellSizeEx(IntPtr hWnd, short nUniqueID, ref float cx, ref float cy);
+        int CellsSetCellSizeEx(IntPtr hWnd, short nUniqueID, float cx, float cy);
+        short CellsGetScaleUnit(IntPtr hWnd);
+        int CellsSetScaleUnit(IntPtr hWnd, short nScaleUnit);
+        int CellsAddCell(IntPtr hWnd, short nUniqueID, short x, short y, short cx, short cy, string pstrText);
+        int CellsDeleteCell(IntPtr hWnd, short nUniqueID);
+        short CellsGetCount(IntPtr hWnd);
+        int CellsFindCell(IntPtr hWnd, short nUniqueID);
+        int CellsGetLogFont(IntPtr hWnd, short nUniqueID, ref LOGFONT lplf);
+        int CellsSetLogFont(IntPtr hWnd, short nUniqueID, LOGFONT lplf);
+        short CellsGetCellUniqueID(IntPtr hWnd, short nIndex);
+        int CellsGetCellPos(IntPtr hWnd, short nUniqueID, ref short x, ref short y);
+        int CellsSetCellPos(IntPtr hWnd, short nUniqueID, short x, short y);
+        int CellsGetCellSize(IntPtr hWnd, short nUniqueID, ref short cx, ref short cy);
+        int CellsSetCellSize(IntPtr hWnd, short nUniqueID, short cx, short cy);
+        int CellsSetPictureFromHandle(IntPtr hWnd, short nUniqueID, short nPicture, int hBitmap);
+        int CellsGetVisible(IntPtr hWnd, short nUniqueID);
+        int CellsSetVisible(IntPtr hWnd, short nUniqueID, int bVisible);
+        string CellsGetText(IntPtr hWnd, short nUniqueID);
+        int CellsSetText(IntPtr hWnd, short nUniqueID, string pstrText);
+        int CellsGetTextSetting(IntPtr hWnd, short nUniqueID, ref TEXT_DESC lptd);
+        int CellsSetTextSetting(IntPtr hWnd, short nUniqueID, TEXT_DESC lptd);
+        short CellsGetTextHorzAlign(IntPtr hWnd, short nUniqueID);
+        int CellsSetTextHorzAlign(IntPtr hWnd, short nUniqueID, short nAlign);
+        short CellsGetTextVertAlign(IntPtr hWnd, short nUniqueID);
+        int CellsSetTextVertAlign(IntPtr hWnd, short nUniqueID, short nAlign);
+        short CellsGetPictureHorzAlign(IntPtr hWnd, short nUniqueID);
+        int CellsSetPictureHorzAlign(IntPtr hWnd, short nUniqueID, short nAlign);
+        short CellsGetPictureVertAlign(IntPtr hWnd, short nUniqueID);
+        int CellsSetPictureVertAlign(IntPtr hWnd, short nUniqueID, short nAlign);
+        short CellsGetPictureTranspFactor(IntPtr hWnd, short nUniqueID);
+        int CellsSetPictureTranspFactor(IntPtr hWnd, short nUniqueID, int nFactor);
+        short CellsGetBackTranspFactor(IntPtr hWnd, short nUniqueID);
+        int CellsSetBackTranspFactor(IntPtr hWnd, short nUniqueID, int nFactor);
+        int CellsGetBackColor(IntPtr hWnd, short nUniqueID);
+        int CellsSetBackColor(IntPtr hWnd, short nUniqueID, int color);
+        int CellsGetBorderColor(IntPtr hWnd, short nUniqueID);
+        int CellsSetBorderColor(IntPtr hWnd, short nUniqueID, int color);
+        short CellsGetBorderWidth(IntPtr hWnd, short nUniqueID);
+        int CellsSetBorderWidth(IntPtr hWnd, short nUniqueID, short nWidth);
+        int CellsSetPictureNormal(IntPtr hWnd, short nUniqueID, string pstrFilename);
+        int CellsSetPictureDisabled(IntPtr hWnd, short nUniqueID, string pstrFilename);
         /// <summary>
         /// Hit-tests the mouse against the cells and returns a short, presumably the cell found.
         /// </summary>
-        short CellsCheckMouse(IntPtr NamelessParameter1, int NamelessParameter2, int NamelessParameter3, int NamelessParameter4);
-        void PrepareControlSettings(IntPtr NamelessParameter1, ref BOXEDFILE_DESC lpbfd);
-        void FreeControlSettings(IntPtr NamelessParameter);
+        short CellsCheckMouse(IntPtr hWnd, int x, int y, int bMouseDown);
+        void PrepareControlSettings(IntPtr hWnd, ref BOXEDFILE_DESC lpbfd);
+        void FreeControlSettings(IntPtr hWnd);
         /// <summary>
         /// The settings descriptor goes in by ref, and the engine pushes the result out through the
         /// callback.
@@ -272,7 +272,7 @@ namespace Ctl3DWrapper
         /// </summary>
         void CopyControlBoxedSettings(IntPtr hWnd, ref CONTROL_SETTINGS Settings);
         void FreeControlBoxedSettings(IntPtr hWnd);
-        void SetClipChildren(IntPtr NamelessParameter1, int NamelessParameter2);
+        void SetClipChildren(IntPtr hWnd, int bClip);
         void SetVistaColorGlossyEffectUpper(IntPtr hWnd, int nNewValue);
         void SetVistaOpacityGlossyEffectUpper(IntPtr hWnd, short nNewValue);
         void SetVistaColorGlossyEffectLower(IntPtr hWnd, int nNewValue);
