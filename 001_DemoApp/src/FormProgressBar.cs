@@ -287,11 +287,11 @@ namespace DemoApp
 
 			// Replaces the designer's "50%" text, so the bars open at 0%.
 			ctl3dProgressBar1.Text = m_nPercentage.ToString() + "%";
-			ctl3dProgressBar1.Value = (int)m_nPercentage;
+			ctl3dProgressBar1.Value = m_nPercentage;
 			ctl3dProgressBar2.Text = m_nPercentage.ToString() + "%";
-			ctl3dProgressBar2.Value = (int)m_nPercentage;
+			ctl3dProgressBar2.Value = m_nPercentage;
 			ctl3dProgressBar3.Text = m_nPercentage.ToString() + "%";
-			ctl3dProgressBar3.Value = (int)m_nPercentage;
+			ctl3dProgressBar3.Value = m_nPercentage;
 
 			// the white labels simulate progress bars
 			ctl3dLabel1.Text = "0%";
@@ -328,14 +328,14 @@ namespace DemoApp
 			//--- change percentage accordingly
 			ctl3dProgressBar1.Text = m_nPercentage.ToString() + "%";
 			// Text and Value are set together; change both to keep the caption matching the fill.
-			ctl3dProgressBar1.Value = (int)m_nPercentage;
+			ctl3dProgressBar1.Value = m_nPercentage;
 			ctl3dProgressBar2.Text = m_nPercentage.ToString() + "%";
-			ctl3dProgressBar2.Value = (int)m_nPercentage;
+			ctl3dProgressBar2.Value = m_nPercentage;
 			ctl3dProgressBar3.Text = m_nPercentage.ToString() + "%";
-			ctl3dProgressBar3.Value = (int)m_nPercentage;
+			ctl3dProgressBar3.Value = m_nPercentage;
 
 			// the white labels simulate progress bars
-			Point ptPos = new Point((int)m_nPercentage, 0);
+			Point ptPos = new Point(m_nPercentage, 0);
 			// The cell starts at the percentage and spans the rest, so its right edge stays at
 			// 100. At 40%, the position is 40 and the size is 60. The wrap at 100 keeps the width
 			// from going negative.

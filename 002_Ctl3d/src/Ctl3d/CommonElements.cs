@@ -600,9 +600,9 @@ namespace Ctl3d
             {
                 return false;
             }
-            if (((Component)ctrl).Site != null)
+            if (ctrl.Site != null)
             {
-                if (((Component)ctrl).Site.DesignMode)
+                if (ctrl.Site.DesignMode)
                 {
                     return true;
                 }
@@ -1946,7 +1946,7 @@ namespace Ctl3d
                     // GetHbitmap creates a new GDI bitmap. It is deleted right after the native
                     // call, so the native side has to take what it needs during
                     // SetBackgroundImage.
-                    sBackgroundImage.hBitmap = (IntPtr)bitmap.GetHbitmap();
+                    sBackgroundImage.hBitmap = bitmap.GetHbitmap();
                     sBackgroundImage.nImageLayout = (short)parent.BackgroundImageLayout;
                     sBackgroundImage.xOffset = 0;
                     sBackgroundImage.yOffset = 0;
@@ -1958,7 +1958,7 @@ namespace Ctl3d
                     sBackgroundImage.cxButton = size.Width;
                     sBackgroundImage.cyButton = size.Height;
                     ABM.SetBackgroundImage(m_Owner.Handle, sBackgroundImage);
-                    DeleteObject((IntPtr)sBackgroundImage.hBitmap);
+                    DeleteObject(sBackgroundImage.hBitmap);
                 }
             }
         }
@@ -1969,47 +1969,47 @@ namespace Ctl3d
         /// </summary>
         internal void ApplyBoxedPicturesSpecificForCtrl()
         {
-            if (((object)m_Owner).GetType() == typeof(Ctl3dPushButton))
+            if (m_Owner.GetType() == typeof(Ctl3dPushButton))
             {
                 ((Ctl3dPushButton)m_Owner).ApplyBoxedPicturesSpecificForCtrl();
             }
-            if (((object)m_Owner).GetType() == typeof(Ctl3dCheckBox))
+            if (m_Owner.GetType() == typeof(Ctl3dCheckBox))
             {
                 ((Ctl3dCheckBox)m_Owner).ApplyBoxedPicturesSpecificForCtrl();
             }
-            if (((object)m_Owner).GetType() == typeof(Ctl3dRadioButton))
+            if (m_Owner.GetType() == typeof(Ctl3dRadioButton))
             {
                 ((Ctl3dRadioButton)m_Owner).ApplyBoxedPicturesSpecificForCtrl();
             }
-            if (((object)m_Owner).GetType() == typeof(Ctl3dLabel))
+            if (m_Owner.GetType() == typeof(Ctl3dLabel))
             {
                 ((Ctl3dLabel)m_Owner).ApplyBoxedPicturesSpecificForCtrl();
             }
-            if (((object)m_Owner).GetType() == typeof(Ctl3dPanel))
+            if (m_Owner.GetType() == typeof(Ctl3dPanel))
             {
                 ((Ctl3dPanel)m_Owner).ApplyBoxedPicturesSpecificForCtrl();
             }
-            if (((object)m_Owner).GetType() == typeof(Ctl3dProgressBar))
+            if (m_Owner.GetType() == typeof(Ctl3dProgressBar))
             {
                 ((Ctl3dProgressBar)m_Owner).ApplyBoxedPicturesSpecificForCtrl();
             }
-            if (((object)m_Owner).GetType() == typeof(Ctl3dGroupBox))
+            if (m_Owner.GetType() == typeof(Ctl3dGroupBox))
             {
                 ((Ctl3dGroupBox)m_Owner).ApplyBoxedPicturesSpecificForCtrl();
             }
-            if (((object)m_Owner).GetType() == typeof(Ctl3dPictureBox))
+            if (m_Owner.GetType() == typeof(Ctl3dPictureBox))
             {
                 ((Ctl3dPictureBox)m_Owner).ApplyBoxedPicturesSpecificForCtrl();
             }
-            if (((object)m_Owner).GetType() == typeof(Ctl3dCheckBoxStandard))
+            if (m_Owner.GetType() == typeof(Ctl3dCheckBoxStandard))
             {
                 ((Ctl3dCheckBoxStandard)m_Owner).ApplyBoxedPicturesSpecificForCtrl();
             }
-            if (((object)m_Owner).GetType() == typeof(Ctl3dRadioButtonStandard))
+            if (m_Owner.GetType() == typeof(Ctl3dRadioButtonStandard))
             {
                 ((Ctl3dRadioButtonStandard)m_Owner).ApplyBoxedPicturesSpecificForCtrl();
             }
-            if (((object)m_Owner).GetType() == typeof(Ctl3dSplitButton))
+            if (m_Owner.GetType() == typeof(Ctl3dSplitButton))
             {
                 ((Ctl3dSplitButton)m_Owner).ApplyBoxedPicturesSpecificForCtrl();
             }
@@ -2429,7 +2429,7 @@ namespace Ctl3d
             // The HDC must be released before the Graphics object is used again. Between these
             // calls only the native side draws.
             IntPtr hdc = graphics.GetHdc();
-            ABM.ButtonRender(hwndButton, (IntPtr)hdc, m_nStatus);
+            ABM.ButtonRender(hwndButton, hdc, m_nStatus);
             graphics.ReleaseHdc(hdc);
             IntPtr rgn = ABM.GetRgn64(hwndButton);
             // A zero region handle leaves the current Region unchanged.

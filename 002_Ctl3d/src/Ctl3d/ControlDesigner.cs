@@ -332,7 +332,7 @@ namespace Ctl3d
 			// native side holds.
 			Ctl3DWrapper.SURFACE_COLOR_DESC surfaceDesc = new Ctl3DWrapper.SURFACE_COLOR_DESC();
 			// Get current information
-			CE.ABM.GetSurfaceColorDesc(m_Owner.Handle, (short)m_nWhichSurface, ref surfaceDesc);
+			CE.ABM.GetSurfaceColorDesc(m_Owner.Handle, m_nWhichSurface, ref surfaceDesc);
 			// Change, if necessary, the surface color with the appropriate container color
 			surfaceDesc.color = CE.ColorToInt(color);
 			// Apply the other properties
@@ -341,7 +341,7 @@ namespace Ctl3d
 			surfaceDesc.nRender3D = (short)m_nRender3DType;
 			surfaceDesc.color2 = CE.ColorToInt(m_Color2);
 			// Now set the properties
-			CE.ABM.SetSurfaceColorDesc(m_Owner.Handle, (short)m_nWhichSurface, surfaceDesc);
+			CE.ABM.SetSurfaceColorDesc(m_Owner.Handle, m_nWhichSurface, surfaceDesc);
 		}
 
 		/// <summary>
@@ -358,7 +358,7 @@ namespace Ctl3d
 				return;
 			Ctl3DWrapper.SURFACE_COLOR_DESC surfaceDesc = new Ctl3DWrapper.SURFACE_COLOR_DESC();
 			// Get current information
-			CE.ABM.GetSurfaceColorDesc(m_Owner.Handle, (short)m_nWhichSurface, ref surfaceDesc);
+			CE.ABM.GetSurfaceColorDesc(m_Owner.Handle, m_nWhichSurface, ref surfaceDesc);
 			// Just change, if necessary, the surface color with the appropriate container color
 			if (m_Color.IsEmpty && m_nWhichSurface == 0)
 				surfaceDesc.color = CE.ColorToInt(m_Owner.Parent.BackColor);
@@ -370,7 +370,7 @@ namespace Ctl3d
 			surfaceDesc.nRender3D = (short)m_nRender3DType;
 			surfaceDesc.color2 = CE.ColorToInt(m_Color2);
 			// Now set the properties
-			CE.ABM.SetSurfaceColorDesc(m_Owner.Handle, (short)m_nWhichSurface, surfaceDesc);
+			CE.ABM.SetSurfaceColorDesc(m_Owner.Handle, m_nWhichSurface, surfaceDesc);
 		}
 
 		/// <summary>
@@ -404,7 +404,7 @@ namespace Ctl3d
 					// if we're dynamically painting with container color, just apply the parent's BackColor
 					CE.ABM.GetSurfaceColorDesc(m_Owner.Handle, 0, ref surfaceDesc);
 				else
-					CE.ABM.GetSurfaceColorDesc(m_Owner.Handle, (short)m_nWhichSurface, ref surfaceDesc);
+					CE.ABM.GetSurfaceColorDesc(m_Owner.Handle, m_nWhichSurface, ref surfaceDesc);
 				// Just change, if necessary, the surface color with the appropriate color
 				if (m_Color.IsEmpty && m_nWhichSurface == 0)
 					// setting to .BackColor to .IsEmpty has reverted to Control color, not parent color
@@ -418,7 +418,7 @@ namespace Ctl3d
 					surfaceDesc.color = CE.ColorToInt(m_Color);
 				}
 				// Now set the properties
-				CE.ABM.SetSurfaceColorDesc(m_Owner.Handle, (short)m_nWhichSurface, surfaceDesc);
+				CE.ABM.SetSurfaceColorDesc(m_Owner.Handle, m_nWhichSurface, surfaceDesc);
 				// Must invalidate
 				m_Owner.Invalidate();
 			}
@@ -437,11 +437,11 @@ namespace Ctl3d
 					return;   // for safety reasons, not necessary
 				Ctl3DWrapper.SURFACE_COLOR_DESC surfaceDesc = new Ctl3DWrapper.SURFACE_COLOR_DESC();
 				// Get current information
-				CE.ABM.GetSurfaceColorDesc(m_Owner.Handle, (short)m_nWhichSurface, ref surfaceDesc);
+				CE.ABM.GetSurfaceColorDesc(m_Owner.Handle, m_nWhichSurface, ref surfaceDesc);
 				// Just change, if necessary, the surface gradient type
 				surfaceDesc.nGradientType = (short)m_nGradientType;
 				// Now set the properties
-				CE.ABM.SetSurfaceColorDesc(m_Owner.Handle, (short)m_nWhichSurface, surfaceDesc);
+				CE.ABM.SetSurfaceColorDesc(m_Owner.Handle, m_nWhichSurface, surfaceDesc);
 				// Must invalidate
 				m_Owner.Invalidate();
 			}
@@ -460,11 +460,11 @@ namespace Ctl3d
 					return;   // for safety reasons, not necessary
 				Ctl3DWrapper.SURFACE_COLOR_DESC surfaceDesc = new Ctl3DWrapper.SURFACE_COLOR_DESC();
 				// Get current information
-				CE.ABM.GetSurfaceColorDesc(m_Owner.Handle, (short)m_nWhichSurface, ref surfaceDesc);
+				CE.ABM.GetSurfaceColorDesc(m_Owner.Handle, m_nWhichSurface, ref surfaceDesc);
 				// Just change, if necessary, the gradient factor
 				surfaceDesc.nGradientFactor = m_nGradientFactor;
 				// Now set the properties
-				CE.ABM.SetSurfaceColorDesc(m_Owner.Handle, (short)m_nWhichSurface, surfaceDesc);
+				CE.ABM.SetSurfaceColorDesc(m_Owner.Handle, m_nWhichSurface, surfaceDesc);
 				// Must invalidate
 				m_Owner.Invalidate();
 			}
@@ -483,11 +483,11 @@ namespace Ctl3d
 					return;   // for safety reasons, not necessary
 				Ctl3DWrapper.SURFACE_COLOR_DESC surfaceDesc = new Ctl3DWrapper.SURFACE_COLOR_DESC();
 				// Get current information
-				CE.ABM.GetSurfaceColorDesc(m_Owner.Handle, (short)m_nWhichSurface, ref surfaceDesc);
+				CE.ABM.GetSurfaceColorDesc(m_Owner.Handle, m_nWhichSurface, ref surfaceDesc);
 				// Just change, if necessary, the 3D render type
 				surfaceDesc.nRender3D = (short)m_nRender3DType;
 				// Now set the properties
-				CE.ABM.SetSurfaceColorDesc(m_Owner.Handle, (short)m_nWhichSurface, surfaceDesc);
+				CE.ABM.SetSurfaceColorDesc(m_Owner.Handle, m_nWhichSurface, surfaceDesc);
 				// Must invalidate
 				m_Owner.Invalidate();
 			}
@@ -506,11 +506,11 @@ namespace Ctl3d
 					return;   // for safety reasons, not necessary
 				Ctl3DWrapper.SURFACE_COLOR_DESC surfaceDesc = new Ctl3DWrapper.SURFACE_COLOR_DESC();
 				// Get current information
-				CE.ABM.GetSurfaceColorDesc(m_Owner.Handle, (short)m_nWhichSurface, ref surfaceDesc);
+				CE.ABM.GetSurfaceColorDesc(m_Owner.Handle, m_nWhichSurface, ref surfaceDesc);
 				// Just change, if necessary, the surface color with the appropriate color2
 				surfaceDesc.color2 = CE.ColorToInt(m_Color2);
 				// Now set the properties
-				CE.ABM.SetSurfaceColorDesc(m_Owner.Handle, (short)m_nWhichSurface, surfaceDesc);
+				CE.ABM.SetSurfaceColorDesc(m_Owner.Handle, m_nWhichSurface, surfaceDesc);
 				// Must invalidate
 				m_Owner.Invalidate();
 			}

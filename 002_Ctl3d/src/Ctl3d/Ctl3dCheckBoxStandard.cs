@@ -380,7 +380,7 @@ namespace Ctl3d
             Region rgn = Region.FromHrgn(hRgn);
             // A clone is assigned because rgn is disposed a few lines down. The control keeps its
             // own Region object.
-            this.Region = (Region)rgn.Clone();
+            this.Region = rgn.Clone();
 
             //Original image and icon are used always, hence
             //after computing the region there can be delete
@@ -2134,7 +2134,7 @@ namespace Ctl3d
             {
                 // The getter returns the stored value even when the setter below refused a change,
                 // so it does not always match what is drawn.
-                return (SpecialEffects)(CE.m_nSpecialEffect);
+                return CE.m_nSpecialEffect;
             }
 
             set

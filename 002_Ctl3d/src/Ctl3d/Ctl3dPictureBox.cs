@@ -287,7 +287,7 @@ namespace Ctl3d
 			{
 				// User defined windows message I defined a resource has finished
 				// playing its content off
-				Int32 wParam = (Int32)m.WParam.ToInt32();
+				Int32 wParam = m.WParam.ToInt32();
 
 				// Firing a _Delegate_on_SoundDone
 				if (this.SoundDone != null)

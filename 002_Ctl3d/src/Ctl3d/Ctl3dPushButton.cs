@@ -183,7 +183,7 @@ namespace Ctl3d {
                 base.Invalidate(true);
                 // The last argument 1 marks a press. The release call below passes 0 and reads
                 // back the hit cell.
-                CE.ABM.CellsCheckMouse(base.Handle, e.X, e.Y, (short)1);
+                CE.ABM.CellsCheckMouse(base.Handle, e.X, e.Y, 1);
             }
             base.OnMouseDown(e);
         }
@@ -207,8 +207,8 @@ namespace Ctl3d {
                 base.Invalidate(true);
                 // -1 means the release was over no cell, and CellClick is not raised. Any other
                 // value is the cell's unique ID.
-                short uniqueID = CE.ABM.CellsCheckMouse(base.Handle, e.X, e.Y, (short)0);
-                if ((uniqueID != (short)-1) && (CellClick != null)) {
+                short uniqueID = CE.ABM.CellsCheckMouse(base.Handle, e.X, e.Y, 0);
+                if ((uniqueID != -1) && (CellClick != null)) {
 
                     CellClick(uniqueID);
                 }

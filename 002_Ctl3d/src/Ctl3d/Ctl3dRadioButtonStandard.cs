@@ -3795,7 +3795,7 @@ namespace Ctl3d
 		[Description("Sets the special effect applied to the button surface")]
 		public SpecialEffects SpecialEffect
 		{
-			get { return (SpecialEffects)CE.m_nSpecialEffect; }
+			get { return CE.m_nSpecialEffect; }
 
 			set 
 			{

@@ -320,7 +320,7 @@ namespace Ctl3d
 						Ctl3DWrapper.BACKGROUND_IMAGE_DESC	theDesc = new Ctl3DWrapper.BACKGROUND_IMAGE_DESC();
 						// GetHbitmap creates a GDI bitmap that is separate from the managed
 						// Bitmap; nothing in this method deletes it.
-						theDesc.hBitmap = (IntPtr) theBitmap.GetHbitmap();
+						theDesc.hBitmap = theBitmap.GetHbitmap();
 
 						//Gestisce lo sfondo per trasparenza e non
 						if (m_colorTransparent.IsEmpty)
@@ -348,7 +348,7 @@ namespace Ctl3d
 						}
 
 						//Acquisisce una referenza .NET
-						theRegion = Region.FromHrgn((System.IntPtr) hRegion);
+						theRegion = Region.FromHrgn(hRegion);
 
 						//Attacca la region al form associato
 						base.Parent.Region = theRegion.Clone();
