@@ -2047,14 +2047,14 @@ namespace Ctl3d
         /// </summary>
         internal void OnGotFocus(EventArgs e)
         {
-            m_nStatus |= 2;
+            m_nStatus |= (int)StatesMask.STATUS_FOCUS;
             m_Owner.Invalidate(invalidateChildren: true);
         }
 
         internal void OnLostFocus(EventArgs e)
         {
             // -3 is ~2 and clears only the focus bit.
-            m_nStatus &= -3;
+            m_nStatus &= ~(int)StatesMask.STATUS_FOCUS;
             m_Owner.Invalidate(invalidateChildren: true);
         }
 
@@ -2064,11 +2064,11 @@ namespace Ctl3d
             {
                 // -9 is ~8 and clears the disabled bit. OnEnabledChanged keeps bit value 8 in step
                 // with Enabled.
-                m_nStatus &= -9;
+                m_nStatus &= ~(int)StatesMask.STATUS_DISABLED;
             }
             else
             {
-                m_nStatus |= 8;
+                m_nStatus |= (int)StatesMask.STATUS_DISABLED;
             }
             m_Owner.Invalidate(invalidateChildren: true);
         }

@@ -260,17 +260,17 @@ public class Ctl3dCheckBox : System.Windows.Forms.CheckBox
   // otherwise, so a press left over from OnMouseDown is dropped once the box shows unchecked.
   if (Checked)
   {
-   CE.m_nStatus |= 1;
-   CE.m_nStatus |= 16;
+   CE.m_nStatus |= (int)StatesMask.STATUS_PRESSED;
+   CE.m_nStatus |= (int)StatesMask.STATUS_CHECKED;
    CE.StartAnim (OldPictures.PICTURE_PRESSED);
   }
   else
   {
-   CE.m_nStatus &= ~1;
-   CE.m_nStatus &= ~16;
+   CE.m_nStatus &= ~(int)StatesMask.STATUS_PRESSED;
+   CE.m_nStatus &= ~(int)StatesMask.STATUS_CHECKED;
    // When unchecked, bit 4 (set in OnMouseEnter, cleared in OnMouseLeave) picks the mouse-over
    // animation instead of the normal one.
-   if ((CE.m_nStatus & 4) != 0)
+   if ((CE.m_nStatus & (int)StatesMask.STATUS_MOUSEOVER) != 0)
     CE.StartAnim (OldPictures.PICTURE_MOUSEOVER);
    else
     CE.StartAnim (OldPictures.PICTURE_NORMAL);
@@ -305,7 +305,7 @@ public class Ctl3dCheckBox : System.Windows.Forms.CheckBox
  /// </summary>
  protected override void OnMouseEnter(System.EventArgs e)
  {
-  CE.m_nStatus |= 4;
+  CE.m_nStatus |= (int)StatesMask.STATUS_MOUSEOVER;
   // While checked, the animation with id 1 is kept if it exists. Only an unchecked box, or a
   // checked one without that animation, switches to the mouse-over picture.
   if ((!Checked)||(!CE.ABM.AnimExists (Handle, 1)))
@@ -320,7 +320,7 @@ public class Ctl3dCheckBox : System.Windows.Forms.CheckBox
  protected override void OnMouseLeave(System.EventArgs e)
  {
   // Clearing bit 4 makes the next paint of an unchecked box use the normal picture.
-  CE.m_nStatus &= ~4;
+  CE.m_nStatus &= ~(int)StatesMask.STATUS_MOUSEOVER;
   if ((!Checked)||(!CE.ABM.AnimExists (Handle, 1)))
    CE.StartAnim (OldPictures.PICTURE_NORMAL);
   CE.ABM.PlayButtonSound (Handle, 3);
@@ -342,7 +342,7 @@ public class Ctl3dCheckBox : System.Windows.Forms.CheckBox
   {
    // Bit 1 marks the pressed look until mouse up clears it. OnPaint also sets or clears this bit
    // from Checked, so it lasts only until the next paint decides again.
-   CE.m_nStatus |= 1;
+   CE.m_nStatus |= (int)StatesMask.STATUS_PRESSED;
    CE.StartAnim (OldPictures.PICTURE_PRESSED);
    CE.ABM.PlayButtonSound (Handle, 0);
    Invalidate(true);
@@ -360,7 +360,7 @@ public class Ctl3dCheckBox : System.Windows.Forms.CheckBox
   // the hyperlink and tests cells.
   if (e.Button == MouseButtons.Left)
   {
-   CE.m_nStatus &= ~1;
+   CE.m_nStatus &= ~(int)StatesMask.STATUS_PRESSED;
    // A checked box that has the animation with id 1 keeps that animation after release. Otherwise
    // the mouse-over picture is used if the animation with id 2 exists, else the normal one.
    if ((!Checked)||(!CE.ABM.AnimExists (Handle, 1)))

@@ -340,7 +340,7 @@ namespace Ctl3d
             {
                 // Bits 1 and 16 mark the checked and pressed look together. This keeps a checked
                 // box drawn as pressed even when the mouse is not down.
-                CE.m_nStatus |= 1 | 16;
+                CE.m_nStatus |= (int)(StatesMask.STATUS_PRESSED | StatesMask.STATUS_CHECKED);
                 CE.StartAnim(OldPictures.PICTURE_PRESSED);
             }
             else
@@ -348,8 +348,8 @@ namespace Ctl3d
                 // Clearing 1 and 16 leaves bit 4 alone. Bit 4 is the mouse-over flag set in
                 // OnMouseEnter, so an unchecked box under the pointer shows the mouse-over
                 // picture.
-                CE.m_nStatus &= ~(1 | 16);
-                if ((CE.m_nStatus & 4) != 0)
+                CE.m_nStatus &= ~(int)(StatesMask.STATUS_PRESSED | StatesMask.STATUS_CHECKED);
+                if ((CE.m_nStatus & (int)StatesMask.STATUS_MOUSEOVER) != 0)
                     CE.StartAnim(OldPictures.PICTURE_MOUSEOVER);
                 else
                     CE.StartAnim(OldPictures.PICTURE_NORMAL);
@@ -402,7 +402,7 @@ namespace Ctl3d
         protected override void OnMouseEnter(EventArgs e)
         {
             // Bit 4 is the mouse-over flag that OnPaint reads for an unchecked box.
-            CE.m_nStatus |= 4;
+            CE.m_nStatus |= (int)StatesMask.STATUS_MOUSEOVER;
             // A checked box with a pressed animation keeps that animation. The mouse-over
             // animation would otherwise replace it while the pointer is inside.
             if(!(this.Checked && CE.ABM.AnimExists(this.Handle, (int)(OldPictures.PICTURE_PRESSED))))
@@ -422,7 +422,7 @@ namespace Ctl3d
         {
             // Clearing bit 4 lets an unchecked box fall back to the normal picture on the next
             // paint.
-            CE.m_nStatus &= ~4;
+            CE.m_nStatus &= ~(int)StatesMask.STATUS_MOUSEOVER;
             // A checked box keeps its pressed animation when the pointer leaves, for the same
             // reason as in OnMouseEnter.
             if(!(this.Checked && CE.ABM.AnimExists(this.Handle, (int)(OldPictures.PICTURE_PRESSED))))
@@ -456,7 +456,7 @@ namespace Ctl3d
             {
                 // Bit 1 alone is the transient pressed flag. OnMouseUp clears it, while OnPaint
                 // sets 1 and 16 together from Checked.
-                CE.m_nStatus |= 1;
+                CE.m_nStatus |= (int)StatesMask.STATUS_PRESSED;
                 CE.StartAnim(OldPictures.PICTURE_PRESSED);
                 CE.ABM.PlayButtonSound(Handle, 0);
                 Invalidate(true);
@@ -479,7 +479,7 @@ namespace Ctl3d
 				short nResult;
                 // Only bit 1 is cleared. If the box is checked, the next OnPaint sets it again
                 // together with 16.
-                CE.m_nStatus &= ~1;
+                CE.m_nStatus &= ~(int)StatesMask.STATUS_PRESSED;
                 // The else below pairs with the inner if. When the box is checked and a pressed
                 // animation exists, neither branch runs and the pressed animation stays.
                 if (!(this.Checked && CE.ABM.AnimExists(this.Handle, (int)(OldPictures.PICTURE_PRESSED))))

@@ -3799,7 +3799,7 @@ namespace Ctl3d
 		/// </summary>
 		protected override void OnMouseEnter(EventArgs e)
 		{
-			CE.m_nStatus |= 4;
+			CE.m_nStatus |= (int)StatesMask.STATUS_MOUSEOVER;
 			CE.StartAnim(OldPictures.PICTURE_MOUSEOVER);
 			CE.ABM.PlayButtonSound(base.Handle, 2);
 			// Invalidate(true) also repaints child controls, so they pick up the mouse-over look.
@@ -3813,7 +3813,7 @@ namespace Ctl3d
 		/// </summary>
 		protected override void OnMouseLeave(EventArgs e)
 		{
-			CE.m_nStatus &= -5;
+			CE.m_nStatus &= ~(int)StatesMask.STATUS_MOUSEOVER;
 			CE.StartAnim(OldPictures.PICTURE_NORMAL);
 			CE.ABM.PlayButtonSound(base.Handle, 3);
 			Invalidate(true);

@@ -351,7 +351,7 @@ namespace Ctl3d
 		{
 			// Bit 0x4 of m_nStatus marks mouse-over; OnMouseLeave clears it. Bit 0x1 is the
 			// pressed flag.
-			CE.m_nStatus |= 0x4;	// mouse It's just been over the button
+			CE.m_nStatus |= (int)StatesMask.STATUS_MOUSEOVER;	// mouse It's just been over the button
 
 			// The mouse-over animation uses the same slot as OnTimerMouseOver.
 			CE.StartAnim(OldPictures.PICTURE_MOUSEOVER);
@@ -370,7 +370,7 @@ namespace Ctl3d
 		{
 			// Clearing only bit 0x4 leaves the pressed bit as it was if the pointer leaves while
 			// the button is down.
-			CE.m_nStatus &= ~0x4; /* its not over */
+			CE.m_nStatus &= ~(int)StatesMask.STATUS_MOUSEOVER; /* its not over */
 
 			CE.StartAnim(OldPictures.PICTURE_NORMAL);
 
@@ -398,7 +398,7 @@ namespace Ctl3d
 			if (e.Button == MouseButtons.Left)
 			{
 				// Bit 0x1 is set on press and cleared in OnMouseUp.
-				CE.m_nStatus |= 0x1;
+				CE.m_nStatus |= (int)StatesMask.STATUS_PRESSED;
 				CE.StartAnim(OldPictures.PICTURE_PRESSED);
 
 				// sounds
@@ -424,7 +424,7 @@ namespace Ctl3d
 			// pointer is still over the control. Otherwise the normal picture is used.
 			if (e.Button == MouseButtons.Left)
 			{
-				CE.m_nStatus &= ~0x1;
+				CE.m_nStatus &= ~(int)StatesMask.STATUS_PRESSED;
 
 				// Slot 2 is the mouse-over animation, matching OnTimerMouseOver.
 				if (CE.ABM.AnimExists(Handle, 2) == true )

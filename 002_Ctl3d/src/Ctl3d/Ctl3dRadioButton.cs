@@ -255,17 +255,17 @@ namespace Ctl3d
 			// are set together and cleared together.
 			if (Checked)
 			{
-				CE.m_nStatus |= 1;
-				CE.m_nStatus |= 16;
+				CE.m_nStatus |= (int)StatesMask.STATUS_PRESSED;
+				CE.m_nStatus |= (int)StatesMask.STATUS_CHECKED;
 				CE.StartAnim(OldPictures.PICTURE_PRESSED);
 			}
 			else
 			{
-				CE.m_nStatus &= ~1;
-				CE.m_nStatus &= ~16;
+				CE.m_nStatus &= ~(int)StatesMask.STATUS_PRESSED;
+				CE.m_nStatus &= ~(int)StatesMask.STATUS_CHECKED;
 				// When unchecked, status bit 4, set on mouse enter and cleared on leave, chooses
 				// the mouse-over animation over the normal one.
-				if ((CE.m_nStatus & 4) != 0)
+				if ((CE.m_nStatus & (int)StatesMask.STATUS_MOUSEOVER) != 0)
 					CE.StartAnim(OldPictures.PICTURE_MOUSEOVER);
 				else
 					CE.StartAnim(OldPictures.PICTURE_NORMAL);
@@ -303,7 +303,7 @@ namespace Ctl3d
 		/// </summary>
 		protected override void OnMouseEnter(EventArgs e)
 		{
-			CE.m_nStatus |= 4;
+			CE.m_nStatus |= (int)StatesMask.STATUS_MOUSEOVER;
 			// A checked button keeps its pressed animation on hover when AnimExists reports id 1.
 			// Otherwise hovering switches to the mouse-over animation.
 			if (!Checked || !CE.ABM.AnimExists(Handle, 1))
@@ -316,7 +316,7 @@ namespace Ctl3d
 		}
 		protected override void OnMouseLeave(EventArgs e)
 		{
-			CE.m_nStatus &= ~4;
+			CE.m_nStatus &= ~(int)StatesMask.STATUS_MOUSEOVER;
 			// Same rule as on enter: a checked button with a pressed animation keeps it when the
 			// pointer leaves.
 			if (!Checked || !CE.ABM.AnimExists(Handle, 1))
@@ -339,7 +339,7 @@ namespace Ctl3d
 		{
 			if (e.Button == MouseButtons.Left)
 			{
-				CE.m_nStatus |= 1;
+				CE.m_nStatus |= (int)StatesMask.STATUS_PRESSED;
 				CE.StartAnim(OldPictures.PICTURE_PRESSED);
 				CE.ABM.PlayButtonSound(Handle, 0);
 				Invalidate(true);
@@ -358,7 +358,7 @@ namespace Ctl3d
 		{
 			if (e.Button == MouseButtons.Left)
 			{
-				CE.m_nStatus &= ~1;
+				CE.m_nStatus &= ~(int)StatesMask.STATUS_PRESSED;
 				if (!Checked || !CE.ABM.AnimExists(Handle, 1))
 				{
 					// When AnimExists reports id 2, the mouse-over animation follows the release,

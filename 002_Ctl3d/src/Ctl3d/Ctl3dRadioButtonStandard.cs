@@ -340,8 +340,8 @@ namespace Ctl3d
 			{
 				// While Checked, bits 1 and 16 stay set on every paint, so the native engine draws
 				// the checked button as pressed.
-				CE.m_nStatus |= 1;
-				CE.m_nStatus |= 16;
+				CE.m_nStatus |= (int)StatesMask.STATUS_PRESSED;
+				CE.m_nStatus |= (int)StatesMask.STATUS_CHECKED;
 
 				CE.StartAnim(OldPictures.PICTURE_PRESSED);
 			}
@@ -349,10 +349,10 @@ namespace Ctl3d
 			{
 				// When unchecked, both bits are cleared. The picture then follows bit 4, which the
 				// mouse enter and leave handlers keep up to date.
-				CE.m_nStatus &= ~1;
-				CE.m_nStatus &= ~16;
+				CE.m_nStatus &= ~(int)StatesMask.STATUS_PRESSED;
+				CE.m_nStatus &= ~(int)StatesMask.STATUS_CHECKED;
 
-				if ((CE.m_nStatus & 4) != 0)
+				if ((CE.m_nStatus & (int)StatesMask.STATUS_MOUSEOVER) != 0)
 				{
 					CE.StartAnim(OldPictures.PICTURE_MOUSEOVER);
 				}
@@ -397,7 +397,7 @@ namespace Ctl3d
 		protected override void OnMouseEnter(System.EventArgs e)
 		{
 			// Bit 4 marks the pointer as over the control. It is cleared in OnMouseLeave.
-			CE.m_nStatus |= 4;
+			CE.m_nStatus |= (int)StatesMask.STATUS_MOUSEOVER;
 			// A checked control keeps its pressed animation, if one exists, instead of switching
 			// to the mouse-over picture.
 			if (!this.Checked || !CE.ABM.AnimExists(Handle, 1))
@@ -419,7 +419,7 @@ namespace Ctl3d
 		protected override void OnMouseLeave(System.EventArgs e)
 		{
 			// Clearing bit 4 makes OnPaint choose the normal picture for an unchecked control.
-			CE.m_nStatus &= ~4;
+			CE.m_nStatus &= ~(int)StatesMask.STATUS_MOUSEOVER;
 			if (!this.Checked || !CE.ABM.AnimExists(Handle, 1))
 			{
 				CE.StartAnim(OldPictures.PICTURE_NORMAL);
@@ -449,7 +449,7 @@ namespace Ctl3d
 			// Only the left button presses the control. Other buttons go straight to base.
 			if(e.Button == System.Windows.Forms.MouseButtons.Left)
 			{
-				CE.m_nStatus |= 1;
+				CE.m_nStatus |= (int)StatesMask.STATUS_PRESSED;
 				CE.StartAnim(OldPictures.PICTURE_PRESSED);
 				CE.ABM.PlayButtonSound(this.Handle, 0); // mouse down sound
 				this.Invalidate(true);
@@ -471,7 +471,7 @@ namespace Ctl3d
 			{
 				// Clearing bit 1 here is temporary for a checked control, because OnPaint sets it
 				// again while Checked is true.
-				CE.m_nStatus &= ~1;
+				CE.m_nStatus &= ~(int)StatesMask.STATUS_PRESSED;
 				if (!this.Checked || !CE.ABM.AnimExists(Handle, 1))
 				{
 					// After release, the mouse-over picture is used only when animation 2 exists.

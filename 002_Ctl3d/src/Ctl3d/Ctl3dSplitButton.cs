@@ -552,7 +552,7 @@ public class Ctl3dSplitButton : Button
         base.Invalidate(true);
 
         // Bit 4 of the shared status marks mouse-over. OnMouseLeave clears it.
-        CE.m_nStatus |= 4;
+        CE.m_nStatus |= (int)StatesMask.STATUS_MOUSEOVER;
 
         base.OnMouseEnter(e);
     }
@@ -568,7 +568,7 @@ public class Ctl3dSplitButton : Button
         if (m_nSplitButtonStatus != -1)
         {
             this.SetSplitButtonStatus(-1);
-            CE.m_nStatus &= ~4;
+            CE.m_nStatus &= ~(int)StatesMask.STATUS_MOUSEOVER;
             if (SplitButtonMouseOut != null)
                 SplitButtonMouseOut(e);
 
@@ -576,7 +576,7 @@ public class Ctl3dSplitButton : Button
             return;
         }
 
-        CE.m_nStatus &= ~4;
+        CE.m_nStatus &= ~(int)StatesMask.STATUS_MOUSEOVER;
         CE.StartAnim(OldPictures.PICTURE_NORMAL);
 
         CE.ABM.PlayButtonSound(this.Handle, 3);
@@ -639,7 +639,7 @@ public class Ctl3dSplitButton : Button
             else
             {
                 // Bit 1 of the shared status marks the pressed state. OnMouseUp clears it.
-                CE.m_nStatus |= 1;
+                CE.m_nStatus |= (int)StatesMask.STATUS_PRESSED;
                 CE.StartAnim(OldPictures.PICTURE_PRESSED);
                 CE.ABM.PlayButtonSound(this.Handle, 0);
 
@@ -679,7 +679,7 @@ public class Ctl3dSplitButton : Button
             }
             else
             {
-                CE.m_nStatus &= ~1;
+                CE.m_nStatus &= ~(int)StatesMask.STATUS_PRESSED;
 
                 // After release, the mouse-over animation is shown if one exists (animation index
                 // 2). Otherwise the normal one is shown.
