@@ -409,7 +409,7 @@ namespace Ctl3d
                 CE.StartAnim(OldPictures.PICTURE_MOUSEOVER);
             // Sound index 2 is the mouse-over sound. Index 3 in OnMouseLeave, 0 on mouse down and
             // 1 on mouse up complete the set used in this class.
-            CE.ABM.PlayButtonSound(this.Handle, 2);
+            CE.ABM.PlayButtonSound(this.Handle, (short)Sounds.MouseOver);
             Invalidate(true);
             base.OnMouseEnter(e);
         }
@@ -427,7 +427,7 @@ namespace Ctl3d
             // reason as in OnMouseEnter.
             if(!(this.Checked && CE.ABM.AnimExists(this.Handle, (int)(OldPictures.PICTURE_PRESSED))))
                 CE.StartAnim(OldPictures.PICTURE_NORMAL);
-            CE.ABM.PlayButtonSound(this.Handle, 3);
+            CE.ABM.PlayButtonSound(this.Handle, (short)Sounds.MouseOut);
             Invalidate(true);
             base.OnMouseLeave(e);
         }
@@ -458,7 +458,7 @@ namespace Ctl3d
                 // sets 1 and 16 together from Checked.
                 CE.m_nStatus |= (int)StatesMask.STATUS_PRESSED;
                 CE.StartAnim(OldPictures.PICTURE_PRESSED);
-                CE.ABM.PlayButtonSound(Handle, 0);
+                CE.ABM.PlayButtonSound(Handle, (short)Sounds.MouseDown);
                 Invalidate(true);
                 // The last argument 1 marks this as the press half of a cell hit test. OnMouseUp
                 // passes 0 for the release half and reads the result.
@@ -487,7 +487,7 @@ namespace Ctl3d
                         CE.StartAnim(OldPictures.PICTURE_MOUSEOVER);
 					else
                         CE.StartAnim(OldPictures.PICTURE_NORMAL);
-                CE.ABM.PlayButtonSound(Handle, 1);
+                CE.ABM.PlayButtonSound(Handle, (short)Sounds.MouseUp);
                 // A link is followed only when the hyperlink text is not empty. The empty-string
                 // test throws if m_strHyperlink is null.
                 if (CE.m_strHyperlink != "")

@@ -3801,7 +3801,7 @@ namespace Ctl3d
 		{
 			CE.m_nStatus |= (int)StatesMask.STATUS_MOUSEOVER;
 			CE.StartAnim(OldPictures.PICTURE_MOUSEOVER);
-			CE.ABM.PlayButtonSound(base.Handle, 2);
+			CE.ABM.PlayButtonSound(base.Handle, (short)Sounds.MouseOver);
 			// Invalidate(true) also repaints child controls, so they pick up the mouse-over look.
 			Invalidate(true);
 			base.OnMouseEnter(e);
@@ -3815,7 +3815,7 @@ namespace Ctl3d
 		{
 			CE.m_nStatus &= ~(int)StatesMask.STATUS_MOUSEOVER;
 			CE.StartAnim(OldPictures.PICTURE_NORMAL);
-			CE.ABM.PlayButtonSound(base.Handle, 3);
+			CE.ABM.PlayButtonSound(base.Handle, (short)Sounds.MouseOut);
 			Invalidate(true);
 			base.OnMouseLeave(e);
 		}

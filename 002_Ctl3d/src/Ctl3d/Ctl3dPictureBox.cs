@@ -357,7 +357,7 @@ namespace Ctl3d
 			CE.StartAnim(OldPictures.PICTURE_MOUSEOVER);
 
 			// sounds
-			CE.ABM.PlayButtonSound(Handle, 2);
+			CE.ABM.PlayButtonSound(Handle, (short)Sounds.MouseOver);
 
 			this.Invalidate(true);
 			base.OnMouseEnter(e);
@@ -375,7 +375,7 @@ namespace Ctl3d
 			CE.StartAnim(OldPictures.PICTURE_NORMAL);
 
 			// sounds
-			CE.ABM.PlayButtonSound(Handle, 3);
+			CE.ABM.PlayButtonSound(Handle, (short)Sounds.MouseOut);
 
 			this.Invalidate(true);
 			base.OnMouseLeave(e);
@@ -402,7 +402,7 @@ namespace Ctl3d
 				CE.StartAnim(OldPictures.PICTURE_PRESSED);
 
 				// sounds
-				CE.ABM.PlayButtonSound(Handle, 0);
+				CE.ABM.PlayButtonSound(Handle, (short)Sounds.MouseDown);
 
 				this.Invalidate(true);
 
@@ -433,7 +433,7 @@ namespace Ctl3d
 					CE.StartAnim(OldPictures.PICTURE_NORMAL);
 
 				// sounds
-				CE.ABM.PlayButtonSound(Handle, 1);
+				CE.ABM.PlayButtonSound(Handle, (short)Sounds.MouseUp);
 
 				// Control has hyperlinks ?
 				if (!CE.m_strHyperlink.Equals(""))

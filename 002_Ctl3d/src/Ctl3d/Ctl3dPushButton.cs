@@ -155,7 +155,7 @@ namespace Ctl3d {
             // sound.
             CE.m_nStatus |= (int)StatesMask.STATUS_MOUSEOVER;
             CE.StartAnim(OldPictures.PICTURE_MOUSEOVER);
-            CE.ABM.PlayButtonSound(base.Handle, 2);
+            CE.ABM.PlayButtonSound(base.Handle, (short)Sounds.MouseOver);
             base.Invalidate(true);
             base.OnMouseEnter(e);
         }
@@ -164,7 +164,7 @@ namespace Ctl3d {
             // is the mouse-out sound.
             CE.m_nStatus &= ~(int)StatesMask.STATUS_MOUSEOVER;
             CE.StartAnim(OldPictures.PICTURE_NORMAL);
-            CE.ABM.PlayButtonSound(base.Handle, 3);
+            CE.ABM.PlayButtonSound(base.Handle, (short)Sounds.MouseOut);
             base.Invalidate(true);
             base.OnMouseLeave(e);
         }
@@ -179,7 +179,7 @@ namespace Ctl3d {
                 // Bit 1 of m_nStatus marks the pressed state. Sound 0 is the mouse-down sound.
                 CE.m_nStatus |= (int)StatesMask.STATUS_PRESSED;
                 CE.StartAnim(OldPictures.PICTURE_PRESSED);
-                CE.ABM.PlayButtonSound(base.Handle, 0);
+                CE.ABM.PlayButtonSound(base.Handle, (short)Sounds.MouseDown);
                 base.Invalidate(true);
                 // The last argument 1 marks a press. The release call below passes 0 and reads
                 // back the hit cell.
@@ -199,7 +199,7 @@ namespace Ctl3d {
                 else {
                     CE.StartAnim(OldPictures.PICTURE_NORMAL);
                 }
-                CE.ABM.PlayButtonSound(base.Handle, 1);
+                CE.ABM.PlayButtonSound(base.Handle, (short)Sounds.MouseUp);
                 // The link is opened only when Hyperlink is non-empty.
                 if (!CE.m_strHyperlink.Equals("")) {
                     CE.ABM.ActivateLink(base.Handle);

@@ -309,7 +309,7 @@ namespace Ctl3d
 			if (!Checked || !CE.ABM.AnimExists(Handle, 1))
 				CE.StartAnim(OldPictures.PICTURE_MOUSEOVER);
 
-			CE.ABM.PlayButtonSound(Handle, 2);
+			CE.ABM.PlayButtonSound(Handle, (short)Sounds.MouseOver);
 			Invalidate(true);
 
 			base.OnMouseEnter(e);
@@ -322,7 +322,7 @@ namespace Ctl3d
 			if (!Checked || !CE.ABM.AnimExists(Handle, 1))
 				CE.StartAnim(OldPictures.PICTURE_NORMAL);
 
-			CE.ABM.PlayButtonSound(Handle, 3);
+			CE.ABM.PlayButtonSound(Handle, (short)Sounds.MouseOut);
 			Invalidate(true);
 
 			base.OnMouseLeave(e);
@@ -341,7 +341,7 @@ namespace Ctl3d
 			{
 				CE.m_nStatus |= (int)StatesMask.STATUS_PRESSED;
 				CE.StartAnim(OldPictures.PICTURE_PRESSED);
-				CE.ABM.PlayButtonSound(Handle, 0);
+				CE.ABM.PlayButtonSound(Handle, (short)Sounds.MouseDown);
 				Invalidate(true);
 				// The cell test is made on press with flag 1. The click itself is reported only
 				// from the release test in OnMouseUp.
@@ -370,7 +370,7 @@ namespace Ctl3d
 						CE.StartAnim(OldPictures.PICTURE_NORMAL);
 				}
 
-				CE.ABM.PlayButtonSound(Handle, 1);
+				CE.ABM.PlayButtonSound(Handle, (short)Sounds.MouseUp);
 
 				// The hyperlink is opened only when one is set. An empty string means no link.
 				if (!CE.m_strHyperlink.Equals(""))

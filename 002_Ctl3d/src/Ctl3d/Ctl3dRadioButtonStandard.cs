@@ -405,7 +405,7 @@ namespace Ctl3d
 				CE.StartAnim(OldPictures.PICTURE_MOUSEOVER);
 			}
 			// Sound 2 is the mouse-over sound. The index must match the one the engine expects.
-			CE.ABM.PlayButtonSound(this.Handle, 2); // mouse over sound
+			CE.ABM.PlayButtonSound(this.Handle, (short)Sounds.MouseOver); // mouse over sound
 			this.Invalidate(true);
 
 			base.OnMouseEnter(e);
@@ -425,7 +425,7 @@ namespace Ctl3d
 				CE.StartAnim(OldPictures.PICTURE_NORMAL);
 			}
 			// Sound 3 is the mouse-out sound.
-			CE.ABM.PlayButtonSound(this.Handle, 3); // mouse over out sound
+			CE.ABM.PlayButtonSound(this.Handle, (short)Sounds.MouseOut); // mouse over out sound
 			this.Invalidate(true);
 
 			base.OnMouseLeave(e);
@@ -451,7 +451,7 @@ namespace Ctl3d
 			{
 				CE.m_nStatus |= (int)StatesMask.STATUS_PRESSED;
 				CE.StartAnim(OldPictures.PICTURE_PRESSED);
-				CE.ABM.PlayButtonSound(this.Handle, 0); // mouse down sound
+				CE.ABM.PlayButtonSound(this.Handle, (short)Sounds.MouseDown); // mouse down sound
 				this.Invalidate(true);
 				// The last argument 1 marks a button-down hit test. The result is ignored here,
 				// and the cell click is decided on mouse up.
@@ -485,7 +485,7 @@ namespace Ctl3d
 						CE.StartAnim(OldPictures.PICTURE_NORMAL);
 					}
 				}
-				CE.ABM.PlayButtonSound(this.Handle, 1); // mouse up sound
+				CE.ABM.PlayButtonSound(this.Handle, (short)Sounds.MouseUp); // mouse up sound
 				// A hyperlink is opened only when the string is non-empty. A null Hyperlink would
 				// throw here.
 				if (!CE.m_strHyperlink.Equals(""))

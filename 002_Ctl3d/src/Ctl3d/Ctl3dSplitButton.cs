@@ -547,7 +547,7 @@ public class Ctl3dSplitButton : Button
         CE.StartAnim(OldPictures.PICTURE_MOUSEOVER);
         // Sound index 2 is used for pointer entry. The other indices in this file are 0 for press,
         // 1 for release and 3 for leave.
-        CE.ABM.PlayButtonSound(this.Handle, 2);
+        CE.ABM.PlayButtonSound(this.Handle, (short)Sounds.MouseOver);
 
         base.Invalidate(true);
 
@@ -579,7 +579,7 @@ public class Ctl3dSplitButton : Button
         CE.m_nStatus &= ~(int)StatesMask.STATUS_MOUSEOVER;
         CE.StartAnim(OldPictures.PICTURE_NORMAL);
 
-        CE.ABM.PlayButtonSound(this.Handle, 3);
+        CE.ABM.PlayButtonSound(this.Handle, (short)Sounds.MouseOut);
         base.Invalidate(true);
 
         base.OnMouseLeave(e);
@@ -641,7 +641,7 @@ public class Ctl3dSplitButton : Button
                 // Bit 1 of the shared status marks the pressed state. OnMouseUp clears it.
                 CE.m_nStatus |= (int)StatesMask.STATUS_PRESSED;
                 CE.StartAnim(OldPictures.PICTURE_PRESSED);
-                CE.ABM.PlayButtonSound(this.Handle, 0);
+                CE.ABM.PlayButtonSound(this.Handle, (short)Sounds.MouseDown);
 
                 base.Invalidate(true);
 
@@ -688,7 +688,7 @@ public class Ctl3dSplitButton : Button
                 else
                     CE.StartAnim(OldPictures.PICTURE_NORMAL);
 
-                CE.ABM.PlayButtonSound(this.Handle, 1);
+                CE.ABM.PlayButtonSound(this.Handle, (short)Sounds.MouseUp);
 
                 // The link opens on release. It does not open on Click, so DoClick does not open
                 // it.
