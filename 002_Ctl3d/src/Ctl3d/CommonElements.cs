@@ -759,43 +759,13 @@ namespace Ctl3d
 
         /// <summary>
         /// Builds a Font from the native font description and stores it in the field for the given
-        /// text position. The first switch only reads the current field and changes nothing.
+        /// text position.
         /// </summary>
         protected unsafe void SetFontSettings(TextPositions nWhichText, FONT_SETTINGS pfs)
         {
             if (!IsControlDesignerHosted(m_Owner) && !m_bPuoUsare)
             {
                 return;
-            }
-            switch (nWhichText)
-            {
-                case TextPositions.Caption:
-                    _ = m_fontCaption;
-                    break;
-                case TextPositions.LeftTop:
-                    _ = m_fontLeftTop;
-                    break;
-                case TextPositions.CenterTop:
-                    _ = m_fontCenterTop;
-                    break;
-                case TextPositions.RightTop:
-                    _ = m_fontRightTop;
-                    break;
-                case TextPositions.LeftMiddle:
-                    _ = m_fontLeftMiddle;
-                    break;
-                case TextPositions.RightMiddle:
-                    _ = m_fontRightMiddle;
-                    break;
-                case TextPositions.LeftBottom:
-                    _ = m_fontLeftBottom;
-                    break;
-                case TextPositions.CenterBottom:
-                    _ = m_fontCenterBottom;
-                    break;
-                case TextPositions.RightBottom:
-                    _ = m_fontRightBottom;
-                    break;
             }
             // Bits 1, 2, 4 and 8 line up with FontStyle Bold, Italic, Underline and Strikeout, so
             // the cast further down maps them directly.
@@ -1391,32 +1361,26 @@ namespace Ctl3d
                 case OldPictures.PICTURE_NORMAL:
                     m_strPicture = str;
                     lpszFilename = m_strPicture;
-                    _ = m_bbsPicture.m_strBoxed;
                     break;
                 case OldPictures.PICTURE_MOUSEOVER:
                     m_strPictureMouseOver = str;
                     lpszFilename = m_strPictureMouseOver;
-                    _ = m_bbsPictureMouseOver.m_strBoxed;
                     break;
                 case OldPictures.PICTURE_PRESSED:
                     m_strPicturePressed = str;
                     lpszFilename = m_strPicturePressed;
-                    _ = m_bbsPicturePressed.m_strBoxed;
                     break;
                 case OldPictures.PICTURE_CUSTOM:
                     m_strPictureCustom = str;
                     lpszFilename = m_strPictureCustom;
-                    _ = m_bbsPictureCustom.m_strBoxed;
                     break;
                 case OldPictures.PICTURE_TEXTURE:
                     m_strPictureTexture = str;
                     lpszFilename = m_strPictureTexture;
-                    _ = m_bbsPictureTexture.m_strBoxed;
                     break;
                 case OldPictures.PICTURE_DISABLED:
                     m_strPictureDisabled = str;
                     lpszFilename = m_strPictureDisabled;
-                    _ = m_bbsPictureDisabled.m_strBoxed;
                     break;
             }
             // Without a handle only the name is kept. It reaches the native side later, when the
@@ -1451,7 +1415,6 @@ namespace Ctl3d
                     num = ABM.SetPictureDisabled(hwndButton, lpszFilename);
                     break;
             }
-            lpszFilename.Equals("");
             // A zero result from the native setter means the file was not accepted, so the boxing
             // step below is skipped.
             if (num == 0)
@@ -1661,22 +1624,18 @@ namespace Ctl3d
                 case OldSounds.SOUND_DOWN:
                     m_strSoundMouseDown = str;
                     lpszFilename = m_strSoundMouseDown;
-                    _ = m_bbsSoundMouseDown.m_strBoxed;
                     break;
                 case OldSounds.SOUND_UP:
                     m_strSoundMouseUp = str;
                     lpszFilename = m_strSoundMouseUp;
-                    _ = m_bbsSoundMouseUp.m_strBoxed;
                     break;
                 case OldSounds.SOUND_MOUSEOVER:
                     m_strSoundMouseOver = str;
                     lpszFilename = m_strSoundMouseOver;
-                    _ = m_bbsSoundMouseOver.m_strBoxed;
                     break;
                 case OldSounds.SOUND_MOUSEOUT:
                     m_strSoundMouseOut = str;
                     lpszFilename = m_strSoundMouseOut;
-                    _ = m_bbsSoundMouseOut.m_strBoxed;
                     break;
             }
             if (!m_Owner.IsHandleCreated)
@@ -1685,8 +1644,7 @@ namespace Ctl3d
             }
             IntPtr hwndButton = m_Owner.Handle;
             int num = 0;
-            OldSounds oldSounds = nWhichSound;
-            switch (oldSounds)
+            switch (nWhichSound)
             {
                 case OldSounds.SOUND_DOWN:
                     num = ABM.SetSoundDown(hwndButton, lpszFilename);
@@ -1701,7 +1659,6 @@ namespace Ctl3d
                     num = ABM.SetSoundMouseOut(hwndButton, lpszFilename);
                     break;
             }
-            lpszFilename.Equals("");
             if (num == 0)
             {
                 lpszFilename = "";
@@ -2308,7 +2265,6 @@ namespace Ctl3d
             {
                 return;
             }
-            _ = m_Owner.BackColor;
             if (m_colorContainer == Color.Empty)
             {
                 Color color = m_Owner.Parent.BackColor;
