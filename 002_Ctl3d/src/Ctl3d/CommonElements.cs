@@ -1574,8 +1574,7 @@ namespace Ctl3d
             {
                 return;
             }
-            byte[] array = new byte[str.Length];
-            array = Convert.FromBase64String(str);
+            byte[] array = Convert.FromBase64String(str);
             UNCOMPRESS_DESC sUncompress = new UNCOMPRESS_DESC();
             fixed (byte* pData = array)
             {
@@ -1707,8 +1706,7 @@ namespace Ctl3d
             {
                 return;
             }
-            byte[] array = new byte[str.Length];
-            array = Convert.FromBase64String(str);
+            byte[] array = Convert.FromBase64String(str);
             UNCOMPRESS_DESC sUncompress = new UNCOMPRESS_DESC();
             fixed (byte* pData = array)
             {
@@ -1802,8 +1800,7 @@ namespace Ctl3d
             {
                 return;
             }
-            byte[] array = new byte[str.Length];
-            array = Convert.FromBase64String(str);
+            byte[] array = Convert.FromBase64String(str);
             UNCOMPRESS_DESC sUncompress = new UNCOMPRESS_DESC();
             fixed (byte* pData = array)
             {

@@ -209,10 +209,8 @@ public class Ctl3dSplitButton : Button
 
         // convert and decompress the boxed str content in the uncompr buffer
         // start to set clear the previous picture, if any
-        byte[] bytes = new byte[str.Length];
-        // FromBase64String throws FormatException on text that is not valid Base64. The array
-        // created on the line above is replaced here and never used.
-        bytes = System.Convert.FromBase64String(str);
+        // FromBase64String throws FormatException on text that is not valid Base64.
+        byte[] bytes = System.Convert.FromBase64String(str);
 
         Ctl3DWrapper.UNCOMPRESS_DESC UNC_DESC = new Ctl3DWrapper.UNCOMPRESS_DESC();
         // The byte array is pinned only inside this block. The native side has to finish reading
@@ -270,8 +268,7 @@ public class Ctl3dSplitButton : Button
     {
         m_strSplitButtonPicture = str;
 
-        string strFile = "";
-        strFile = m_strSplitButtonPicture;
+        string strFile = m_strSplitButtonPicture;
 
         string strBoxed = this.m_bbsSplitButtonPicture.m_strBoxed;
         if (this.IsHandleCreated == false)
