@@ -18,7 +18,7 @@ namespace Ctl3d
         // Delegates definition
         public delegate void __Delegate_SoundDone(Sounds nSound);
         /// <summary>
-        /// The short passed to CellCask handlers is the value from CellsCheckMouse on mouse up. A
+        /// The short passed to CellClick handlers is the value from CellsCheckMouse on mouse up. A
         /// handler is only invoked when that value is not -1.
         /// </summary>
         public delegate void __Delegate_CellClick(short nUniqueID);
@@ -1793,7 +1793,7 @@ namespace Ctl3d
         }
         #endregion
 
-        #region PictureeXOffset
+        #region PictureXOffset
 
         /// <summary>
         /// Gets or sets horizontal button picture offset
