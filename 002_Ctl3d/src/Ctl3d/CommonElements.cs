@@ -2007,7 +2007,7 @@ namespace Ctl3d
 
         internal void OnLostFocus(EventArgs e)
         {
-            // -3 is ~2 and clears only the focus bit.
+            // Clears only the focus bit.
             m_nStatus &= ~(int)StatesMask.STATUS_FOCUS;
             m_Owner.Invalidate(invalidateChildren: true);
         }
@@ -2016,8 +2016,7 @@ namespace Ctl3d
         {
             if (m_Owner.Enabled)
             {
-                // -9 is ~8 and clears the disabled bit. OnEnabledChanged keeps bit value 8 in step
-                // with Enabled.
+                // OnEnabledChanged keeps bit value 8 in step with Enabled.
                 m_nStatus &= ~(int)StatesMask.STATUS_DISABLED;
             }
             else

@@ -407,8 +407,6 @@ namespace Ctl3d
             // animation would otherwise replace it while the pointer is inside.
             if(!(this.Checked && CE.ABM.AnimExists(this.Handle, (int)(OldPictures.PICTURE_PRESSED))))
                 CE.StartAnim(OldPictures.PICTURE_MOUSEOVER);
-            // Sound index 2 is the mouse-over sound. Index 3 in OnMouseLeave, 0 on mouse down and
-            // 1 on mouse up complete the set used in this class.
             CE.ABM.PlayButtonSound(this.Handle, (short)Sounds.MouseOver);
             Invalidate(true);
             base.OnMouseEnter(e);

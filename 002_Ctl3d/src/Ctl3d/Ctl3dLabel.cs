@@ -3795,7 +3795,7 @@ namespace Ctl3d
 
 		/// <summary>
 		/// Setting bit 4 of m_nStatus marks the pointer as over the control. OnMouseLeave clears
-		/// that same bit with -5, which is ~4, and leaves the other bits alone.
+		/// only that bit and leaves the other bits alone.
 		/// </summary>
 		protected override void OnMouseEnter(EventArgs e)
 		{

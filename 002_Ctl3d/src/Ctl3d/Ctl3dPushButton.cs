@@ -151,8 +151,7 @@ namespace Ctl3d {
             }
         }
         protected override void OnMouseEnter(EventArgs e) {
-            // Bit 4 of m_nStatus marks the pointer as over the control. Sound 2 is the mouse-over
-            // sound.
+            // Bit 4 of m_nStatus marks the pointer as over the control.
             CE.m_nStatus |= (int)StatesMask.STATUS_MOUSEOVER;
             CE.StartAnim(OldPictures.PICTURE_MOUSEOVER);
             CE.ABM.PlayButtonSound(base.Handle, (short)Sounds.MouseOver);
@@ -160,8 +159,7 @@ namespace Ctl3d {
             base.OnMouseEnter(e);
         }
         protected override void OnMouseLeave(EventArgs e) {
-            // -5 is ~4, so only the mouse-over bit is cleared and any pressed bit stays. Sound 3
-            // is the mouse-out sound.
+            // Only the mouse-over bit is cleared and any pressed bit stays.
             CE.m_nStatus &= ~(int)StatesMask.STATUS_MOUSEOVER;
             CE.StartAnim(OldPictures.PICTURE_NORMAL);
             CE.ABM.PlayButtonSound(base.Handle, (short)Sounds.MouseOut);
@@ -176,7 +174,7 @@ namespace Ctl3d {
         protected override void OnMouseDown(MouseEventArgs e) {
             // Only the left button presses the control. Other buttons go straight to base.
             if (e.Button == MouseButtons.Left) {
-                // Bit 1 of m_nStatus marks the pressed state. Sound 0 is the mouse-down sound.
+                // Bit 1 of m_nStatus marks the pressed state.
                 CE.m_nStatus |= (int)StatesMask.STATUS_PRESSED;
                 CE.StartAnim(OldPictures.PICTURE_PRESSED);
                 CE.ABM.PlayButtonSound(base.Handle, (short)Sounds.MouseDown);
@@ -189,7 +187,7 @@ namespace Ctl3d {
         }
         protected override void OnMouseUp(MouseEventArgs e) {
             if (e.Button == MouseButtons.Left) {
-                // -2 is ~1, which clears only the pressed bit and keeps mouse-over.
+                // Clears only the pressed bit and keeps mouse-over.
                 CE.m_nStatus &= ~(int)StatesMask.STATUS_PRESSED;
                 // After release, the mouse-over animation is used only if one exists (index 2).
                 // Otherwise the normal picture is shown.

@@ -404,7 +404,6 @@ namespace Ctl3d
 			{
 				CE.StartAnim(OldPictures.PICTURE_MOUSEOVER);
 			}
-			// Sound 2 is the mouse-over sound. The index must match the one the engine expects.
 			CE.ABM.PlayButtonSound(this.Handle, (short)Sounds.MouseOver); // mouse over sound
 			this.Invalidate(true);
 
@@ -424,7 +423,6 @@ namespace Ctl3d
 			{
 				CE.StartAnim(OldPictures.PICTURE_NORMAL);
 			}
-			// Sound 3 is the mouse-out sound.
 			CE.ABM.PlayButtonSound(this.Handle, (short)Sounds.MouseOut); // mouse over out sound
 			this.Invalidate(true);
 

@@ -542,8 +542,6 @@ public class Ctl3dSplitButton : Button
         }
 
         CE.StartAnim(OldPictures.PICTURE_MOUSEOVER);
-        // Sound index 2 is used for pointer entry. The other indices in this file are 0 for press,
-        // 1 for release and 3 for leave.
         CE.ABM.PlayButtonSound(this.Handle, (short)Sounds.MouseOver);
 
         base.Invalidate(true);
