@@ -330,6 +330,12 @@ namespace Ctl3d
         MAX_SMOOTH
     }
 
+    internal enum CellMouseEvent : short
+    {
+        CELL_MOUSE_UP,
+        CELL_MOUSE_DOWN
+    }
+
     internal enum OldSounds : short
     {
         SOUND_DOWN,

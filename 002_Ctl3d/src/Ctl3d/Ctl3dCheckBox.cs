@@ -348,7 +348,7 @@ public class Ctl3dCheckBox : System.Windows.Forms.CheckBox
    Invalidate(true);
    // Cell hit testing is called with 1 on press. Its result is ignored here, and the click is
    // resolved on release.
-   CE.ABM.CellsCheckMouse(Handle, e.X, e.Y, 1);
+   CE.ABM.CellsCheckMouse(Handle, e.X, e.Y, (short)CellMouseEvent.CELL_MOUSE_DOWN);
   }
   base.OnMouseDown(e);
  }
@@ -378,7 +378,7 @@ public class Ctl3dCheckBox : System.Windows.Forms.CheckBox
    Invalidate(true);
    // CellsCheckMouse returns the cell's unique id on release, or -1 when the point hits no cell.
    // CellClick is raised only for a real id and only when a handler is attached.
-   nCellValue = CE.ABM.CellsCheckMouse (Handle, e.X, e.Y, 0);
+   nCellValue = CE.ABM.CellsCheckMouse (Handle, e.X, e.Y, (short)CellMouseEvent.CELL_MOUSE_UP);
    if ((nCellValue != -1)&&(CellClick!=null))
     CellClick (nCellValue);
   }

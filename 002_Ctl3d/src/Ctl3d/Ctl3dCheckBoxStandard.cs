@@ -460,7 +460,7 @@ namespace Ctl3d
                 Invalidate(true);
                 // The last argument 1 marks this as the press half of a cell hit test. OnMouseUp
                 // passes 0 for the release half and reads the result.
-                CE.ABM.CellsCheckMouse(Handle, e.X, e.Y, 1);
+                CE.ABM.CellsCheckMouse(Handle, e.X, e.Y, (short)CellMouseEvent.CELL_MOUSE_DOWN);
             }
             base.OnMouseDown(e);
         }
@@ -494,7 +494,7 @@ namespace Ctl3d
 
                 // This returns the unique ID of the clickable cell under the release point, or -1
                 // when the release is not on a cell.
-                nResult = CE.ABM.CellsCheckMouse(Handle, e.X, e.Y, 0);
+                nResult = CE.ABM.CellsCheckMouse(Handle, e.X, e.Y, (short)CellMouseEvent.CELL_MOUSE_UP);
 				if(nResult != -1)
 				{
 					if(CellClick != null)

@@ -3942,7 +3942,7 @@ namespace Ctl3d
 			{
 				// The press is registered with the native side before base.OnMouseDown, so any
 				// MouseDown subscriber runs after the cell state has been recorded.
-				CE.ABM.CellsCheckMouse(this.Handle, e.X, e.Y, 1);
+				CE.ABM.CellsCheckMouse(this.Handle, e.X, e.Y, (short)CellMouseEvent.CELL_MOUSE_DOWN);
 			}
 			base.OnMouseDown(e);
 		}
@@ -3956,7 +3956,7 @@ namespace Ctl3d
 				// A last argument of 0 asks for the cell under the release point, while 1 on mouse
 				// down only records the press. A result of -1 means no cell was hit and no
 				// CellClick is raised.
-				short nClickedId = CE.ABM.CellsCheckMouse(this.Handle, e.X, e.Y, 0);	
+				short nClickedId = CE.ABM.CellsCheckMouse(this.Handle, e.X, e.Y, (short)CellMouseEvent.CELL_MOUSE_UP);	
 				if(nClickedId != -1)
 				{
 					if(CellClick != null)

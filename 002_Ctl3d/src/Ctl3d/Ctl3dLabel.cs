@@ -3833,7 +3833,7 @@ namespace Ctl3d
 		{
 			if (e.Button == MouseButtons.Left)
 			{
-				CE.ABM.CellsCheckMouse(base.Handle, e.X, e.Y, 1);
+				CE.ABM.CellsCheckMouse(base.Handle, e.X, e.Y, (short)CellMouseEvent.CELL_MOUSE_DOWN);
 			}
 			base.OnMouseDown(e);
 		}
@@ -3844,7 +3844,7 @@ namespace Ctl3d
 			{
 				// CellsCheckMouse returns -1 when the release hits no cell. Any other value is
 				// passed to CellClick as the cell id.
-				short num = CE.ABM.CellsCheckMouse(base.Handle, e.X, e.Y, 0);
+				short num = CE.ABM.CellsCheckMouse(base.Handle, e.X, e.Y, (short)CellMouseEvent.CELL_MOUSE_UP);
 				// The cell id is passed through unchanged, so CellClick handlers get the engine's
 				// id even when several cells overlap.
 				if (num != -1 && CellClick != null)

@@ -220,7 +220,7 @@ namespace Ctl3d
 			{
 				// The last argument is 1 on press and 0 on release; the value returned on press is
 				// not used.
-				CE.ABM.CellsCheckMouse(Handle, e.X, e.Y, 1);
+				CE.ABM.CellsCheckMouse(Handle, e.X, e.Y, (short)CellMouseEvent.CELL_MOUSE_DOWN);
 			}
 			
 			base.OnMouseDown(e);
@@ -232,7 +232,7 @@ namespace Ctl3d
 			{
 				// On release the engine reports the cell under the pointer, or -1 when there is
 				// none.
-				short nCellID = CE.ABM.CellsCheckMouse(Handle, e.X, e.Y, 0);
+				short nCellID = CE.ABM.CellsCheckMouse(Handle, e.X, e.Y, (short)CellMouseEvent.CELL_MOUSE_UP);
 				
 				// CellClick is raised from the release, before base.OnMouseUp raises MouseUp.
 				if (nCellID != -1 && CellClick != null)

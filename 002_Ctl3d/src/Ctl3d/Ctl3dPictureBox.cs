@@ -407,7 +407,7 @@ namespace Ctl3d
 				this.Invalidate(true);
 
 				// Are we clicking on a cell ?
-				CE.ABM.CellsCheckMouse(Handle, e.X, e.Y, 1);
+				CE.ABM.CellsCheckMouse(Handle, e.X, e.Y, (short)CellMouseEvent.CELL_MOUSE_DOWN);
 			}
 
 			base.OnMouseDown(e);
@@ -445,7 +445,7 @@ namespace Ctl3d
 				this.Invalidate(true);
 
 				// Is it a click on a cell
-				nCell = CE.ABM.CellsCheckMouse(Handle, e.X, e.Y, 0);
+				nCell = CE.ABM.CellsCheckMouse(Handle, e.X, e.Y, (short)CellMouseEvent.CELL_MOUSE_UP);
 				// CellsCheckMouse returns -1 when the point is outside any cell. The press pass
 				// uses flag 1 and the release pass flag 0; only the release result raises
 				// CellClick.

@@ -318,7 +318,7 @@ namespace Ctl3d
 				CE.StartAnim(OldPictures.PICTURE_PRESSED);
 				CE.ABM.PlayButtonSound(this.Handle, (short)(Sounds.MouseDown));
 				this.Invalidate(true);
-				CE.ABM.CellsCheckMouse(this.Handle, e.X, e.Y, 1);
+				CE.ABM.CellsCheckMouse(this.Handle, e.X, e.Y, (short)(CellMouseEvent.CELL_MOUSE_DOWN));
 			}
 			base.OnMouseDown (e);
 		}
@@ -343,7 +343,7 @@ namespace Ctl3d
 				this.Invalidate(true);
 
 				// A result of -1 means no cell was hit, and no CellClick is raised.
-				nCellID = CE.ABM.CellsCheckMouse(this.Handle, e.X, e.Y, 0);
+				nCellID = CE.ABM.CellsCheckMouse(this.Handle, e.X, e.Y, (short)(CellMouseEvent.CELL_MOUSE_UP));
 				if( nCellID != -1 && CellClick != null ) CellClick(nCellID);
 			}
 

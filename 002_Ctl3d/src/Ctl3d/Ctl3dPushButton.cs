@@ -181,7 +181,7 @@ namespace Ctl3d {
                 base.Invalidate(true);
                 // The last argument 1 marks a press. The release call below passes 0 and reads
                 // back the hit cell.
-                CE.ABM.CellsCheckMouse(base.Handle, e.X, e.Y, 1);
+                CE.ABM.CellsCheckMouse(base.Handle, e.X, e.Y, (short)CellMouseEvent.CELL_MOUSE_DOWN);
             }
             base.OnMouseDown(e);
         }
@@ -205,7 +205,7 @@ namespace Ctl3d {
                 base.Invalidate(true);
                 // -1 means the release was over no cell, and CellClick is not raised. Any other
                 // value is the cell's unique ID.
-                short uniqueID = CE.ABM.CellsCheckMouse(base.Handle, e.X, e.Y, 0);
+                short uniqueID = CE.ABM.CellsCheckMouse(base.Handle, e.X, e.Y, (short)CellMouseEvent.CELL_MOUSE_UP);
                 if ((uniqueID != -1) && (CellClick != null)) {
 
                     CellClick(uniqueID);

@@ -345,7 +345,7 @@ namespace Ctl3d
 				Invalidate(true);
 				// The cell test is made on press with flag 1. The click itself is reported only
 				// from the release test in OnMouseUp.
-				CE.ABM.CellsCheckMouse(Handle, e.X, e.Y, 1);
+				CE.ABM.CellsCheckMouse(Handle, e.X, e.Y, (short)CellMouseEvent.CELL_MOUSE_DOWN);
 			}
 
 			base.OnMouseDown(e);
@@ -380,7 +380,7 @@ namespace Ctl3d
 
 				// CellClick is raised only when the release test finds a cell, that is, when the
 				// result is not -1, and a handler is attached.
-				short nCell = CE.ABM.CellsCheckMouse(Handle, e.X, e.Y, 0);
+				short nCell = CE.ABM.CellsCheckMouse(Handle, e.X, e.Y, (short)CellMouseEvent.CELL_MOUSE_UP);
 				if (nCell != -1  &&  CellClick != null)
 					CellClick(nCell);
 			}

@@ -453,7 +453,7 @@ namespace Ctl3d
 				this.Invalidate(true);
 				// The last argument 1 marks a button-down hit test. The result is ignored here,
 				// and the cell click is decided on mouse up.
-				CE.ABM.CellsCheckMouse(Handle, e.X, e.Y, 1);
+				CE.ABM.CellsCheckMouse(Handle, e.X, e.Y, (short)CellMouseEvent.CELL_MOUSE_DOWN);
 			}
 			base.OnMouseDown(e);
 		}
@@ -493,7 +493,7 @@ namespace Ctl3d
 				this.Invalidate (true);
 				// The argument 0 marks a button-up hit test. -1 means no cell was under the
 				// pointer.
-				short nIndex = CE.ABM.CellsCheckMouse(Handle, e.X, e.Y, 0);
+				short nIndex = CE.ABM.CellsCheckMouse(Handle, e.X, e.Y, (short)CellMouseEvent.CELL_MOUSE_UP);
 				if (nIndex != -1)
 				{
 					if (CellClick != null)

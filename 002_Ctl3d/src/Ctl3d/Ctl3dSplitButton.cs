@@ -641,7 +641,7 @@ public class Ctl3dSplitButton : Button
                 base.Invalidate(true);
 
                 // now check if the left mouse button was pressed over a cell
-                CE.ABM.CellsCheckMouse(this.Handle, e.X, e.Y, 1);
+                CE.ABM.CellsCheckMouse(this.Handle, e.X, e.Y, (short)CellMouseEvent.CELL_MOUSE_DOWN);
             }
         }
         base.OnMouseDown(e);
@@ -693,7 +693,7 @@ public class Ctl3dSplitButton : Button
                 base.Invalidate(true);
 
                 // now check if the left mouse button has been released over a cell
-                short nID = CE.ABM.CellsCheckMouse(this.Handle, e.X, e.Y, 0);
+                short nID = CE.ABM.CellsCheckMouse(this.Handle, e.X, e.Y, (short)CellMouseEvent.CELL_MOUSE_UP);
                 if (nID != -1)
                 {
                     if (CellClick != null)
