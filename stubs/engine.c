@@ -1,11 +1,13 @@
 /* Stand-in for the native rendering engine Btn3Dmms64.dll, which draws nothing.
    This part keeps one settings record per window handle, stores what the Set* calls give and hands
    it back through the Get* calls; rendering, regions, sounds, animations and timers do nothing.
+   It answers the split button's hit test from the pointer's position over the window.
    settings.c packs the record (settings buffers, templates, editor), files.c handles pictures,
    sounds, the cursor, boxed files and image export, cells.c the cells. */
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
+#include <X11/Xlib.h>
 #include "engine.h"
 
 #define RGB(r, g, b) ((int32_t)((r) | ((g) << 8) | ((b) << 16)))
@@ -709,10 +711,26 @@ int32_t abmSetTotalTransparentFactor(void *hWnd, int16_t nFactor)
     return 1;
 }
 
+/* Under Mono on X11 a control's handle is its X window, so the pointer is asked for over it. The
+   split area is, for type 0 (VerticalLeft), a full-height strip on the left and, for type 1
+   (HorizontalBottom), a full-width strip along the bottom, SizePerc % of the width or height. */
 int32_t abmIsMousePosOnSplitButton(void *hWnd)
 {
-    (void)hWnd;
-    return 0;
+    static Display *display;
+    WINDOW *w = window_find(hWnd);
+    Window root, child;
+    int rootX, rootY, x, y;
+    unsigned int mask;
+
+    if (!w || (!display && !(display = XOpenDisplay(NULL))))
+        return 0;
+    if (!XQueryPointer(display, (Window)hWnd, &root, &child, &rootX, &rootY, &x, &y, &mask))
+        return 0;
+    if (x < 0 || y < 0 || x >= w->cs.cx || y >= w->cs.cy)
+        return 0;
+    if (w->cs.nSplitButtonType == 1)
+        return y >= w->cs.cy - w->cs.cy * w->cs.nSplitButtonSizePerc / 100;
+    return x < w->cs.cx * w->cs.nSplitButtonSizePerc / 100;
 }
 
 /* ---------------------------------------------------------------- no animation player */

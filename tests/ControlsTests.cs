@@ -120,6 +120,42 @@ namespace Ctl3dTests
             });
         }
 
+        /// <summary>Lets a test press and release the left button on a split button.</summary>
+        internal class ClickableSplitButton : Ctl3dSplitButton
+        {
+            public void ClickAt(int x, int y)
+            {
+                OnMouseDown(new MouseEventArgs(MouseButtons.Left, 1, x, y, 0));
+                OnMouseUp(new MouseEventArgs(MouseButtons.Left, 1, x, y, 0));
+            }
+        }
+
+        [Fact]
+        public void SplitButtonRaisesItsEventsWhereThePointerIsOnTheLeftQuarter()
+        {
+            UiThread.Run(() =>
+            {
+                var button = new ClickableSplitButton { Size = new Size(200, 60) };
+                using Form form = UiThread.Show(button);
+                int ins = 0, clicks = 0, outs = 0;
+                button.SplitButtonMouseIn += e => ins++;
+                button.SplitButtonClick += e => clicks++;
+                button.SplitButtonMouseOut += e => outs++;
+                void MoveTo(int x, int y) { Cursor.Position = button.PointToScreen(new Point(x, y)); UiThread.Pump(); }
+                MoveTo(150, 30);
+                Assert.Equal(0, ins);
+                MoveTo(20, 30);
+                Assert.Equal(1, ins);
+                button.ClickAt(20, 30);
+                Assert.Equal(1, clicks);
+                MoveTo(300, 200);
+                Assert.Equal(1, outs);
+                MoveTo(150, 30);
+                button.ClickAt(150, 30);
+                Assert.Equal((1, 1, 1), (ins, clicks, outs));
+            });
+        }
+
         [Fact]
         public void ProgressBarSettingsReachTheEngineBeforeAndAfterTheWindow()
         {
