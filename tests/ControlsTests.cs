@@ -120,13 +120,15 @@ namespace Ctl3dTests
             });
         }
 
-        /// <summary>Lets a test press and release the left button on a split button.</summary>
+        /// <summary>Lets a test hand a split button the window messages of a left click.</summary>
         internal class ClickableSplitButton : Ctl3dSplitButton
         {
             public void ClickAt(int x, int y)
             {
-                OnMouseDown(new MouseEventArgs(MouseButtons.Left, 1, x, y, 0));
-                OnMouseUp(new MouseEventArgs(MouseButtons.Left, 1, x, y, 0));
+                Message down = Message.Create(Handle, 0x201, (IntPtr)1, (IntPtr)(y << 16 | x));
+                Message up = Message.Create(Handle, 0x202, IntPtr.Zero, (IntPtr)(y << 16 | x));
+                WndProc(ref down);
+                WndProc(ref up);
             }
         }
 
@@ -137,7 +139,8 @@ namespace Ctl3dTests
             {
                 var button = new ClickableSplitButton { Size = new Size(200, 60) };
                 using Form form = UiThread.Show(button);
-                int ins = 0, clicks = 0, outs = 0;
+                int ins = 0, clicks = 0, outs = 0, mainClicks = 0;
+                button.Click += (s, e) => mainClicks++;
                 button.SplitButtonMouseIn += e => ins++;
                 button.SplitButtonClick += e => clicks++;
                 button.SplitButtonMouseOut += e => outs++;
@@ -147,12 +150,12 @@ namespace Ctl3dTests
                 MoveTo(20, 30);
                 Assert.Equal(1, ins);
                 button.ClickAt(20, 30);
-                Assert.Equal(1, clicks);
+                Assert.Equal((1, 0), (clicks, mainClicks));
                 MoveTo(300, 200);
                 Assert.Equal(1, outs);
                 MoveTo(150, 30);
                 button.ClickAt(150, 30);
-                Assert.Equal((1, 1, 1), (ins, clicks, outs));
+                Assert.Equal((1, 1, 1, 1), (ins, clicks, outs, mainClicks));
             });
         }
 
