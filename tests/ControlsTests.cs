@@ -74,6 +74,11 @@ namespace Ctl3dTests
                 button.TextDescrRB.ColorNormal = Color.Red;
                 button.Texture.PercentageColorMix = 33;
                 button.Text = "B";
+                button.ColorSurfaceNormal.BackColor = Color.Red;
+                button.ColorSurfaceMO.BackColor = Color.Empty;
+                var sd = new SURFACE_COLOR_DESC();
+                CE(button).ABM.GetSurfaceColorDesc(button.Handle, 1, ref sd);
+                Assert.Equal(0x0000FF, sd.color);
                 var td = new TEXT_DESC();
                 CE(button).ABM.GetTextSettingOnPos(button.Handle, 8, ref td);
                 var tx = new TEXTURE_DESC();

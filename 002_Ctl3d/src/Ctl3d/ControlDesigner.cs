@@ -409,7 +409,7 @@ namespace Ctl3d
 				if (m_Color.IsEmpty && m_nWhichSurface == 0)
 					// setting to .BackColor to .IsEmpty has reverted to Control color, not parent color
 					surfaceDesc.color = CE.ColorToInt(m_Owner.Parent.BackColor);
-				else
+				else if (!m_Color.IsEmpty)
 				{
 					// For surface 0 the explicit color is also copied to the control's own
 					// BackColor, keeping the managed and native backgrounds in step.
