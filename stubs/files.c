@@ -87,10 +87,10 @@ int16_t abmSetSoundMouseOver(void *hWnd, const uint16_t *f) { return take_file(h
 int16_t abmSetSoundMouseOut(void *hWnd, const uint16_t *f) { return take_file(hWnd, SOUND_MOUSEOUT, f); }
 int16_t abmSetCursor(void *hWnd, const uint16_t *f) { return take_file(hWnd, CURSOR, f); }
 
-/* The in-memory variants: the pointer arrives narrowed to an int and is never read; the
-   original file name is kept as for a file. Icons come with the picture number raised by 100. */
+/* The in-memory variants: the pointer is never read; the original file name is kept as for a
+   file. Icons come with the picture number raised by 100. */
 int32_t abmSetPictureFromMemory(void *hWnd, int16_t nPicture, const uint16_t *pstrOrigFilename,
-                                int32_t pointer, int32_t size)
+                                const void *pointer, int32_t size)
 {
     (void)pointer; (void)size;
     if (nPicture % 100 >= PICTURE_NORMAL && nPicture % 100 <= PICTURE_SPLIT_BUTTON)
@@ -99,7 +99,7 @@ int32_t abmSetPictureFromMemory(void *hWnd, int16_t nPicture, const uint16_t *ps
 }
 
 int32_t abmSetAnimFromMemory(void *hWnd, int16_t nPicture, const uint16_t *pstrOrigFilename,
-                             int32_t pointer, int32_t size)
+                             const void *pointer, int32_t size)
 {
     (void)pointer; (void)size;
     if (nPicture % 100 >= PICTURE_NORMAL && nPicture % 100 <= PICTURE_SPLIT_BUTTON)
@@ -108,7 +108,7 @@ int32_t abmSetAnimFromMemory(void *hWnd, int16_t nPicture, const uint16_t *pstrO
 }
 
 int32_t abmSetSoundFromMemory(void *hWnd, int16_t nSound, const uint16_t *pstrOrigFilename,
-                              int32_t pointer, int32_t size)
+                              const void *pointer, int32_t size)
 {
     (void)pointer; (void)size;
     if (nSound >= 0 && nSound <= 3)
@@ -116,7 +116,7 @@ int32_t abmSetSoundFromMemory(void *hWnd, int16_t nSound, const uint16_t *pstrOr
     return 1;
 }
 
-int32_t abmSetCursorFromMemory(void *hWnd, const uint16_t *pstrOrigFilename, int32_t pointer,
+int32_t abmSetCursorFromMemory(void *hWnd, const uint16_t *pstrOrigFilename, const void *pointer,
                                int32_t size)
 {
     (void)pointer; (void)size;
@@ -124,7 +124,7 @@ int32_t abmSetCursorFromMemory(void *hWnd, const uint16_t *pstrOrigFilename, int
     return 1;
 }
 
-void *abmSetCursorFromMemory64(void *hWnd, const uint16_t *pstrOrigFilename, int32_t pointer,
+void *abmSetCursorFromMemory64(void *hWnd, const uint16_t *pstrOrigFilename, const void *pointer,
                                int32_t size)
 {
     (void)pointer; (void)size;

@@ -63,8 +63,18 @@ namespace Ctl3dTests
             });
         }
 
+        /// <summary>Puts a control in the form designer, as the designer's site does.</summary>
+        class DesignSite : System.ComponentModel.ISite
+        {
+            public System.ComponentModel.IComponent Component { get; set; }
+            public System.ComponentModel.IContainer Container => null;
+            public bool DesignMode => true;
+            public string Name { get; set; }
+            public object GetService(Type serviceType) => null;
+        }
+
         [Fact]
-        public void PictureKeepsAnExistingFileAndCursorExReadsEmptyAfterAMissingOne()
+        public void PictureKeepsAnExistingFileCursorExReadsEmptyAfterAMissingOneAndTheDesignerBoxesFiles()
         {
             string picture = TempFile(".bmp");
             using (var bmp = new Bitmap(8, 8))
@@ -81,6 +91,15 @@ namespace Ctl3dTests
                     Assert.Equal(picture, b.CursorEx);
                     b.CursorEx = TempFile(".cur");
                     Assert.Equal("", b.CursorEx);
+                    var split = new Ctl3dSplitButton { Parent = form };
+                    b.Site = new DesignSite { Component = b };
+                    split.Site = new DesignSite { Component = split };
+                    b.Picture = picture;
+                    b.SoundMouseDown = picture;
+                    split.SplitButtonPicture = picture;
+                    Assert.NotEqual("", b.BoxedPicture.m_strBoxed);
+                    Assert.NotEqual("", b.BoxedSoundMouseDown.m_strBoxed);
+                    Assert.NotEqual("", split.BoxedSplitButtonPicture.m_strBoxed);
                     form.Close();
                 });
             }

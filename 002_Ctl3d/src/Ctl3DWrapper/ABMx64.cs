@@ -238,18 +238,18 @@ namespace Ctl3DWrapper
 	    [DllImport("Btn3Dmms64.dll")] internal static extern void  abmGetSurfaceColorDesc ( IntPtr hWnd, short nColor, [In,Out,MarshalAs (UnmanagedType.LPStruct) ] SURFACE_COLOR_DESC lpcd ) ;
 
 	    /// <summary>
-	    /// The pointer and size of the in-memory data cross as 32-bit ints. The original file name
-	    /// travels alongside them as a UTF-16 string.
+	    /// The pointer of the in-memory data crosses at full width and its size as a 32-bit int.
+	    /// The original file name travels alongside them as a UTF-16 string.
 	    /// </summary>
-	    [DllImport("Btn3Dmms64.dll")] internal static extern int  abmSetPictureFromMemory ( IntPtr hWnd, short nPicture, [MarshalAs (UnmanagedType.LPWStr) ]string pstrOrigFilename, int pointer, int size ) ;
+	    [DllImport("Btn3Dmms64.dll")] internal static extern int  abmSetPictureFromMemory ( IntPtr hWnd, short nPicture, [MarshalAs (UnmanagedType.LPWStr) ]string pstrOrigFilename, IntPtr pointer, int size ) ;
 
-	    [DllImport("Btn3Dmms64.dll")] internal static extern int  abmSetAnimFromMemory ( IntPtr hWnd, short nPicture, [MarshalAs (UnmanagedType.LPWStr) ]string pstrOrigFilename, int pointer, int size ) ;
+	    [DllImport("Btn3Dmms64.dll")] internal static extern int  abmSetAnimFromMemory ( IntPtr hWnd, short nPicture, [MarshalAs (UnmanagedType.LPWStr) ]string pstrOrigFilename, IntPtr pointer, int size ) ;
 
-	    [DllImport("Btn3Dmms64.dll")] internal static extern int  abmSetSoundFromMemory ( IntPtr hWnd, short nSound, [MarshalAs (UnmanagedType.LPWStr) ]string pstrOrigFilename, int pointer, int size ) ;
+	    [DllImport("Btn3Dmms64.dll")] internal static extern int  abmSetSoundFromMemory ( IntPtr hWnd, short nSound, [MarshalAs (UnmanagedType.LPWStr) ]string pstrOrigFilename, IntPtr pointer, int size ) ;
 
-	    [DllImport("Btn3Dmms64.dll")] internal static extern int  abmSetCursorFromMemory ( IntPtr hWnd, [MarshalAs (UnmanagedType.LPWStr) ]string pstrOrigFilename, int pointer, int size ) ;
+	    [DllImport("Btn3Dmms64.dll")] internal static extern int  abmSetCursorFromMemory ( IntPtr hWnd, [MarshalAs (UnmanagedType.LPWStr) ]string pstrOrigFilename, IntPtr pointer, int size ) ;
 
-        [DllImport("Btn3Dmms64.dll")] internal static extern IntPtr  abmSetCursorFromMemory64 ( IntPtr hWnd, [MarshalAs (UnmanagedType.LPWStr) ]string pstrOrigFilename, int pointer, int size ) ;
+        [DllImport("Btn3Dmms64.dll")] internal static extern IntPtr  abmSetCursorFromMemory64 ( IntPtr hWnd, [MarshalAs (UnmanagedType.LPWStr) ]string pstrOrigFilename, IntPtr pointer, int size ) ;
 
 	    [DllImport("Btn3Dmms64.dll")] internal static extern int  abmAnimDisplayNextFrame ( IntPtr hWnd, short nPicture, int bInvertPlay ) ;
 
@@ -1663,7 +1663,7 @@ namespace Ctl3DWrapper
         //
         //***------------------------------------------------------////
 
-        public int SetPictureFromMemory ( IntPtr hWnd, short nPicture, string pstrOrigFilename, int pointer, int size ) 
+        public int SetPictureFromMemory ( IntPtr hWnd, short nPicture, string pstrOrigFilename, IntPtr pointer, int size ) 
 
         {  
 	        return abmSetPictureFromMemory ( hWnd, nPicture, pstrOrigFilename, pointer, size ) ;
@@ -1677,7 +1677,7 @@ namespace Ctl3DWrapper
         //
         //***------------------------------------------------------////
 
-        public int SetAnimFromMemory ( IntPtr hWnd, short nPicture, string pstrOrigFilename, int pointer, int size ) 
+        public int SetAnimFromMemory ( IntPtr hWnd, short nPicture, string pstrOrigFilename, IntPtr pointer, int size ) 
         {
 	        return abmSetAnimFromMemory ( hWnd, nPicture, pstrOrigFilename, pointer, size ) ;
 
@@ -1690,7 +1690,7 @@ namespace Ctl3DWrapper
         //
         //***------------------------------------------------------////
 
-        public int SetSoundFromMemory ( IntPtr hWnd, short nSound, string pstrOrigFilename, int pointer, int size ) 
+        public int SetSoundFromMemory ( IntPtr hWnd, short nSound, string pstrOrigFilename, IntPtr pointer, int size ) 
         {
 	        return abmSetSoundFromMemory ( hWnd, nSound, pstrOrigFilename, pointer, size ) ;
 
@@ -1703,7 +1703,7 @@ namespace Ctl3DWrapper
         //
         //***------------------------------------------------------////
 
-        public int SetCursorFromMemory ( IntPtr hWnd, string pstrOrigFilename, int pointer, int size ) 
+        public int SetCursorFromMemory ( IntPtr hWnd, string pstrOrigFilename, IntPtr pointer, int size ) 
 
         {
             return abmSetCursorFromMemory ( hWnd, pstrOrigFilename, pointer, size );
@@ -1713,7 +1713,7 @@ namespace Ctl3DWrapper
         /// Returns the cursor result at full pointer width, where the int overload above truncates
         /// it to 32 bits.
         /// </summary>
-        public IntPtr SetCursorFromMemory64 ( IntPtr hWnd, string pstrOrigFilename, int pointer, int size )
+        public IntPtr SetCursorFromMemory64 ( IntPtr hWnd, string pstrOrigFilename, IntPtr pointer, int size )
         {
             return abmSetCursorFromMemory64 ( hWnd, pstrOrigFilename, pointer, size );
         }

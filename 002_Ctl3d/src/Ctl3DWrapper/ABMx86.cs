@@ -300,27 +300,27 @@ namespace Ctl3DWrapper {
 		internal extern static void abmGetSurfaceColorDesc(IntPtr hWnd, Int16 nColor, [In, Out, MarshalAs(UnmanagedType.LPStruct)] SURFACE_COLOR_DESC lpcd);
 
 		/// <summary>
-		/// pointer and size are 32-bit integers, so the memory address must fit in 32 bits and the
-		/// block may not exceed Int32.MaxValue bytes.
+		/// pointer is pointer-sized and size a 32-bit integer, so the block may not exceed
+		/// Int32.MaxValue bytes.
 		/// </summary>
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmSetPictureFromMemory")]
-		internal extern static Int32 abmSetPictureFromMemory(IntPtr hWnd, Int16 nPicture, [MarshalAs(UnmanagedType.LPWStr)] String pstrOrigFilename, Int32 pointer, Int32 size);
+		internal extern static Int32 abmSetPictureFromMemory(IntPtr hWnd, Int16 nPicture, [MarshalAs(UnmanagedType.LPWStr)] String pstrOrigFilename, IntPtr pointer, Int32 size);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmSetAnimFromMemory")]
-		internal extern static Int32 abmSetAnimFromMemory(IntPtr hWnd, Int16 nPicture, [MarshalAs(UnmanagedType.LPWStr)] String pstrOrigFilename, Int32 pointer, Int32 size);
+		internal extern static Int32 abmSetAnimFromMemory(IntPtr hWnd, Int16 nPicture, [MarshalAs(UnmanagedType.LPWStr)] String pstrOrigFilename, IntPtr pointer, Int32 size);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmSetSoundFromMemory")]
-		internal extern static Int32 abmSetSoundFromMemory(IntPtr hWnd, Int16 nSound, [MarshalAs(UnmanagedType.LPWStr)] String pstrOrigFilename, Int32 pointer, Int32 size);
+		internal extern static Int32 abmSetSoundFromMemory(IntPtr hWnd, Int16 nSound, [MarshalAs(UnmanagedType.LPWStr)] String pstrOrigFilename, IntPtr pointer, Int32 size);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmSetCursorFromMemory")]
-		internal extern static Int32 abmSetCursorFromMemory(IntPtr hWnd, [MarshalAs(UnmanagedType.LPWStr)] String pstrOrigFilename, Int32 pointer, Int32 size);
+		internal extern static Int32 abmSetCursorFromMemory(IntPtr hWnd, [MarshalAs(UnmanagedType.LPWStr)] String pstrOrigFilename, IntPtr pointer, Int32 size);
 
 		/// <summary>
 		/// Same inputs as abmSetCursorFromMemory, but the result comes back as a pointer-sized
 		/// IntPtr.
 		/// </summary>
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmSetCursorFromMemory64")]
-		internal extern static IntPtr abmSetCursorFromMemory64(IntPtr hWnd, [MarshalAs(UnmanagedType.LPWStr)] String pstrOrigFilename, Int32 pointer, Int32 size);
+		internal extern static IntPtr abmSetCursorFromMemory64(IntPtr hWnd, [MarshalAs(UnmanagedType.LPWStr)] String pstrOrigFilename, IntPtr pointer, Int32 size);
 
 		[DllImport("Btn3Dmms.dll", EntryPoint = "abmAnimDisplayNextFrame")]
 		internal extern static Int32 abmAnimDisplayNextFrame(IntPtr hWnd, Int16 nPicture, Int32 bInvertPlay);
@@ -1328,27 +1328,27 @@ namespace Ctl3DWrapper {
 		}
 
 		// used to set a picture from a memory area.
-		public Int32 SetPictureFromMemory(IntPtr hWnd, Int16 nPicture, String pstrOrigFilename, Int32 pointer, Int32 size) {
+		public Int32 SetPictureFromMemory(IntPtr hWnd, Int16 nPicture, String pstrOrigFilename, IntPtr pointer, Int32 size) {
 			return abmSetPictureFromMemory(hWnd, nPicture, pstrOrigFilename, pointer, size);
 		}	
 
 		// used to set an animation from a memory area.
-		public Int32 SetAnimFromMemory(IntPtr hWnd, Int16 nPicture, String pstrOrigFilename, Int32 pointer, Int32 size) {
+		public Int32 SetAnimFromMemory(IntPtr hWnd, Int16 nPicture, String pstrOrigFilename, IntPtr pointer, Int32 size) {
 			return abmSetAnimFromMemory(hWnd, nPicture, pstrOrigFilename, pointer, size);
 		}	
 
 		// used to set a sound from a memory area.
-		public Int32 SetSoundFromMemory(IntPtr hWnd, Int16 nSound, String pstrOrigFilename, Int32 pointer, Int32 size) {
+		public Int32 SetSoundFromMemory(IntPtr hWnd, Int16 nSound, String pstrOrigFilename, IntPtr pointer, Int32 size) {
 			return abmSetSoundFromMemory(hWnd, nSound, pstrOrigFilename, pointer, size);
 		}	
 
 		// used to set a cursor from a memory area.
-		public Int32 SetCursorFromMemory(IntPtr hWnd, String pstrOrigFilename, Int32 pointer, Int32 size) {
+		public Int32 SetCursorFromMemory(IntPtr hWnd, String pstrOrigFilename, IntPtr pointer, Int32 size) {
 			return abmSetCursorFromMemory(hWnd, pstrOrigFilename, pointer, size);
 		}	
 
 		// used to set a cursor from a memory area, returning a pointer.
-		public IntPtr SetCursorFromMemory64(IntPtr hWnd, String pstrOrigFilename, Int32 pointer, Int32 size) {
+		public IntPtr SetCursorFromMemory64(IntPtr hWnd, String pstrOrigFilename, IntPtr pointer, Int32 size) {
 			return abmSetCursorFromMemory64(hWnd, pstrOrigFilename, pointer, size);
 		}	
 

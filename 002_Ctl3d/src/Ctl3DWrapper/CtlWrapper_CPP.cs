@@ -140,18 +140,18 @@ namespace Ctl3DWrapper
         void SetSurfaceColorDesc(IntPtr hWnd, short nColor, SURFACE_COLOR_DESC lpcd);
         void GetSurfaceColorDesc(IntPtr hWnd, short nColor, ref SURFACE_COLOR_DESC lpcd);
         /// <summary>
-        /// The buffer address travels as an int, so only a memory block with an address that fits
-        /// in 32 bits can be described here. The original filename is passed along with the bytes.
+        /// The buffer address travels at full pointer width. The original filename is passed along
+        /// with the bytes.
         /// </summary>
-        int SetPictureFromMemory(IntPtr hWnd, short nPicture, string pstrOrigFilename, int pointer, int size);
-        int SetAnimFromMemory(IntPtr hWnd, short nPicture, string pstrOrigFilename, int pointer, int size);
-        int SetSoundFromMemory(IntPtr hWnd, short nSound, string pstrOrigFilename, int pointer, int size);
-        int SetCursorFromMemory(IntPtr hWnd, string pstrOrigFilename, int pointer, int size);
+        int SetPictureFromMemory(IntPtr hWnd, short nPicture, string pstrOrigFilename, IntPtr pointer, int size);
+        int SetAnimFromMemory(IntPtr hWnd, short nPicture, string pstrOrigFilename, IntPtr pointer, int size);
+        int SetSoundFromMemory(IntPtr hWnd, short nSound, string pstrOrigFilename, IntPtr pointer, int size);
+        int SetCursorFromMemory(IntPtr hWnd, string pstrOrigFilename, IntPtr pointer, int size);
         /// <summary>
         /// Same arguments as SetCursorFromMemory, but returns the cursor as an IntPtr instead of an
         /// int.
         /// </summary>
-        IntPtr SetCursorFromMemory64(IntPtr hWnd, string pstrOrigFilename, int pointer, int size);
+        IntPtr SetCursorFromMemory64(IntPtr hWnd, string pstrOrigFilename, IntPtr pointer, int size);
         /// <summary>
         /// bInvertPlay is an int flag, 0 or non-zero, like the other int-typed switches.
         /// </summary>

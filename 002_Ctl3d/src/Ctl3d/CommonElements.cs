@@ -1356,31 +1356,38 @@ namespace Ctl3d
         protected unsafe void SetPictureFile(OldPictures nWhichPicture, string str)
         {
             string lpszFilename = "";
+            BoxedBinary bbs = null;
             switch (nWhichPicture)
             {
                 case OldPictures.PICTURE_NORMAL:
                     m_strPicture = str;
                     lpszFilename = m_strPicture;
+                    bbs = m_bbsPicture;
                     break;
                 case OldPictures.PICTURE_MOUSEOVER:
                     m_strPictureMouseOver = str;
                     lpszFilename = m_strPictureMouseOver;
+                    bbs = m_bbsPictureMouseOver;
                     break;
                 case OldPictures.PICTURE_PRESSED:
                     m_strPicturePressed = str;
                     lpszFilename = m_strPicturePressed;
+                    bbs = m_bbsPicturePressed;
                     break;
                 case OldPictures.PICTURE_CUSTOM:
                     m_strPictureCustom = str;
                     lpszFilename = m_strPictureCustom;
+                    bbs = m_bbsPictureCustom;
                     break;
                 case OldPictures.PICTURE_TEXTURE:
                     m_strPictureTexture = str;
                     lpszFilename = m_strPictureTexture;
+                    bbs = m_bbsPictureTexture;
                     break;
                 case OldPictures.PICTURE_DISABLED:
                     m_strPictureDisabled = str;
                     lpszFilename = m_strPictureDisabled;
+                    bbs = m_bbsPictureDisabled;
                     break;
             }
             // Without a handle only the name is kept. It reaches the native side later, when the
@@ -1420,6 +1427,7 @@ namespace Ctl3d
             if (num == 0)
             {
                 lpszFilename = "";
+                bbs.m_strBoxed = "";
             }
             string text = "";
             // Only names longer than seven characters are checked for the INT_CB_ and INT_RB_
@@ -1439,7 +1447,7 @@ namespace Ctl3d
                 {
                     array[i] = sBoxedFile.pBuffer[i];
                 }
-                Convert.ToBase64String(array, 0, array.Length);
+                bbs.m_strBoxed = Convert.ToBase64String(array, 0, array.Length);
                 ABM.FreeCompressedFile();
             }
             // A 1x1 placeholder background image is assigned before invalidating.
@@ -1493,11 +1501,11 @@ namespace Ctl3d
             fixed (byte* pData = array)
             {
                 sBoxedFile.pBuffer = pData;
+                sBoxedFile.nFileSize = array.Length;
+                // Order matters: allocate, copy into CONTROL_SETTINGS, apply, then free. The native
+                // buffer has to stay alive until the copy is done.
+                ABM.AllocControlBoxedSettings(m_Owner.Handle, sBoxedFile);
             }
-            sBoxedFile.nFileSize = array.Length;
-            // Order matters: allocate, copy into CONTROL_SETTINGS, apply, then free. The native
-            // buffer has to stay alive until the copy is done.
-            ABM.AllocControlBoxedSettings(m_Owner.Handle, sBoxedFile);
             CONTROL_SETTINGS pSettings = new CONTROL_SETTINGS();
             ABM.CopyControlBoxedSettings(m_Owner.Handle, ref pSettings);
             // Applied as the editor applies its settings: the common part, then the control's own.
@@ -1579,13 +1587,13 @@ namespace Ctl3d
             fixed (byte* pData = array)
             {
                 sUncompress.pBufferCompr = pData;
+                // The native decompressor is handed the buffer starting 8 bytes in.
+                sUncompress.pBufferCompr += 8;
+                sUncompress.nSizeCompr = array.Length;
+                // Decompression happens before the handle check. Without a handle the method returns
+                // here, and FreeUncompressBoxed is not reached.
+                ABM.AllocUncompressBoxed(lpszFilename, ref sUncompress);
             }
-            // The native decompressor is handed the buffer starting 8 bytes in.
-            sUncompress.pBufferCompr += 8;
-            sUncompress.nSizeCompr = array.Length;
-            // Decompression happens before the handle check. Without a handle the method returns
-            // here, and FreeUncompressBoxed is not reached.
-            ABM.AllocUncompressBoxed(lpszFilename, ref sUncompress);
             if (!m_Owner.IsHandleCreated)
             {
                 return;
@@ -1603,11 +1611,11 @@ namespace Ctl3d
             // picture.
             if (text.Equals(".avi"))
             {
-                ABM.SetAnimFromMemory(m_Owner.Handle, (short)nWhichPicture, lpszFilename, (int)sUncompress.pBufferUncompr, sUncompress.nSizeUncompr);
+                ABM.SetAnimFromMemory(m_Owner.Handle, (short)nWhichPicture, lpszFilename, (IntPtr)sUncompress.pBufferUncompr, sUncompress.nSizeUncompr);
             }
             else
             {
-                ABM.SetPictureFromMemory(m_Owner.Handle, (short)((short)nWhichPicture + num), lpszFilename, (int)sUncompress.pBufferUncompr, sUncompress.nSizeUncompr);
+                ABM.SetPictureFromMemory(m_Owner.Handle, (short)((short)nWhichPicture + num), lpszFilename, (IntPtr)sUncompress.pBufferUncompr, sUncompress.nSizeUncompr);
             }
             ABM.FreeUncompressBoxed();
         }
@@ -1618,23 +1626,28 @@ namespace Ctl3d
         protected unsafe void SetSoundFile(OldSounds nWhichSound, string str)
         {
             string lpszFilename = "";
+            BoxedBinary bbs = null;
             switch (nWhichSound)
             {
                 case OldSounds.SOUND_DOWN:
                     m_strSoundMouseDown = str;
                     lpszFilename = m_strSoundMouseDown;
+                    bbs = m_bbsSoundMouseDown;
                     break;
                 case OldSounds.SOUND_UP:
                     m_strSoundMouseUp = str;
                     lpszFilename = m_strSoundMouseUp;
+                    bbs = m_bbsSoundMouseUp;
                     break;
                 case OldSounds.SOUND_MOUSEOVER:
                     m_strSoundMouseOver = str;
                     lpszFilename = m_strSoundMouseOver;
+                    bbs = m_bbsSoundMouseOver;
                     break;
                 case OldSounds.SOUND_MOUSEOUT:
                     m_strSoundMouseOut = str;
                     lpszFilename = m_strSoundMouseOut;
+                    bbs = m_bbsSoundMouseOut;
                     break;
             }
             if (!m_Owner.IsHandleCreated)
@@ -1661,6 +1674,7 @@ namespace Ctl3d
             if (num == 0)
             {
                 lpszFilename = "";
+                bbs.m_strBoxed = "";
             }
             if (IsControlDesignerHosted(m_Owner) && !lpszFilename.Equals(""))
             {
@@ -1671,7 +1685,7 @@ namespace Ctl3d
                 {
                     array[i] = sBoxedFile.pBuffer[i];
                 }
-                Convert.ToBase64String(array, 0, array.Length);
+                bbs.m_strBoxed = Convert.ToBase64String(array, 0, array.Length);
                 ABM.FreeCompressedFile();
             }
             m_Owner.Invalidate();
@@ -1711,16 +1725,16 @@ namespace Ctl3d
             fixed (byte* pData = array)
             {
                 sUncompress.pBufferCompr = pData;
+                sUncompress.pBufferCompr += 8;
+                sUncompress.nSizeCompr = array.Length;
+                ABM.AllocUncompressBoxed(lpszFilename, ref sUncompress);
             }
-            sUncompress.pBufferCompr += 8;
-            sUncompress.nSizeCompr = array.Length;
-            ABM.AllocUncompressBoxed(lpszFilename, ref sUncompress);
             if (!m_Owner.IsHandleCreated)
             {
                 return;
             }
             lpszFilename.Substring(lpszFilename.Length - 4, 4).ToLower();
-            ABM.SetSoundFromMemory(m_Owner.Handle, (short)nWhichSound, lpszFilename, (int)sUncompress.pBufferUncompr, sUncompress.nSizeUncompr);
+            ABM.SetSoundFromMemory(m_Owner.Handle, (short)nWhichSound, lpszFilename, (IntPtr)sUncompress.pBufferUncompr, sUncompress.nSizeUncompr);
             ABM.FreeUncompressBoxed();
         }
 
@@ -1805,16 +1819,15 @@ namespace Ctl3d
             fixed (byte* pData = array)
             {
                 sUncompress.pBufferCompr = pData;
+                sUncompress.pBufferCompr += 8;
+                sUncompress.nSizeCompr = array.Length;
+                ABM.AllocUncompressBoxed(m_strCursor, ref sUncompress);
             }
-            sUncompress.pBufferCompr += 8;
-            sUncompress.nSizeCompr = array.Length;
-            ABM.AllocUncompressBoxed(m_strCursor, ref sUncompress);
             if (!m_Owner.IsHandleCreated)
             {
                 return;
             }
-            // Passes the uncompressed buffer pointer as an int.
-            ABM.SetCursorFromMemory64(m_Owner.Handle, m_strCursor, (int)sUncompress.pBufferUncompr, sUncompress.nSizeUncompr);
+            ABM.SetCursorFromMemory64(m_Owner.Handle, m_strCursor, (IntPtr)sUncompress.pBufferUncompr, sUncompress.nSizeUncompr);
             ABM.FreeUncompressBoxed();
         }
 

@@ -242,12 +242,12 @@ public class Ctl3dSplitButton : Button
         if (strExt.Equals(".ico"))
             sIco = 100;
 
-        // The uncompressed pointer is passed as an int. The native buffer has to stay allocated
-        // until this call returns, so it is freed only on the next line.
+        // The native buffer has to stay allocated until this call returns, so it is freed only on
+        // the next line.
         this.CE.ABM.SetPictureFromMemory(this.Handle, 
             	                         (short)(6 + sIco), 
     		                             strFile,
-                                         (int)UNC_DESC.pBufferUncompr, UNC_DESC.nSizeUncompr);
+                                         (IntPtr)UNC_DESC.pBufferUncompr, UNC_DESC.nSizeUncompr);
 
         this.CE.ABM.FreeUncompressBoxed();
     }
@@ -276,12 +276,12 @@ public class Ctl3dSplitButton : Button
 
         nint hwnd = this.Handle;
 
-        // Returns 0 when the renderer does not accept the file. The name is then cleared, so the
-        // design-time boxing below is skipped.
+        // Returns 0 when the renderer does not accept the file. The name and the boxed copy are
+        // then cleared, so the design-time boxing below is skipped.
         short sRes = CE.ABM.SetSplitButtonPicture(hwnd, strFile);
 
         if (sRes == 0)
-            strFile = "";
+            strFile = strBoxed = "";
 
         string strExt = "";
         if (strFile.Length > 7)
@@ -306,6 +306,7 @@ public class Ctl3dSplitButton : Button
 
             CE.ABM.FreeCompressedFile();
         }
+        this.m_bbsSplitButtonPicture.m_strBoxed = strBoxed;
 
         this.Invalidate();
     }
